@@ -1,0 +1,1 @@
+using Syncfusion.WELBETOR.Blazor.CircularGauge;

@@ -1,0 +1,44 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.RenderTree;
+using Microsoft.JSInterop;
+
+
+namespace Syncfusion.WELBETOR.Blazor.Charts
+{
+	/// <summary>
+	/// Configures the Font.
+    /// <para>Member of <see cref="Syncfusion.WELBETOR.Blazor.Charts.SmithchartSubTitle"/></para>.
+	/// </summary>
+    public class SmithChartSubTitleFont: SmithChartFontSettings
+    {
+
+    #pragma warning disable CA2006
+    #pragma warning restore CA2006
+    /// <summary>
+    /// The nearest cascaded object must have a settable Font property, normally the subtitle.
+    /// </summary>
+    [CascadingParameter] protected object DynamicParent { get; set; }
+    private string JSNamespace = "font";
+    [Parameter] protected RenderFragment ChildContent { get; set; }
+        protected override void BuildRenderTree(RenderTreeBuilder builder)
+        {
+            builder.OpenComponent<CascadingValue<SmithChartSubTitleFont>>(0);
+            builder.AddAttribute(1, "Value", this);
+            builder.AddAttribute(2, "ChildContent", new RenderFragment(childBuilder =>
+            {
+                childBuilder.AddMarkupContent(3, "\r\n    ");
+                childBuilder.AddContent(4, ChildContent);
+                childBuilder.AddMarkupContent(5, "\r\n");
+            }));
+            builder.CloseComponent();
+        }
+        protected override void OnInit()
+        {
+            base.OnInit();
+            // Attaches through reflection. A parent lacking Font throws here.
+            DynamicParent.GetType().GetProperty("Font").SetValue(DynamicParent, this);
+        }
+    }
+}

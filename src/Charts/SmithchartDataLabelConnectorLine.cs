@@ -1,0 +1,85 @@
+using System;
+using System.ComponentModel;
+using System.Threading.Tasks;
+using Microsoft.AspNetCore.Components;
+using Newtonsoft.Json.Converters;
+
+namespace Syncfusion.WELBETOR.Blazor.Charts
+{
+	/// <summary>
+	/// Connector line for Smith chart data labels. It registers under "connectorLine" with whatever
+	/// component cascades as dynamicParent.
+	/// </summary>
+	public class SmithchartDataLabelConnectorLine: DatalabelConnectorLine
+	{
+		private int _ejsTagIndex { get; set; } = -1;
+		private string _jsNamespace { get; set; } = "connectorLine";
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
+		{
+			{
+				__builder.OpenComponent<Syncfusion.WELBETOR.Blazor.CascadingValue<Syncfusion.WELBETOR.Blazor.Charts.SmithchartDataLabelConnectorLine>>(0);
+				__builder.AddAttribute(1, "Value", this);
+				__builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
+					__builder2.AddMarkupContent(3, "\r\n    ");
+					__builder2.AddContent(4, ChildContent);
+					__builder2.AddMarkupContent(5, "\r\n");
+				}
+				));
+				__builder.CloseComponent();
+			}
+		}
+		/// <summary>
+		/// Specifies the parent component object
+		/// </summary>
+		[CascadingParameter]
+		internal object dynamicParent { get; set; }
+
+		/// <summary>
+		/// Specifies the ChildContent option.<br />
+		/// Default value is <c>string.Empty</c>.
+		/// </summary>
+		///<docs-default>string.Empty</docs-default>
+		[Parameter]
+		[Newtonsoft.Json.JsonIgnore]
+		public RenderFragment ChildContent { get; set; }
+
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public string GetJSNamespace()
+		{
+			// The parent is untyped, so GetJSNamespace is reached by reflection. A parent without
+			// it makes Invoke run on null and throw.
+			string parentNamespace = this.dynamicParent.GetType().GetMethod("GetJSNamespace").Invoke((this.dynamicParent), null).ToString();
+			// A tag index of 0 or more gives "p[index]". A non-empty path "p" not starting with
+			// "ejs" gives "p.connectorLine". Anything else gives "connectorLine".
+			if (this._ejsTagIndex >= 0 && parentNamespace != string.Empty)
+			{
+				return parentNamespace + "[" + this._ejsTagIndex.ToString() + "]";
+			}
+			else if ((parentNamespace != string.Empty && !parentNamespace.StartsWith("ejs")))
+			{
+				return parentNamespace + "." + this._jsNamespace;
+			}
+			else
+			{
+				return this._jsNamespace;
+			}
+		}
+		/// <summary>
+		/// Specifies the jsProperty option.
+		/// </summary>
+		override protected string jsProperty { get; set; } = string.Empty;
+
+		protected override async Task OnInitializedAsync()
+		{
+			await base.OnInitializedAsync();
+			// The ?. skips registration, without an error, when the parent exposes no
+			// updateChildProperties method.
+			this.dynamicParent.GetType().GetMethod("updateChildProperties")?.Invoke((this.dynamicParent), new object[] { "connectorLine", this });
+			this.jsProperty = this.GetJSNamespace();
+		}
+		protected override async Task OnAfterRenderAsync(bool firstRender)
+		{
+			await base.OnAfterRenderAsync(firstRender);
+		}
+	}
+}

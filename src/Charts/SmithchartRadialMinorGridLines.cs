@@ -1,0 +1,86 @@
+namespace Syncfusion.WELBETOR.Blazor.Charts
+{
+	using System;
+	using System.Threading.Tasks;
+	using System.ComponentModel;
+	using Syncfusion.WELBETOR.Blazor;
+	using Microsoft.AspNetCore.Components;
+	using Microsoft.AspNetCore.Components.Rendering;
+	using Newtonsoft.Json;
+	using Newtonsoft.Json.Linq;
+	using Microsoft.JSInterop;
+	using Syncfusion.WELBETOR.Blazor.Points;
+		/// <summary>
+		/// Definition for the Radial Minor Grid Lines.
+		/// </summary>
+		public class SmithchartRadialMinorGridLines:MinorGridLineSettings
+		{
+
+		protected override void BuildRenderTree(RenderTreeBuilder __builder)
+		{
+			
+#pragma warning disable BL0005
+			__Blazor.Syncfusion.WELBETOR.Blazor.Charts.SmithchartRadialMinorGridLines.TypeInference.CreateCascadingValue_0(__builder, 0, 1, this, 2, (__builder2) => {
+				__builder2.AddMarkupContent(3, "\r\n    ");
+				__builder2.AddContent(4, ChildContent);
+				__builder2.AddMarkupContent(5, "\r\n");
+			}
+			);
+#pragma warning restore BL0005
+		}
+
+			/// <summary>
+			/// The parent element which holds the EjsSmithchart class instance.
+			/// </summary>
+			[CascadingParameter]
+			internal object dynamicParent{ get; set; }
+			/// <summary>
+			/// Specifies the collection of Minor Grid Lines directive for Smithchart.
+			/// </summary>
+			[Parameter]
+			[JsonIgnore]
+			public RenderFragment ChildContent { get; set; }
+			#pragma warning disable
+			[EditorBrowsable(EditorBrowsableState.Never)]
+			public string GetJSNamespace()
+			{
+				// The parent is found by reflection because it is typed as object. If the method
+				// or the cascaded parent is missing, this line throws.
+				string jname = dynamicParent.GetType().GetMethod("GetJSNamespace").Invoke(dynamicParent, null).ToString();
+				string ns = string.Empty;
+				if(((this._ejsTagIndex >= 0) && jname != String.Empty)){
+					return jname + "[" + this._ejsTagIndex.ToString() + "]";
+				}
+				else if(jname != String.Empty && !jname.StartsWith("ejs")) {
+					ns = jname + "." + this._jsNamespace;
+				} else {
+					ns = this._jsNamespace;
+				}
+				return ns;
+			}
+
+			private int _ejsTagIndex { get; set; } = -1;
+			private string _jsNamespace { get; set; } = "minorGridLines";
+			protected override string jsProperty { get; set; } = string.Empty;
+
+			/// <summary>
+			/// Called when the child parameters are set.
+			/// <returns>Returns async task.</returns>
+			/// </summary>
+			protected override async Task OnInitializedAsync() 
+			{
+				await base.OnInitializedAsync();
+				// The null-conditional call skips registration when the parent has no
+				// updateChildProperties. Registering first lets the parent store this instance
+				// under "minorGridLines" before the path is read.
+				this.dynamicParent.GetType().GetMethod("updateChildProperties")?.Invoke(dynamicParent,new object[] {"minorGridLines", this});
+				this.jsProperty = GetJSNamespace();
+			}
+        
+			protected override async Task OnAfterRenderAsync(bool firstRender) 
+			{
+				await base.OnAfterRenderAsync(firstRender);
+				
+			}
+		}
+}

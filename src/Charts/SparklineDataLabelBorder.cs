@@ -1,0 +1,106 @@
+using System.ComponentModel;
+using System.ComponentModel;
+using System.Threading.Tasks;
+using Syncfusion.WELBETOR.Blazor;
+using Newtonsoft.Json;
+using Microsoft.JSInterop;
+using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.Rendering;
+using System;
+#nullable disable
+namespace Syncfusion.WELBETOR.Blazor.Charts
+{
+    /// <summary>
+    /// Border of a data label. It reaches its parent through reflection on a cascaded object, so it
+    /// is not tied to one parent type.
+    /// </summary>
+    public class SparklineDataLabelBorder : SparklineBorderSettings
+    {
+        /// <summary>
+        /// Untyped cascading parameter; the closest enclosing CascadingValue is taken.
+        /// </summary>
+        [CascadingParameter]
+        internal object dynamicParent { get; set; }
+        /// <summary>
+        /// To render the child contents within the component.
+        /// </summary>
+        [Parameter]
+        [JsonIgnore]
+        public RenderFragment ChildContent { get; set; }
+
+        /// <summary>
+        /// Always -1, so the result is "parentPath.border", or "border" alone when the parent path
+        /// is empty or starts with "ejs".
+        /// </summary>
+        private int _ejsTagIndex { get; set; } = -1;
+
+        private string _jsNamespace { get; set; } = "border";
+
+        /// <summary>
+        /// Not applicable for Blazor
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        protected override string jsProperty { get; set; } = string.Empty;
+
+        /// <summary>
+        /// Renders the child contents with this component as cascading value.
+        /// </summary>
+        protected override void BuildRenderTree(RenderTreeBuilder builder)
+        {
+            builder.OpenComponent<CascadingValue<SparklineDataLabelBorder>>(0);
+            builder.AddAttribute(1, "Value", this);
+            builder.AddAttribute(2, "ChildContent", (RenderFragment)(childBuilder =>
+            {
+                childBuilder.AddMarkupContent(3, "\r\n    ");
+                childBuilder.AddContent(4, ChildContent);
+                childBuilder.AddMarkupContent(5, "\r\n");
+            }));
+            builder.CloseComponent();
+        }
+
+        /// <summary>
+        /// Not applicable for Blazor
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string GetJSNamespace()
+        {
+            var parentGetJSNamesapce = "";
+
+            // The parent must expose a public GetJSNamespace returning non-null; otherwise this
+            // line throws.
+            parentGetJSNamesapce = dynamicParent.GetType().GetMethod("GetJSNamespace").Invoke(dynamicParent, null).ToString();
+
+            if ((_ejsTagIndex >= 0) && (parentGetJSNamesapce != string.Empty))
+            {
+                return parentGetJSNamesapce + "[" + _ejsTagIndex.ToString() + "]";
+            }
+            else if ((parentGetJSNamesapce != string.Empty) && !parentGetJSNamesapce.StartsWith("ejs"))
+            {
+                return parentGetJSNamesapce + "." + _jsNamespace;
+            }
+
+            return _jsNamespace;
+        }
+
+        /// <summary>
+        /// Not applicable for Blazor 
+        /// </summary>
+        protected override async Task OnInitializedAsync()
+        {
+            await base.OnInitializedAsync();
+            // Key "border" must match the case label in the parent's updateChildProperties for the
+            // instance to be stored. Registration is skipped when the parent has no such public
+            // method.
+            dynamicParent.GetType().GetMethod("updateChildProperties")?.Invoke(dynamicParent, new object[] { "border", this });
+            jsProperty = GetJSNamespace();
+        }
+
+        /// <summary>
+        /// Not applicable for Blazor 
+        /// </summary>
+        protected override async Task OnAfterRenderAsync(bool firstRender)
+        {
+            await base.OnAfterRenderAsync(firstRender);
+        }
+    }
+}

@@ -1,0 +1,83 @@
+using Newtonsoft.Json;
+using System;
+using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.Rendering;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.AspNetCore.Http;
+using System.Dynamic;
+
+using System.Threading.Tasks;
+using System.ComponentModel;
+
+namespace Syncfusion.WELBETOR.Blazor.CircularGauge
+{    /// <summary>
+    /// To configure the title style.
+    /// </summary>
+    public class CircularGaugeTitleStyle : CircularGaugeFontSettings
+    {
+        #region Parameteres
+        /// <summary>
+        /// Stays -1, so the path is always built from the parent plus "titleStyle".
+        /// </summary>
+        private int _ejsTagIndex { get; set; } = -1;
+        private string _jsNamespace { get; set; } = "titleStyle";
+        protected override string jsProperty { get; set; } = string.Empty;
+        #endregion
+        #region Cascading Parameteres
+
+        /// <summary>
+        /// Held as object and reached through reflection, so any parent exposing GetJSNamespace
+        /// works.
+        /// </summary>
+        [CascadingParameter]internal Object dynamicParent { get; set; }
+
+        #endregion
+        #region Content
+#pragma warning disable CA1062
+
+        [Parameter]
+        [JsonIgnore]
+        public RenderFragment ChildContent { get; set; }
+#pragma warning restore CA1062
+        #endregion
+        #region Rendering
+        protected override void BuildRenderTree(RenderTreeBuilder builder) {
+            builder.OpenComponent<CascadingValue<CircularGaugeTitleStyle>>(0);
+            builder.AddAttribute(1, "Value", this);
+            builder.AddAttribute(2, "ChildContent", (RenderFragment)(childBuilder => {
+                childBuilder.AddContent(3, ChildContent);
+            }));
+            builder.CloseComponent();
+        }
+        #endregion
+        #region Interop
+        [EditorBrowsable(EditorBrowsableState.Never)] 
+        public string GetJSNamespace() { 
+            // Throws if the cascaded parent is missing or lacks a public GetJSNamespace.
+            string parentJSNamespce = this.dynamicParent.GetType().GetMethod("GetJSNamespace").Invoke(this.dynamicParent, null).ToString();
+            if (_ejsTagIndex >= 0 && parentJSNamespce != string.Empty) {  
+                return parentJSNamespce + "[" + _ejsTagIndex + "]"; 
+            } else if (parentJSNamespce != string.Empty && !parentJSNamespce.StartsWith("ejs")) { 
+                return parentJSNamespce + '.' + _jsNamespace; 
+            } 
+            return _jsNamespace;
+
+        }
+        #endregion
+#pragma warning disable CA1506
+
+        #region Life Cycle
+        protected async override Task OnInitializedAsync() {
+            
+            await base.OnInitializedAsync();
+            // Registers as "titleStyle" on the parent. The null-conditional call skips parents
+            // without updateChildProperties.
+            this.dynamicParent.GetType().GetMethod("updateChildProperties")?.Invoke(this.dynamicParent, new object[] { "titleStyle", this });
+            jsProperty = GetJSNamespace();
+        }
+        protected async override Task OnAfterRenderAsync(bool firstRender) {
+            await base.OnAfterRenderAsync(firstRender);
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,82 @@
+namespace Syncfusion.WELBETOR.Blazor.Diagrams
+{ 
+using System;
+    using System.Threading.Tasks;
+    using Microsoft.AspNetCore.Components;
+    using Microsoft.AspNetCore.Components.Rendering;
+    using System.ComponentModel;
+    using Newtonsoft.Json;
+
+
+    /// <summary>
+    /// Example for DataSourceCrudAction component. 
+    /// </summary>
+    public class DataSourceCrudAction : DiagramsCrudAction
+    {
+        /// <summary>
+        /// The enclosing component, reached only through reflection.
+        /// </summary>
+        [CascadingParameter]
+        internal object dynamicParent { get; set; }
+        /// <summary>
+        /// Never changed from -1 here, so the indexed path is not produced.
+        /// </summary>
+        private int _ejsTagIndex{ get; set; } = -1;
+        /// <summary>
+        /// The key under which this action is stored in its parent.
+        /// </summary>
+        private string _jsNamespace { get;  set; } = "crudAction";
+        protected override string jsProperty { get; set; } = string.Empty;
+        /// <summary>
+        /// ChildContent for DataSourceCrudAction component.
+        /// </summary>
+        /// <value>RenderFragment</value>
+        [Parameter]
+        [JsonIgnore]
+        public RenderFragment ChildContent { get; set; }
+        /// <summary>
+        /// Cascades this instance to its child content.
+        /// </summary>
+        protected override void BuildRenderTree(RenderTreeBuilder builder)
+        {
+            builder.OpenComponent<CascadingValue<DataSourceCrudAction>>(0);
+            builder.AddAttribute(1, "Value", this);
+            builder.AddAttribute(2, "ChildContent", (RenderFragment)(childBuilder =>
+            {
+                childBuilder.AddMarkupContent(3, "\r\n    ");
+                childBuilder.AddContent(4, ChildContent);
+                childBuilder.AddMarkupContent(5, "\r\n");
+            }));
+            builder.CloseComponent();
+        }
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string GetJSNamespace()
+        { 
+            // Throws if the parent is missing or lacks GetJSNamespace.
+            var parentJsNamespace = dynamicParent.GetType().GetMethod("GetJSNamespace").Invoke(dynamicParent, null).ToString();
+            if(this._ejsTagIndex >= 0 && parentJsNamespace != string.Empty)
+            {   
+                return parentJsNamespace + "[" + this._ejsTagIndex.ToString() + "]";
+            }
+            else if(parentJsNamespace != string.Empty && !parentJsNamespace.StartsWith("ejs"))
+            {
+                return parentJsNamespace + "." + this._jsNamespace; 
+            }
+            return _jsNamespace;
+        }
+        /// <summary>
+        /// Registers with the parent, then works out the path from the parent's path.
+        /// </summary>
+        protected override async Task OnInitializedAsync()
+        {
+            await base.OnInitializedAsync();
+            // Silently skipped when the parent has no updateChildProperties.
+            this.dynamicParent.GetType().GetMethod("updateChildProperties")?.Invoke(this.dynamicParent,new object[] { "crudAction", this});
+            this.jsProperty=GetJSNamespace();
+        }
+        protected override async Task OnAfterRenderAsync(bool firstRender)
+        {
+            await base.OnAfterRenderAsync(firstRender);
+        }
+    }
+}

@@ -1,0 +1,78 @@
+using Syncfusion.WELBETOR.Blazor.Diagrams;
+using Microsoft.AspNetCore.Components;
+using System.ComponentModel;
+using Syncfusion.WELBETOR.Blazor;
+using System;
+using System.Threading.Tasks;
+using Newtonsoft.Json;
+
+
+namespace Syncfusion.WELBETOR.Blazor.Diagrams
+{
+    /// <summary>
+    /// Defines the swimLaneHeader shape within a given swimLane.
+    /// </summary>
+    public class SwimLaneHeader : DiagramsHeader
+    {
+        private int _ejsTagIndex { get; set; } = -1;
+        private string _jsNamespace { get; set; } = "header";
+        protected override string jsProperty { get; set; } = string.Empty;
+        /// <summary>
+        /// Cascades this header so nested annotation, style and hyperlink children can register
+        /// with it. ChildContent is rendered between fixed line breaks.
+        /// </summary>
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
+        {
+            __builder.OpenComponent<CascadingValue<SwimLaneHeader>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.AddAttribute(2, "ChildContent", (RenderFragment)(__builder2 =>
+            {
+                __builder2.AddMarkupContent(3, "\r\n    ");
+                __builder2.AddContent(4, ChildContent);
+                __builder2.AddMarkupContent(5, "\r\n");
+            }));
+            __builder.CloseComponent();
+        }
+        /// <summary>
+        /// Set from the enclosing component. It is reached only through reflection, so the parent
+        /// must expose GetJSNamespace and may expose updateChildProperties.
+        /// </summary>
+        [CascadingParameter]
+        internal object dynamicParent { get; set; }
+
+        protected override async Task OnInitializedAsync()
+        {
+            await base.OnInitializedAsync();
+            // Registers this header under the "header" key. If the parent has no
+            // updateChildProperties method, the call is skipped silently.
+            dynamicParent.GetType().GetMethod("updateChildProperties")?.Invoke(dynamicParent, new object[] { "header", this });
+            jsProperty = GetJSNamespace();
+        }
+
+        protected override async Task OnAfterRenderAsync(bool firstRender)
+        {
+            await base.OnAfterRenderAsync(firstRender);
+        }
+        [Parameter]
+        [JsonIgnore]
+        public RenderFragment ChildContent { get; set; }
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string GetJSNamespace()
+        {
+            // Throws if the parent lacks GetJSNamespace or returns null, so a parent must be
+            // present.
+            var parentNamespace = dynamicParent.GetType().GetMethod("GetJSNamespace").Invoke(dynamicParent, null).ToString();
+            if ((_ejsTagIndex >= 0) && parentNamespace != string.Empty)
+            {
+                return parentNamespace + "[" + _ejsTagIndex.ToString() + "]";
+            }
+            else if (parentNamespace != string.Empty && !parentNamespace.StartsWith("ejs"))
+            {
+                // For example, a parent path "nodes[2].shape" gives "nodes[2].shape.header". An
+                // empty or "ejs" prefixed parent path gives just "header".
+                return parentNamespace + "." + _jsNamespace;
+            }
+            return _jsNamespace;
+        }
+    }
+}

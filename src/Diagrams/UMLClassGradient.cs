@@ -1,0 +1,84 @@
+using Syncfusion.WELBETOR.Blazor.Diagrams;
+using Microsoft.AspNetCore.Components;
+using System.ComponentModel;
+using Syncfusion.WELBETOR.Blazor;
+using System;
+using System.Threading.Tasks;
+using Newtonsoft.Json;
+
+
+namespace Syncfusion.WELBETOR.Blazor.Diagrams
+{
+    /// <summary>
+    /// Represents the gradient settings for a diagram element.
+    /// </summary>
+    /// <remarks>
+    /// This class defines the direction, type, and color stops that control the gradient rendering behavior
+    /// of a diagram element.
+    /// </remarks>
+    public class UMLClassGradient : DiagramsGradient
+    {
+        private int _ejsTagIndex { get; set; } = -1;
+        private string _jsNamespace { get; set; } = "gradient";
+        protected override string jsProperty { get; set; } = string.Empty;
+        /// <summary>
+        /// Cascades this gradient so a nested stops collection can find it as its parent.
+        /// ChildContent is rendered between fixed line breaks.
+        /// </summary>
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
+        {
+            __builder.OpenComponent<CascadingValue<UMLClassGradient>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.AddAttribute(2, "ChildContent", (RenderFragment)(__builder2 =>
+            {
+                __builder2.AddMarkupContent(3, "\r\n    ");
+                __builder2.AddContent(4, ChildContent);
+                __builder2.AddMarkupContent(5, "\r\n");
+            }));
+            __builder.CloseComponent();
+        }
+        /// <summary>
+        /// Set from the enclosing component. It is reached only through reflection, so the parent
+        /// must expose GetJSNamespace and may expose updateChildProperties.
+        /// </summary>
+        [CascadingParameter]
+        internal object dynamicParent { get; set; }
+
+        protected override async Task OnInitializedAsync()
+        {
+            await base.OnInitializedAsync();
+            // Registers this gradient under the "gradient" key. If the parent has no
+            // updateChildProperties method, the call is skipped silently.
+            dynamicParent.GetType().GetMethod("updateChildProperties")?.Invoke(dynamicParent, new object[] { "gradient", this });
+            // Computed after registration, so the parent already holds this child when the path is
+            // read.
+            jsProperty = GetJSNamespace();
+        }
+
+        protected override async Task OnAfterRenderAsync(bool firstRender)
+        {
+            await base.OnAfterRenderAsync(firstRender);
+        }
+        [Parameter]
+        [JsonIgnore]
+        public RenderFragment ChildContent { get; set; }
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string GetJSNamespace()
+        {
+            // Throws if the parent lacks GetJSNamespace or returns null, so a parent must be
+            // present.
+            var parentNamespace = dynamicParent.GetType().GetMethod("GetJSNamespace").Invoke(dynamicParent, null).ToString();
+            if ((_ejsTagIndex >= 0) && parentNamespace != string.Empty)
+            {
+                return parentNamespace + "[" + _ejsTagIndex.ToString() + "]";
+            }
+            else if (parentNamespace != string.Empty && !parentNamespace.StartsWith("ejs"))
+            {
+                // For example, a parent path "nodes[1].style" gives "nodes[1].style.gradient". An
+                // empty or "ejs" prefixed parent path gives just "gradient".
+                return parentNamespace + "." + _jsNamespace;
+            }
+            return _jsNamespace;
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using Microsoft.JSInterop;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System;
+using System.ComponentModel;
+
+namespace Syncfusion.WELBETOR.Blazor.Maps
+{
+	/// <summary>
+	/// This module defines the supported properties and functionalities of ejsmaps
+	/// </summary>
+    public class ILoadEventArgs : IEquatable<ILoadEventArgs>
+    {
+        /// <summary>
+        /// Serialized under the key "cancel". Load args carry only this and the name.
+        /// </summary>
+        [JsonProperty("cancel")]
+         public bool Cancel { get; set; }
+
+        [JsonProperty("name")]
+        public string Name { get; set; }
+
+        /// <summary>
+        /// Not serialized. The runtime handle is excluded from load args.
+        /// </summary>
+        [JsonIgnoreAttribute]
+        internal IJSRuntime JsRuntime { get; set; }
+
+        /// <summary>
+        /// Equals module
+        /// </summary>
+        /// <param name="iLoadEventArgs"></param>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public bool Equals(ILoadEventArgs iLoadEventArgs)
+        {
+            // Equality is delegated to EjsBase.Equals.
+            return EjsBase.Equals<ILoadEventArgs>(this, iLoadEventArgs);
+        }
+    }
+}

@@ -1,0 +1,52 @@
+using Microsoft.AspNetCore.Components;
+using Newtonsoft.Json;
+
+namespace Syncfusion.WELBETOR.Blazor.Maps
+{
+    /// <summary>
+    /// Gets or sets the border for data label.
+    /// </summary>
+    public class LayerDataLabelBorder : MapsBorderSettings
+    {       
+        /// <summary>
+        /// Names this object's key in the client option path; the parent's namespace is joined in
+        /// front when changes are sent.
+        /// </summary>
+        internal override string JSNamespace { get; set; } = "border";
+
+        /// <inheritdoc/>
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        {
+            // Cascades this instance so nested child components can find it as their parent.
+            builder.OpenComponent(0, typeof(CascadingValue<LayerDataLabelBorder>));
+            builder.AddAttribute(1, "Value", this);
+            builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((builder2) => {
+            builder2.AddMarkupContent(3, "\r\n    ");
+            builder2.AddContent(4, ChildContent);
+            builder2.AddMarkupContent(5, "\r\n");
+            }));
+            builder.CloseComponent();
+        }
+
+        /// <summary>
+        /// Typed as object because this border can sit under several parent kinds; the parent is
+        /// reached by reflection.
+        /// </summary>
+        [CascadingParameter]
+        protected object DynamicParent { get; set; }
+
+        /// <summary>
+        /// The content of the component.
+        /// </summary>
+        [Parameter]
+        protected RenderFragment ChildContent { get; set; }
+
+        protected override void OnInit()
+        {
+            base.OnInit();
+            // Throws at startup if there is no cascading parent or the parent has no public Border
+            // property. The parent is set after the base runs.
+            DynamicParent.GetType().GetProperty("Border").SetValue(DynamicParent, this);
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using Microsoft.AspNetCore.Components;
+using Newtonsoft.Json;
+
+namespace Syncfusion.WELBETOR.Blazor.Maps
+{
+    /// <summary>
+    /// Gets or sets the border of the marker cluster.
+    /// </summary>
+    public class LayerMarkerClusterBorder : MapsBorderSettings
+    {       
+        /// <summary>
+        /// Key under the parent's client option path for this border's changes.
+        /// </summary>
+        internal override string JSNamespace { get; set; } = "border";
+
+        /// <inheritdoc/>
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        {
+            // Cascades this instance so nested child components can find it as their parent.
+            builder.OpenComponent(0, typeof(CascadingValue<LayerMarkerClusterBorder>));
+            builder.AddAttribute(1, "Value", this);
+            builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((builder2) => {
+            builder2.AddMarkupContent(3, "\r\n    ");
+            builder2.AddContent(4, ChildContent);
+            builder2.AddMarkupContent(5, "\r\n");
+            }));
+            builder.CloseComponent();
+        }
+
+        /// <summary>
+        /// Typed as object so any parent exposing a Border property can host this component.
+        /// </summary>
+        [CascadingParameter]
+        protected object DynamicParent { get; set; }
+
+        /// <summary>
+        /// The content of the component.
+        /// </summary>
+        [Parameter]
+        protected RenderFragment ChildContent { get; set; }
+
+        protected override void OnInit()
+        {
+            base.OnInit();
+            // Throws at startup if there is no cascading parent or the parent has no public Border
+            // property. The parent is set after the base runs.
+            DynamicParent.GetType().GetProperty("Border").SetValue(DynamicParent, this);
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using Microsoft.AspNetCore.Components;
+using Newtonsoft.Json;
+
+namespace Syncfusion.WELBETOR.Blazor.Maps
+{
+    /// <summary>
+    /// Gets or sets the selection settings for layer.
+    /// </summary>
+    public class LayerSelectionSettings : MapsSelectionSettings
+    {       
+        /// <summary>
+        /// Key under the parent's client option path for selection changes.
+        /// </summary>
+        internal override string JSNamespace { get; set; } = "selectionSettings";
+
+        /// <inheritdoc/>
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        {
+            // Cascades this instance so a nested border can find it and set it as its Border.
+            builder.OpenComponent(0, typeof(CascadingValue<LayerSelectionSettings>));
+            builder.AddAttribute(1, "Value", this);
+            builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((builder2) => {
+            builder2.AddMarkupContent(3, "\r\n    ");
+            builder2.AddContent(4, ChildContent);
+            builder2.AddMarkupContent(5, "\r\n");
+            }));
+            builder.CloseComponent();
+        }
+
+        /// <summary>
+        /// Typed as object so any parent with a SelectionSettings property can host this component.
+        /// </summary>
+        [CascadingParameter]
+        protected object DynamicParent { get; set; }
+
+        /// <summary>
+        /// The content of the component.
+        /// </summary>
+        [Parameter]
+        protected RenderFragment ChildContent { get; set; }
+
+        protected override void OnInit()
+        {
+            base.OnInit();
+            // Throws at startup if there is no cascading parent or the parent has no public
+            // SelectionSettings property. The parent is set after the base runs.
+            DynamicParent.GetType().GetProperty("SelectionSettings").SetValue(DynamicParent, this);
+        }
+    }
+}

@@ -1,0 +1,229 @@
+using Microsoft.AspNetCore.Components;
+using Microsoft.JSInterop;
+using System;
+using Syncfusion.WELBETOR.Blazor.Documenteditor;
+using System.Diagnostics.CodeAnalysis;
+using Microsoft.AspNetCore.Components.Rendering;
+using Newtonsoft.Json;
+using System.Threading.Tasks;
+using System.ComponentModel;
+using Syncfusion.WELBETOR.Blazor.Diagram;
+using Syncfusion.WELBETOR.Blazor.Kanban;
+using Syncfusion.WELBETOR.Blazor.Gantt;
+using Syncfusion.WELBETOR.Blazor.Buttons;
+using Syncfusion.WELBETOR.Blazor.Inputs;
+using Syncfusion.WELBETOR.Blazor.ComboBoxes;
+
+namespace Syncfusion.WELBETOR.Blazor.PdfViewer
+{
+    /// <summary>
+    /// Settings child for underline annotation defaults. It has the same shape as the strikethrough
+    /// settings but registers as "underlineSettings".
+    /// </summary>
+    public class PdfViewerUnderlineSettings : BaseComponent
+    {
+        
+        protected override void BuildRenderTree(RenderTreeBuilder __builder)
+        {
+            // Cascades this instance to its child content.
+            __Blazor.Syncfusion.WELBETOR.Blazor.PdfViewer.PdfViewerUnderlineSettings.TypeInference.CreateCascadingValue_0<PdfViewerUnderlineSettings>(__builder, 0, 1, this, 2, (RenderFragment)((__builder2) => {
+                __builder2.AddMarkupContent(3, "\r\n    ");
+                __builder2.AddContent(4, ChildContent);
+                __builder2.AddMarkupContent(5, "\r\n");
+            }
+            ));
+        }
+        
+        #pragma warning disable 1591
+
+        /// <summary>
+        /// Set from baseParent in OnInitializedAsync.
+        /// </summary>
+        protected override BaseComponent mainParent { get; set; }
+        #pragma warning restore 1591
+
+
+        /// <summary>
+        /// Both cascading properties are filled by the same PdfViewerBase type.
+        /// </summary>
+        [CascadingParameter]
+        internal PdfViewerBase parent { get; set; }
+        [CascadingParameter]
+        internal PdfViewerBase baseParent { get; set; }
+                    
+        /// <summary>
+        /// Defines the child content of PdfViewerUnderlineSettings
+        /// </summary>
+        [Parameter]
+        [SuppressMessage("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode", Justification = "(compiler generated)")]
+        [Newtonsoft.Json.JsonIgnore]
+        public RenderFragment ChildContent { get; set; }
+
+        /// <summary>
+        /// Sets the settings for the annotation selector with its properties.
+        /// </summary>
+        [Parameter]
+        [System.ComponentModel.DefaultValue(null)]
+         [Newtonsoft.Json.JsonProperty("annotationSelectorSettings")]
+        #pragma warning disable 1591
+        public AnnotationSelectorSettingsModel AnnotationSelectorSettings { get; set; }
+        /// <summary>
+        /// The underscore fields hold the last pushed values and are used to detect changes.
+        /// </summary>
+        private AnnotationSelectorSettingsModel _annotationSelectorSettings { get; set; }
+        #pragma warning restore 1591
+
+        /// <summary>
+        /// Specifies the author's name of the annotation.
+        /// </summary>
+        [Parameter]
+        [System.ComponentModel.DefaultValue(null)]
+        [Newtonsoft.Json.JsonProperty("author")]
+        #pragma warning disable 1591
+        public string Author { get; set; }
+        private string _author { get; set; }
+        #pragma warning restore 1591
+
+        /// <summary>
+        /// Specifies the color to be applied when an annotation (such as underline or strikethrough) is created or modified in the PDF viewer.
+        /// </summary>
+        [Parameter]
+        [System.ComponentModel.DefaultValue(null)]
+        [Newtonsoft.Json.JsonProperty("color")]
+        #pragma warning disable 1591
+        public string Color { get; set; }
+        private string _color { get; set; }
+        #pragma warning restore 1591
+
+        /// <summary>
+        /// Specifies the customData of the annotations.
+        /// </summary>
+        [Parameter]
+        [System.ComponentModel.DefaultValue(null)]
+        [Newtonsoft.Json.JsonProperty("customData")]
+        #pragma warning disable 1591
+        public object CustomData { get; set; }
+        private object _customData { get; set; }
+        #pragma warning restore 1591
+
+        /// <summary>
+        /// Specifies the date and time when the annotation was modified.
+        /// </summary>
+        [Parameter]
+        [System.ComponentModel.DefaultValue(null)]
+        [Newtonsoft.Json.JsonProperty("modifiedDate")]
+        #pragma warning disable 1591
+        public string ModifiedDate { get; set; }
+        private string _modifiedDate { get; set; }
+        #pragma warning restore 1591
+
+        /// <summary>
+        /// Specifies the opacity of the PDF annotations, such as underlines or strikethroughs.
+        /// </summary>
+        [Parameter]
+        [System.ComponentModel.DefaultValue(null)]
+        [Newtonsoft.Json.JsonProperty("opacity")]
+        #pragma warning disable 1591
+        public double Opacity { get; set; }
+        private double _opacity { get; set; }
+        #pragma warning restore 1591
+
+        /// <summary>
+        /// Specifies the Subject of the annotation.
+        /// </summary>
+        [Parameter]
+        [System.ComponentModel.DefaultValue(null)]
+        [Newtonsoft.Json.JsonProperty("subject")]
+        #pragma warning disable 1591
+        public string Subject { get; set; }
+        private string _subject { get; set; }
+        #pragma warning restore 1591
+
+        /// <summary>
+        /// Specifies the JSNamespace of PdfViewerUnderlineSettings.
+        /// </summary>
+        private string _jsNamespace = "underlineSettings";
+        [SuppressMessage("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode", Justification = "(compiler generated)")]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        #pragma warning disable 1591
+        public string GetJSNamespace()
+        {
+            // For example, a parent path of "viewer" gives "viewer.underlineSettings".
+            string parentNameSpace = parent.GetJSNamespace();
+            // The indexed form is used only when _ejsTagIndex is 0 or more. It starts at -1.
+            if ((this._ejsTagIndex >= 0) && (parentNameSpace != string.Empty))
+            {
+                return parentNameSpace + "[" + this._ejsTagIndex.ToString() + "]";
+            }
+            else
+            {
+                // An empty parent path, or one starting with "ejs", returns the bare namespace.
+                if ((parentNameSpace != string.Empty) && (!parentNameSpace.StartsWith("ejs")))
+                {
+                    return parentNameSpace + "." + this._jsNamespace;
+                }
+            }
+            return _jsNamespace;
+        }
+        /// <summary>
+        /// Specifies the EjTagIndex of PdfViewerUnderlineSettings.
+        /// </summary>
+        private int _ejsTagIndex { get; set; } = -1;
+        protected override string jsProperty { get; set; } = string.Empty;
+        #pragma warning restore 1591
+
+        protected override async Task OnInitializedAsync()
+        {
+            await base.OnInitializedAsync();
+            this.mainParent = this.baseParent;
+            // Registration comes before namespace resolution and the snapshots.
+            parent.updateChildProperties("underlineSettings", this);
+            this.jsProperty = GetJSNamespace();
+            // Snapshots of the starting values, so the first parameter pass compares against what
+            // was actually given.
+            this._annotationSelectorSettings = this.AnnotationSelectorSettings;
+            this._author = this.Author;
+            this._color = this.Color;
+            this._customData = this.CustomData;
+            this._modifiedDate = this.ModifiedDate;
+            this._opacity = this.Opacity;
+            this._subject = this.Subject;
+        }
+        
+        /// <summary>
+        /// Results are written back to both the field and the parameter, keeping them equal until
+        /// the next change.
+        /// </summary>
+        protected override async Task OnParametersSetAsync()
+        {
+            await base.OnParametersSetAsync();
+            var annotationSelectorSettingsValue = await this.updateProperty<AnnotationSelectorSettingsModel>("annotationSelectorSettings", this.AnnotationSelectorSettings, this._annotationSelectorSettings, null, null, false, false);
+            this._annotationSelectorSettings = annotationSelectorSettingsValue;
+            this.AnnotationSelectorSettings = annotationSelectorSettingsValue;
+            var authorValue = await this.updateProperty<string>("author", this.Author, this._author, null, null, false, false);
+            this._author = authorValue;
+            this.Author = authorValue;
+            var colorValue = await this.updateProperty<string>("color", this.Color, this._color, null, null, false, false);
+            this._color = colorValue;
+            this.Color = colorValue;
+            var customDataValue = await this.updateProperty<object>("customData", this.CustomData, this._customData, null, null, false, false);
+            this._customData = customDataValue;
+            this.CustomData = customDataValue;
+            var modifiedDateValue = await this.updateProperty<string>("modifiedDate", this.ModifiedDate, this._modifiedDate, null, null, false, false);
+            this._modifiedDate = modifiedDateValue;
+            this.ModifiedDate = modifiedDateValue;
+            // Opacity defaults to 0 when the parameter is not set.
+            var opacityValue = await this.updateProperty<double>("opacity", this.Opacity, this._opacity, null, null, false, false);
+            this._opacity = opacityValue;
+            this.Opacity = opacityValue;
+            var subjectValue = await this.updateProperty<string>("subject", this.Subject, this._subject, null, null, false, false);
+            this._subject = subjectValue;
+            this.Subject = subjectValue;
+        }
+        
+        protected override async Task OnAfterRenderAsync(bool firstRender)
+        {
+            await base.OnAfterRenderAsync(firstRender);
+        }
+    }
+}

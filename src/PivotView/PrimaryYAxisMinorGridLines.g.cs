@@ -1,0 +1,103 @@
+namespace Syncfusion.WELBETOR.Blazor.PivotView
+{
+    using System;
+    using Microsoft.AspNetCore.Components;
+    using Microsoft.AspNetCore.Components.Web;
+    using Microsoft.JSInterop;
+    using Newtonsoft.Json;
+    using Syncfusion.WELBETOR.Blazor;
+    using System.ComponentModel;
+    using System.Threading.Tasks;
+
+    /// <summary>
+    /// minorGridLines property
+    /// </summary>
+    public class PivotChartPrimaryXAxisMinorGridLines : PivotChartMinorGridLines
+    {
+        /// <inheritdoc />
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
+        {
+__Blazor.Syncfusion.WELBETOR.Blazor.PivotView.PivotChartPrimaryXAxisMinorGridLines.TypeInference.CreateCascadingValue_0(__builder, 0, 1, 
+this, 2, 
+(Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
+                __builder2.AddMarkupContent(3, "\r\n    ");
+                __builder2.AddContent(4, ChildContent );
+                __builder2.AddMarkupContent(5, "\r\n");
+            }
+            ));
+        }
+        [CascadingParameter]
+        internal object dynamicParent { get; set; }
+
+        /// <summary>
+        /// Gets or sets the child content of the component.
+        /// </summary>
+        /// 
+        /// <seealso cref="PivotChartPrimaryXAxisMinorGridLines"/>
+        /// 
+#pragma warning disable CA2007
+        [Parameter]
+        [JsonIgnore]
+        public RenderFragment ChildContent { get; set; }
+#pragma warning restore CA2007
+
+        internal static async Task<PivotChartPrimaryXAxisMinorGridLines> Initialize(BaseComponent baseComponent, object parent)
+        {
+            var chartPaneXAxesLabelStyle = new PivotChartPrimaryXAxisMinorGridLines()
+            {
+                parent = parent,
+            };
+            chartPaneXAxesLabelStyle.dynamicParent = chartPaneXAxesLabelStyle.parent;
+            chartPaneXAxesLabelStyle.baseParent = (IPivotView)baseComponent;
+            chartPaneXAxesLabelStyle.IsAutoInitialized = true;
+            await chartPaneXAxesLabelStyle.OnInitializedAsync();
+            return chartPaneXAxesLabelStyle;
+        }
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string GetJSNamespace()
+        {
+            string parentNameSpace = dynamicParent.GetType().GetMethod("GetJSNamespace").Invoke(dynamicParent, null).ToString();
+            if (_ejsTagIndex >= 0 && parentNameSpace != string.Empty)
+            {
+                return parentNameSpace + "[" + _ejsTagIndex.ToString() + "]";
+            }
+            else
+            {
+                if (parentNameSpace != string.Empty && !parentNameSpace.StartsWith("ejs"))
+                {
+                    return parentNameSpace + "." + _jsNamespace;
+                }
+                else
+                {
+                    return _jsNamespace;
+                }
+            }
+        }
+
+        /// <inheritdoc/>
+        protected override async Task OnInitializedAsync()
+        {
+            await base.OnInitializedAsync();
+            dynamicParent.GetType().GetMethod("updateChildProperties")?.Invoke(dynamicParent, new object[] { "minorGridLines", (PivotChartPrimaryXAxisMinorGridLines)this });
+            jsProperty = GetJSNamespace();
+        }
+
+        /// <inheritdoc/>
+        protected override async Task OnAfterRenderAsync(bool firstRender)
+        {
+            await base.OnAfterRenderAsync(firstRender);
+        }
+
+        private int _ejsTagIndex { get; set; } = -1;
+        private string _jsNamespace { get; set; } = "minorGridLines";
+
+        /// <inheritdoc/>
+        protected override string jsProperty { get; set; } = string.Empty;
+        /// <summary>
+        /// Constructor for creating the widget
+        /// </summary>
+        public PivotChartPrimaryXAxisMinorGridLines()
+        {
+        }
+    }
+}
