@@ -1,6 +1,6 @@
 using System;
 
-namespace Syncfusion.WELBETOR.Blazor
+namespace Syncfusion.WELBETOR.Blazor.Data
 {
     /// <summary>
     /// Specifies the field name with aggregate functions applied.

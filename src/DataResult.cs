@@ -18,5 +18,11 @@ namespace Syncfusion.WELBETOR.Blazor
         /// </summary>
         [JsonProperty("count")]
         public int Count { get; set; }
+
+        /// <summary>
+        /// Gets or sets the aggregate values, keyed "field - type".
+        /// </summary>
+        [JsonProperty("aggregates")]
+        public System.Collections.Generic.IDictionary<string, object> Aggregates { get; set; }
     }
 }

@@ -1,6 +1,7 @@
 using Microsoft.AspNetCore.Components;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
+using Syncfusion.WELBETOR.Blazor.Data;
 
 namespace Syncfusion.WELBETOR.Blazor
 {

@@ -6,6 +6,7 @@ using Microsoft.JSInterop;
 using System.Runtime.CompilerServices;
 using System.Dynamic;
 using System.ComponentModel;
+using Syncfusion.WELBETOR.Blazor.Data;
 
 namespace Syncfusion.WELBETOR.Blazor
 {

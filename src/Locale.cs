@@ -8,10 +8,16 @@ namespace Syncfusion.WELBETOR.Blazor
     {
         internal static string CultureCode { get; set; } = "en-US";
         internal static Dictionary<string, LocaleData> LocaleData { get; set; } = new Dictionary<string, LocaleData>();
+        // The English defaults are there from the start, so GetLocale works before any other culture is loaded.
+        static Locale()
+        {
+            SetLocale("en-US");
+        }
         internal static void SetLocale(string localeContent)
         {
             // The literal "en-US" is taken as a culture name rather than JSON and registers the
-            // built-in English defaults; a second such call throws because the key already exists.
+            // built-in English defaults; the static constructor makes this call, so another one
+            // throws because the key already exists.
             if (localeContent == "en-US")
             {
                 Locale.LocaleData.Add(localeContent, new LocaleData());

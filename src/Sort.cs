@@ -1,4 +1,4 @@
-namespace Syncfusion.WELBETOR.Blazor
+namespace Syncfusion.WELBETOR.Blazor.Data
 {
     /// <summary>
     /// Specifies the name and direction to sort the default  collection of data source.

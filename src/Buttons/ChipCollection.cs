@@ -16,10 +16,10 @@ namespace Syncfusion.WELBETOR.Blazor.Buttons
     /// </summary>
     public class ChipCollection : BaseComponent
     {
-        [CascadingParameter(Name = "Parent")]
+        [CascadingParameter]
         internal EjsChipList parent { get; set; }
 
-        [CascadingParameter(Name = "Base")]
+        [CascadingParameter]
         internal EjsChipList baseParent { get; set; }
 
         protected override BaseComponent mainParent { get; set; }
@@ -66,16 +66,15 @@ namespace Syncfusion.WELBETOR.Blazor.Buttons
         public List<ChipListChip> Chips { get; set; } = new List<ChipListChip>();
         protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
-            __Blazor.Syncfusion.WELBETOR.Blazor.Buttons.ChipCollection.TypeInference.CreateCascadingValue_0<ChipCollection>(__builder, 0, 1, 
-            this, 2, 
-            new global::Microsoft.AspNetCore.Components.RenderFragment((__builder2) => {
+            __builder.OpenComponent<CascadingValue<ChipCollection>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.AddAttribute(2, "ChildContent", (RenderFragment)((__builder2) => {
                 __builder2.AddMarkupContent(3, "\r\n    ");
-                __builder2.AddContent(4, 
-ChildContent
-);
+                __builder2.AddContent(4, ChildContent);
                 __builder2.AddMarkupContent(5, "\r\n");
             }
             ));
+            __builder.CloseComponent();
         }
     }
 }

@@ -13,10 +13,10 @@ namespace Syncfusion.WELBETOR.Blazor.Buttons
     /// </summary>
     public class ChipListChip : BaseComponent
     {
-        [CascadingParameter(Name = "Parent")]
+        [CascadingParameter]
         internal ChipCollection parent { get; set; }
 
-        [CascadingParameter(Name = "Base")]
+        [CascadingParameter]
         internal EjsChipList baseParent { get; set; }
 
         protected override BaseComponent mainParent { get; set; }
@@ -152,14 +152,15 @@ namespace Syncfusion.WELBETOR.Blazor.Buttons
 
         protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
-            __Blazor.Syncfusion.WELBETOR.Blazor.Buttons.ChipListChip.TypeInference.CreateCascadingValue_0<ChipListChip>(__builder, 0, 1, 
-            this, 2, 
-            new global::Microsoft.AspNetCore.Components.RenderFragment((__builder2) => {
+            __builder.OpenComponent<CascadingValue<ChipListChip>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.AddAttribute(2, "ChildContent", (RenderFragment)((__builder2) => {
                 __builder2.AddMarkupContent(3, "\r\n    ");
                 __builder2.AddContent(4, ChildContent);
                 __builder2.AddMarkupContent(5, "\r\n");
             }
             ));
+            __builder.CloseComponent();
         }
     }
 }

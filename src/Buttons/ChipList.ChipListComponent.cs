@@ -10,7 +10,7 @@ namespace Syncfusion.WELBETOR.Blazor.Buttons
     /// </summary>
     public class ChipListComponent : ComponentBase
     {
-        [CascadingParameter(Name = "Base")]
+        [CascadingParameter]
         public EjsChipList baseParent { get; set; }
 
         [Parameter]

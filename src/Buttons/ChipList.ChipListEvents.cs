@@ -14,7 +14,7 @@ namespace Syncfusion.WELBETOR.Blazor.Buttons
         /// <summary>
         /// Receives the root component, to which the handlers declared here are copied.
         /// </summary>
-        [CascadingParameter(Name = "Main")]
+        [CascadingParameter]
         protected override BaseComponent mainParent { get; set; }
 
         [Parameter]
@@ -89,7 +89,9 @@ namespace Syncfusion.WELBETOR.Blazor.Buttons
 
         protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
-            __Blazor.Syncfusion.WELBETOR.Blazor.Buttons.ChipListEvents.TypeInference.CreateCascadingValue_0<ChipListEvents>(__builder, 0, 1, this);
+            __builder.OpenComponent<CascadingValue<ChipListEvents>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.CloseComponent();
         }
     }
 }

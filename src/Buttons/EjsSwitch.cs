@@ -415,49 +415,49 @@ namespace Syncfusion.WELBETOR.Blazor.Buttons
         /// </summary>
         [Parameter]
         [JsonIgnore]
-        public EventCallback<DragEventArgs> OnDrag { get; set; }
+        public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> OnDrag { get; set; }
         /// <summary>
         ///        [Event]
         ///  When a drag ends, dragend event is triggered. 
         /// </summary>
         [Parameter]
         [JsonIgnore]
-        public EventCallback<DragEventArgs> OnDragend { get; set; }
+        public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> OnDragend { get; set; }
         /// <summary>
         ///        [Event]
         ///  The dragenter event is triggered when a dragging action enters its target. 
         /// </summary>
         [Parameter]
         [JsonIgnore]
-        public EventCallback<DragEventArgs> OnDragenter { get; set; }
+        public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> OnDragenter { get; set; }
         /// <summary>
         ///        [Event]
         ///  The dragleave event is triggered when a dragging action leaves its target. 
         /// </summary>
         [Parameter]
         [JsonIgnore]
-        public EventCallback<DragEventArgs> OnDragleave { get; set; }
+        public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> OnDragleave { get; set; }
         /// <summary>
         ///        [Event]
         ///  The dragover event is triggered when a dragging action is currently performed over a valid drop target. 
         /// </summary>
         [Parameter]
         [JsonIgnore]
-        public EventCallback<DragEventArgs> OnDragover { get; set; }
+        public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> OnDragover { get; set; }
         /// <summary>
         ///        [Event]
         ///  The dragstart event is triggered when the dragging action starts on its target. 
         /// </summary>
         [Parameter]
         [JsonIgnore]
-        public EventCallback<DragEventArgs> OnDragstart { get; set; }
+        public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> OnDragstart { get; set; }
         /// <summary>
         ///        [Event]
         ///  The drop event is triggered when an element is dropped on to a target element. 
         /// </summary>
         [Parameter]
         [JsonIgnore]
-        public EventCallback<DragEventArgs> OnDrop { get; set; }
+        public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> OnDrop { get; set; }
         /// <summary>
         ///        [Event]
         ///  The touch cancel event is triggered when the mobile application touch action is cancelled. 

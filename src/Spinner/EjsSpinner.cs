@@ -109,19 +109,21 @@ namespace Syncfusion.WELBETOR.Blazor.Spinner
         }
         protected override void OnAfterRender(bool firstRender)
         {
-            // Runs after every render, because firstRender is not consulted, so each render sends
-            // another "Create" call.
-            CreateSpinner();
+            // The spinner is created once, after the first render.
+            if (firstRender)
+            {
+                CreateSpinner();
+            }
         }
         /// <summary>
         /// Sends one of "Create", "Show", "Hide" or "Set" to ejsInterop.spinnerUtility, always with
         /// the arguments in the order action, options, target, type.
         /// </summary>
-        private void ProcessSpinner(string action, object options, string target, string type)
+        private async void ProcessSpinner(string action, object options, string target, string type)
         {
             try
             {
-                var result1 = jsRuntime.InvokeAsync<object>("ejsInterop.spinnerUtility", action,options,target,type);
+                var result1 = await jsRuntime.InvokeAsync<object>("ejsInterop.spinnerUtility", action,options,target,type);
 } catch(Exception err)
             {
                 // Exceptions caught here are logged through the runtime and not rethrown, so
