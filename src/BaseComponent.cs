@@ -128,7 +128,19 @@ namespace Syncfusion.WELBETOR.Blazor
             {
                 if (!IsRendered)
                 {
-                    await InitializeScript();
+                    // A render that comes while the script is being created must not create it again.
+                    if (!initializing)
+                    {
+                        initializing = true;
+                        try
+                        {
+                            await InitializeScript();
+                        }
+                        finally
+                        {
+                            initializing = false;
+                        }
+                    }
                 }
                 else if (bindableProperties.Count > 0)
                 {
@@ -142,6 +154,11 @@ namespace Syncfusion.WELBETOR.Blazor
                 // No script runtime (static prerender) or the circuit is gone.
             }
         }
+
+        private bool initializing;
+
+        /// <summary>Marks a settings component that its parent created in code rather than from markup.</summary>
+        internal bool IsAutoInitialized { get; set; }
 
         private async Task InitializeScript()
         {
@@ -159,7 +176,8 @@ namespace Syncfusion.WELBETOR.Blazor
             {
                 options["htmlAttributes"] = JToken.FromObject(htmlAttributes, serializer);
             }
-            string[] events = DelegateList.Where(d => HasHandler(d.Value.Handler)).Select(d => d.Key).ToArray();
+            // A component that renders its own markup raises its events itself.
+            string[] events = IsServerRendered ? new string[0] : DelegateList.Where(d => HasHandler(d.Value.Handler)).Select(d => d.Key).ToArray();
             dotNetObjectRef = dotNetObjectRef ?? DotNetObjectReference.Create<object>(this);
             if (JsAdaptor == null)
             {

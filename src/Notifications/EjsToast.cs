@@ -34,12 +34,14 @@ namespace Syncfusion.WELBETOR.Blazor.Notifications
             __builder.AddMarkupContent(5, "\r\n    ");
             // Child tags such as animation and button settings receive this instance as a
             // cascading value and report back through updateChildProperties.
-            __Blazor.Syncfusion.WELBETOR.Blazor.Notifications.EjsToast.TypeInference.CreateCascadingValue_0<EjsToast>(__builder, 6, 7, this, 8, (__builder2) => {
+            __builder.OpenComponent<CascadingValue<EjsToast>>(6);
+            __builder.AddAttribute(7, "Value", this);
+            __builder.AddAttribute(8, "ChildContent", (RenderFragment)((__builder2) => {
                 __builder2.AddMarkupContent(9, "\r\n        ");
                 __builder2.AddContent(10, ChildContent);
                 __builder2.AddMarkupContent(11, "\r\n    ");
-            }
-            );
+            }));
+            __builder.CloseComponent();
             __builder.AddMarkupContent(12, "\r\n");
             __builder.CloseElement();
         }

@@ -16,12 +16,14 @@ namespace Syncfusion.WELBETOR.Blazor.Notifications
         internal object dynamicParent { get; set; }
         protected override void BuildRenderTree(RenderTreeBuilder __builder)
         {
-            __Blazor.Syncfusion.WELBETOR.Blazor.Notifications.ToastAnimationSettingsShow.TypeInference.CreateCascadingValue_0<ToastAnimationSettingsShow>(__builder, 0, 1, this, 2, (__builder2) => {
+            __builder.OpenComponent<CascadingValue<ToastAnimationSettingsShow>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.AddAttribute(2, "ChildContent", (RenderFragment)((__builder2) => {
                 __builder2.AddMarkupContent(3, "\r\n    ");
                 __builder2.AddContent(4, ChildContent);
                 __builder2.AddMarkupContent(5, "\r\n");
-            }
-            );
+            }));
+            __builder.CloseComponent();
         }
         [Parameter]
         [JsonIgnore]

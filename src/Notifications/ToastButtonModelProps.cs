@@ -20,12 +20,14 @@ namespace Syncfusion.WELBETOR.Blazor.Notifications
         internal EjsToast baseParent { get; set; }
         protected override void BuildRenderTree(RenderTreeBuilder __builder)
         {
-            __Blazor.Syncfusion.WELBETOR.Blazor.Notifications.ToastButtonModelProps.TypeInference.CreateCascadingValue_0<ToastButtonModelProps>(__builder, 0, 1, this, 2, (__builder2) => {
+            __builder.OpenComponent<CascadingValue<ToastButtonModelProps>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.AddAttribute(2, "ChildContent", (RenderFragment)((__builder2) => {
                 __builder2.AddMarkupContent(3, "\r\n    ");
                 __builder2.AddContent(4, ChildContent);
                 __builder2.AddMarkupContent(5, "\r\n");
-            }
-            );
+            }));
+            __builder.CloseComponent();
         }
         [Parameter]
         [JsonIgnore]

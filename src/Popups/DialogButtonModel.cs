@@ -8,12 +8,9 @@ using System.Linq;
 using System.Runtime.Serialization.Json;
 using System.Threading.Tasks;
 using Syncfusion.WELBETOR.Blazor.Data;
-using Syncfusion.WELBETOR.Blazor.Schedule;
-using Syncfusion.WELBETOR.Blazor.Grids;
-using Syncfusion.WELBETOR.Blazor.Gantt;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Syncfusion.WELBETOR.Blazor.Buttons; using Syncfusion.WELBETOR.Blazor.DropDowns; 
+using Syncfusion.WELBETOR.Blazor.Buttons;
 
 
 namespace Syncfusion.WELBETOR.Blazor.Popups

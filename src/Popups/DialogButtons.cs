@@ -9,9 +9,6 @@ using System.Linq;
 using System.Runtime.Serialization.Json;
 using System.Threading.Tasks;
 using Syncfusion.WELBETOR.Blazor.Data;
-using Syncfusion.WELBETOR.Blazor.Schedule;
-using Syncfusion.WELBETOR.Blazor.Grids;
-using Syncfusion.WELBETOR.Blazor.Gantt;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 

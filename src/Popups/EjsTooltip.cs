@@ -466,12 +466,14 @@ namespace Syncfusion.WELBETOR.Blazor.Popups
             __builder.AddAttribute(4, "class", _wrapperClass);
             __builder.AddMarkupContent(5, "\r\n    ");
             // Cascades this component to everything in ChildContent.
-            __Blazor.Syncfusion.WELBETOR.Blazor.Popups.EjsTooltip.TypeInference.CreateCascadingValue_0(__builder, 6, 7, this, 8, (__builder2) => {
+            __builder.OpenComponent<CascadingValue<EjsTooltip>>(6);
+            __builder.AddAttribute(7, "Value", this);
+            __builder.AddAttribute(8, "ChildContent", (RenderFragment)((__builder2) => {
                 __builder2.AddMarkupContent(9, "\r\n        ");
                 __builder2.AddContent(10, ChildContent);
                 __builder2.AddMarkupContent(11, "\r\n    ");
-            }
-            );
+            }));
+            __builder.CloseComponent();
             __builder.AddMarkupContent(12, "\r\n");
             __builder.CloseElement();
             __builder.AddMarkupContent(13, "\r\n\r\n");

@@ -4,9 +4,6 @@ using Syncfusion.WELBETOR.Blazor;
 using Syncfusion.WELBETOR.Blazor.Popups;
 using System.Runtime.Serialization.Json;
 using Syncfusion.WELBETOR.Blazor.Data;
-using Syncfusion.WELBETOR.Blazor.Schedule;
-using Syncfusion.WELBETOR.Blazor.Grids;
-using Syncfusion.WELBETOR.Blazor.Gantt;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 

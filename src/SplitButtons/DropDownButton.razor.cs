@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Syncfusion.WELBETOR.Blazor.Popups;
-using Syncfusion.WELBETOR.Blazor.Lists;
-using Syncfusion.WELBETOR.Blazor.Navigations;
 using Syncfusion.WELBETOR.Blazor;
 using System.ComponentModel;
 using Microsoft.AspNetCore.Components;
@@ -157,11 +155,11 @@ namespace Syncfusion.WELBETOR.Blazor.SplitButtons
 
         [Parameter]
         [Newtonsoft.Json.JsonIgnore]
-        public EventCallback<ChangeEventArgs> OnChange { get; set; }
+        public EventCallback<Syncfusion.WELBETOR.Blazor.Buttons.ChangeEventArgs> OnChange { get; set; }
 
         [Parameter]
         [Newtonsoft.Json.JsonIgnore]
-        public EventCallback<ChangeEventArgs> OnInput { get; set; }
+        public EventCallback<Syncfusion.WELBETOR.Blazor.Buttons.ChangeEventArgs> OnInput { get; set; }
 
         [Parameter]
         [Newtonsoft.Json.JsonIgnore]

@@ -213,11 +213,11 @@ namespace Syncfusion.WELBETOR.Blazor.SplitButtons
 
         [Parameter]
         [JsonIgnore]
-		public EventCallback<ChangeEventArgs> OnChange { get; set; }
+		public EventCallback<Syncfusion.WELBETOR.Blazor.Buttons.ChangeEventArgs> OnChange { get; set; }
 
         [Parameter]
         [JsonIgnore]
-		public EventCallback<ChangeEventArgs> OnInput { get; set; }
+		public EventCallback<Syncfusion.WELBETOR.Blazor.Buttons.ChangeEventArgs> OnInput { get; set; }
 
         [Parameter]
         [JsonIgnore]
@@ -424,8 +424,8 @@ namespace Syncfusion.WELBETOR.Blazor.SplitButtons
                 // An explicit button type stops the main button from submitting an enclosing form,
                 // which is the HTML default type.
                 buttonBuilder.AddAttribute(14, "Type", "button");
-                buttonBuilder.AddAttribute(15, "onchange", EventCallback.Factory.Create<ChangeEventArgs>(this, OnChange));
-                buttonBuilder.AddAttribute(16, "oninput", EventCallback.Factory.Create<ChangeEventArgs>(this, OnInput));
+                buttonBuilder.AddAttribute(15, "onchange", EventCallback.Factory.Create<Syncfusion.WELBETOR.Blazor.Buttons.ChangeEventArgs>(this, OnChange));
+                buttonBuilder.AddAttribute(16, "oninput", EventCallback.Factory.Create<Syncfusion.WELBETOR.Blazor.Buttons.ChangeEventArgs>(this, OnInput));
                 buttonBuilder.AddAttribute(17, "onblur", EventCallback.Factory.Create<FocusEventArgs>(this, OnBlur));
                 buttonBuilder.AddAttribute(18, "onfocus", EventCallback.Factory.Create<FocusEventArgs>(this, OnFocus));
                 buttonBuilder.AddAttribute(19, "onfocusout", EventCallback.Factory.Create<FocusEventArgs>(this, OnFocusout));

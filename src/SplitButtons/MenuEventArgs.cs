@@ -4,7 +4,6 @@ using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Web;
 using Microsoft.AspNetCore.Components.Rendering;
 using Newtonsoft.Json;
-using Syncfusion.WELBETOR.Blazor.Lists;
 
 namespace Syncfusion.WELBETOR.Blazor.SplitButtons
 {

@@ -1,4 +1,3 @@
-using Syncfusion.WELBETOR.Blazor.Layouts;
 
 
 
