@@ -162,6 +162,23 @@ namespace Syncfusion.WELBETOR.Blazor
 
         private async Task InitializeScript()
         {
+            string options = getUpdateModel();
+            // A component that renders its own markup raises its events itself.
+            string[] events = IsServerRendered ? new string[0] : DelegateList.Where(d => HasHandler(d.Value.Handler)).Select(d => d.Key).ToArray();
+            dotNetObjectRef = dotNetObjectRef ?? DotNetObjectReference.Create<object>(this);
+            if (JsAdaptor == null)
+            {
+                JsAdaptor = CreateJsAdaptor();
+                JsAdaptor.Init();
+            }
+            await jsRuntime.InvokeVoidAsync("ejsInterop.initialize", ID, nameSpace, options, events, dotNetObjectRef, JsAdaptor.GetRef());
+            bindableProperties.Clear();
+            IsRendered = true;
+        }
+
+        /// <summary>The component's options as the script receives them: its own values and its child tags' paths.</summary>
+        internal string getUpdateModel(bool isInitial = false)
+        {
             JObject options = JObject.FromObject(this, JsonSerializer.Create(EJSInterop.SerializerSettings));
             JsonSerializer serializer = JsonSerializer.Create(EJSInterop.SerializerSettings);
             foreach (KeyValuePair<string, object> entry in directParameters.Where(d => d.Value != null && d.Key.Length > 0 && char.IsLower(d.Key[0])))
@@ -176,17 +193,7 @@ namespace Syncfusion.WELBETOR.Blazor
             {
                 options["htmlAttributes"] = JToken.FromObject(htmlAttributes, serializer);
             }
-            // A component that renders its own markup raises its events itself.
-            string[] events = IsServerRendered ? new string[0] : DelegateList.Where(d => HasHandler(d.Value.Handler)).Select(d => d.Key).ToArray();
-            dotNetObjectRef = dotNetObjectRef ?? DotNetObjectReference.Create<object>(this);
-            if (JsAdaptor == null)
-            {
-                JsAdaptor = CreateJsAdaptor();
-                JsAdaptor.Init();
-            }
-            await jsRuntime.InvokeVoidAsync("ejsInterop.initialize", ID, nameSpace, options.ToString(Formatting.None), events, dotNetObjectRef, JsAdaptor.GetRef());
-            bindableProperties.Clear();
-            IsRendered = true;
+            return options.ToString(Formatting.None);
         }
 
         /// <summary>Writes <paramref name="value"/> at a path such as "items[1].name" into the options object.</summary>
@@ -506,7 +513,6 @@ namespace Syncfusion.WELBETOR.Blazor
             {
                 _clientChanges[entry.Key] = entry.Value;
             }
-            await OnClientChanged(properties);
             const BindingFlags instance = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
             foreach (PropertyInfo property in GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
             {
@@ -532,6 +538,7 @@ namespace Syncfusion.WELBETOR.Blazor
                     await (Task)changed.GetType().GetMethod("InvokeAsync", new[] { property.PropertyType }).Invoke(changed, new[] { value });
                 }
             }
+            await OnClientChanged(properties);
             StateHasChanged();
             IsClientChanges = false;
         }

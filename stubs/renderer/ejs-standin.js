@@ -115,6 +115,11 @@
     window.ejsInterop = {
         initialize: function (id, nameSpace, optionsJson, eventNames, dotnetRef, adaptorRef) {
             ensureNamespace(nameSpace);
+            // A control nested in another with the same element id (a split button's button)
+            // leaves the outer control's entry in place.
+            if (instances[id] && instances[id].nameSpace !== nameSpace) {
+                id = id + ' ' + nameSpace;
+            }
             var options = parse(optionsJson);
             instances[id] = {
                 nameSpace: nameSpace,
@@ -126,6 +131,9 @@
                 summary: null
             };
             draw(id);
+            if ((eventNames || []).indexOf('created') < 0) {
+                return null;
+            }
             trigger(id, 'created', {}).catch(function (e) { console.warn('standin created', id, e); });
             return null;
         },
