@@ -2,8 +2,6 @@ using Microsoft.AspNetCore.Components;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Syncfusion.WELBETOR.Blazor.Buttons;
-using Syncfusion.WELBETOR.Blazor.DropDowns;
-using Syncfusion.WELBETOR.Blazor.Inputs;
 using Syncfusion.WELBETOR.Blazor.Navigations;
 using System;
 using System.ComponentModel;

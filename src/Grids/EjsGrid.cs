@@ -2344,7 +2344,7 @@ namespace Syncfusion.WELBETOR.Blazor.Grids
             foreach (var ob in ExpandData)
             {
                 // A new GUID per row per call, so ids never repeat across pages.
-                string tempid = Guid.NewGuid().ToString();
+                string tempid = System.Guid.NewGuid().ToString();
                 // For dynamic objects the id is set on the object itself. Only the grid's column
                 // fields are copied out, since a DynamicObject has no property list to reflect
                 // over. A field the object cannot supply is stored with the out value TryGetMember

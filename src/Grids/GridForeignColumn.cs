@@ -1,7 +1,9 @@
 #pragma warning disable CS1591
 using System;
+using Microsoft.AspNetCore.Components;
 using System.Linq;
 using System.Threading.Tasks;
+using Syncfusion.WELBETOR.Blazor.Data;
 
 namespace Syncfusion.WELBETOR.Blazor.Grids
 {   
@@ -15,25 +17,13 @@ namespace Syncfusion.WELBETOR.Blazor.Grids
         {
             #nullable restore
             // Cascades this column to its child content before any templates are rendered.
-            __Blazor.Syncfusion.WELBETOR.Blazor.Grids.GridForeignColumn.TypeInference.CreateCascadingValue_0<GridForeignColumn<TValue>>(__builder, 0, 1, 
-this
-
-#line default
-#line hidden
-#nullable disable
-            , 2, (__builder2) => {
-                __builder2.AddMarkupContent(3, "\r\n    ");
-                __builder2.AddContent(4, 
-#nullable restore
-                ChildContent
-
-#line default
-#line hidden
-#nullable disable
-                );
-                __builder2.AddMarkupContent(5, "\r\n");
-            }
-            );
+            __builder.OpenComponent<CascadingValue<GridForeignColumn<TValue>>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.AddAttribute(2, "ChildContent", (RenderFragment)(__builder2 =>
+            {
+                __builder2.AddContent(4, ChildContent);
+            }));
+            __builder.CloseComponent();
             #nullable disable
             __builder.AddMarkupContent(6, "\r\n\r\n");
             // Each template renders only when both its fragment and its data are set, into a

@@ -193,7 +193,7 @@ namespace Syncfusion.WELBETOR.Blazor.Grids
 		/// Triggers when the toolbar item is clicked.
 		/// </summary>
         [JsonProperty("toolbarClick")]
-        public ClickEventArgs ToolbarClick { get; set; }
+        public Syncfusion.WELBETOR.Blazor.Navigations.ClickEventArgs ToolbarClick { get; set; }
 
         /// <summary>
         /// Defines the aggregate row and bottom summary rows.

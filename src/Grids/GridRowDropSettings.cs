@@ -19,13 +19,13 @@ namespace Syncfusion.WELBETOR.Blazor.Grids
     {     
         protected override void BuildRenderTree(RenderTreeBuilder __builder)
         {
-            __Blazor.Syncfusion.WELBETOR.Blazor.Grids.GridRowDropSettings.TypeInference.CreateCascadingValue_0(__builder, 0, 1, 
-            this, 2, (__builder2) => {
-                __builder2.AddMarkupContent(3, "\r\n    ");
+            __builder.OpenComponent<CascadingValue<GridRowDropSettings>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.AddAttribute(2, "ChildContent", (RenderFragment)(__builder2 =>
+            {
                 __builder2.AddContent(4, ChildContent);
-                __builder2.AddMarkupContent(5, "\r\n");
-            }
-            );
+            }));
+            __builder.CloseComponent();
         }
 
         protected override BaseComponent mainParent { get; set; }

@@ -210,20 +210,21 @@ namespace Syncfusion.WELBETOR.Blazor.Grids
         protected override async Task OnInitializedAsync()
         {
             await base.OnInitializedAsync();
+            templateParent.GridTemplates = this;
             if(RowTemplate != null)
             {
                 templateParent.updateChildProperties("rowTemplate", "<div>Blazor RowTemplate</div>");
-                InitTemplates("RowTemplate", templateParent);
+                InitTemplates("RowTemplate", (BaseComponent)templateParent);
             }
             if(DetailTemplate != null)
             {
                 templateParent.updateChildProperties("detailTemplate", "<div>Blazor DetailTemplate</div>");
-                InitTemplates("DetailTemplate", templateParent);
+                InitTemplates("DetailTemplate", (BaseComponent)templateParent);
             }
             if(ToolbarTemplate != null)
             {
                 templateParent.updateChildProperties("toolbarTemplate", "<div>Blazor ToolbarTemplate</div>");
-                InitTemplates("ToolbarTemplate", templateParent);
+                InitTemplates("ToolbarTemplate", (BaseComponent)templateParent);
             }
             // Borrow the grid's data table only while this component has no entries of its own.
             if (DataHashTable.Count == 0)

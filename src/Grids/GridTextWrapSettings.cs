@@ -17,26 +17,13 @@ namespace Syncfusion.WELBETOR.Blazor.Grids
         protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
             #nullable restore
-        __Blazor.Syncfusion.WELBETOR.Blazor.Grids.GridTextWrapSettings.TypeInference.CreateCascadingValue_0<GridTextWrapSettings>(__builder, 0, 1, 
-        #nullable restore
-this
-
-#line default
-#line hidden
-#nullable disable
-        , 2, (__builder2) => {
-        __builder2.AddMarkupContent(3, "\r\n    ");
-        __builder2.AddContent(4, 
-#nullable restore
-        ChildContent
-
-#line default
-#line hidden
-#nullable disable
-        );
-        __builder2.AddMarkupContent(5, "\r\n");
-        }
-        );
+            __builder.OpenComponent<CascadingValue<GridTextWrapSettings>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.AddAttribute(2, "ChildContent", (RenderFragment)(__builder2 =>
+            {
+                __builder2.AddContent(4, ChildContent);
+            }));
+            __builder.CloseComponent();
         #nullable disable
         }
         #pragma warning restore 1591

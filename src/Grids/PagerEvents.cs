@@ -17,14 +17,9 @@ namespace Syncfusion.WELBETOR.Blazor.Grids
         protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
             #nullable restore
-            __Blazor.Syncfusion.WELBETOR.Blazor.Grids.PagerEvents.TypeInference.CreateCascadingValue_0<PagerEvents>(__builder, 0, 1, 
-            #nullable restore
-this
-
-#line default
-#line hidden
-#nullable disable
-            );
+            __builder.OpenComponent<CascadingValue<PagerEvents>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.CloseComponent();
             #nullable disable
         }
         #pragma warning restore 1591

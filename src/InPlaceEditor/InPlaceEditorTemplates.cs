@@ -106,7 +106,7 @@ namespace Syncfusion.WELBETOR.Blazor.InPlaceEditor
             // before the template setup runs.
             if(Template != null) {
                 this.templateParent.updateChildProperties("template", "<div>Blazor Template</div>");
-                InitTemplates("Template", this.templateParent);
+                InitTemplates("Template", (BaseComponent)this.templateParent);
             }
 
             // Takes the parent's DataHashTable only when this instance has none of its own, and

@@ -11,6 +11,7 @@ using System.Threading.Tasks;
 using Microsoft.AspNetCore.Components.Forms;
 using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.AspNetCore.Components.Web;
+using DragEventArgs = Microsoft.AspNetCore.Components.Web.DragEventArgs;
 
 namespace Syncfusion.WELBETOR.Blazor.Inputs
 {
@@ -336,30 +337,30 @@ namespace Syncfusion.WELBETOR.Blazor.Inputs
         [Parameter]
         [Newtonsoft.Json.JsonIgnore]
 #pragma warning disable CA1716 // Identifiers should not match keywords
-        public EventCallback<ChangeEventArgs> OnChange { get; set; }
+        public EventCallback<Microsoft.AspNetCore.Components.ChangeEventArgs> OnChange { get; set; }
 #pragma warning restore CA1716 // Identifiers should not match keywords
 
         [Parameter]
         [Newtonsoft.Json.JsonIgnore]
 #pragma warning disable CA1716 // Identifiers should not match keywords
-        public EventCallback<ChangeEventArgs> OnInput { get; set; }
+        public EventCallback<Microsoft.AspNetCore.Components.ChangeEventArgs> OnInput { get; set; }
 #pragma warning restore CA1716 // Identifiers should not match keywords
 
         [Parameter]
         [Newtonsoft.Json.JsonIgnore]
-        public EventCallback<FocusEventArgs> OnBlur { get; set; }
+        public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> OnBlur { get; set; }
 
         [Parameter]
         [Newtonsoft.Json.JsonIgnore]
-        public EventCallback<FocusEventArgs> OnFocus { get; set; }
+        public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> OnFocus { get; set; }
 
         [Parameter]
         [Newtonsoft.Json.JsonIgnore]
-        public EventCallback<FocusEventArgs> OnFocusout { get; set; }
+        public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> OnFocusout { get; set; }
 
         [Parameter]
         [Newtonsoft.Json.JsonIgnore]
-        public EventCallback<FocusEventArgs> OnFocusin { get; set; }
+        public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> OnFocusin { get; set; }
 
         [Parameter]
         [Newtonsoft.Json.JsonIgnore]
@@ -645,12 +646,12 @@ namespace Syncfusion.WELBETOR.Blazor.Inputs
             // Each ordinary page event on the input is forwarded to its callback, with this
             // component as receiver. When a callback is unset, the event still fires but does
             // nothing.
-            builder.AddAttribute(5, "onchange",EventCallback.Factory.Create<ChangeEventArgs>(this, OnChange));
-            builder.AddAttribute(6, "oninput",EventCallback.Factory.Create<ChangeEventArgs>(this, OnInput));
-            builder.AddAttribute(7, "onblur",EventCallback.Factory.Create<FocusEventArgs>(this, OnBlur));
-            builder.AddAttribute(8, "onfocus",EventCallback.Factory.Create<FocusEventArgs>(this, OnFocus));
-            builder.AddAttribute(9, "onfocusout",EventCallback.Factory.Create<FocusEventArgs>(this, OnFocusout));
-            builder.AddAttribute(10, "onfocusin",EventCallback.Factory.Create<FocusEventArgs>(this, OnFocusin));
+            builder.AddAttribute(5, "onchange",EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this, OnChange));
+            builder.AddAttribute(6, "oninput",EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this, OnInput));
+            builder.AddAttribute(7, "onblur",EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnBlur));
+            builder.AddAttribute(8, "onfocus",EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnFocus));
+            builder.AddAttribute(9, "onfocusout",EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnFocusout));
+            builder.AddAttribute(10, "onfocusin",EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnFocusin));
             builder.AddAttribute(11, "onclick",EventCallback.Factory.Create<MouseEventArgs>(this, OnClick));
             builder.AddAttribute(12, "onmousemove",EventCallback.Factory.Create<MouseEventArgs>(this, OnMousemove));
             builder.AddAttribute(13, "onmouseover",EventCallback.Factory.Create<MouseEventArgs>(this, OnMouseover));

@@ -1,5 +1,4 @@
 #pragma warning disable
-using Syncfusion.WELBETOR.Blazor.Events;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.AspNetCore.Components.Web;

@@ -47,13 +47,15 @@ namespace Syncfusion.WELBETOR.Blazor.Inputs
             __builder.AddAttribute(3, "id", ID);
             __builder.AddAttribute(4, "class", "e-blazor-hidden");
             __builder.AddMarkupContent(5, "\r\n    ");
-            __Blazor.Syncfusion.WELBETOR.Blazor.Inputs.EjsSlider.TypeInference.CreateCascadingValue_0<EjsSlider<TValue>>(__builder, 6, 7, this, 8,
-            (RenderFragment)((__builder2) => {
+            __builder.OpenComponent<CascadingValue<EjsSlider<TValue>>>(6);
+            __builder.AddAttribute(7, "Value", this);
+            __builder.AddAttribute(8, "ChildContent", (RenderFragment)((__builder2) => {
                 __builder2.AddMarkupContent(9, "\r\n        ");
                 __builder2.AddContent(10, ChildContent);
                 __builder2.AddMarkupContent(11, "\r\n    ");
             }
             ));
+            __builder.CloseComponent();
             __builder.AddMarkupContent(12, "\r\n");
             __builder.CloseElement();
         }

@@ -2,7 +2,6 @@ using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using Syncfusion.WELBETOR.Blazor.Interfaces;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -234,42 +233,42 @@ namespace Syncfusion.WELBETOR.Blazor.Inputs
         ///</summary>
         [Parameter]
         [JsonIgnore]
-        public EventCallback<ChangeEventArgs> OnChange { get; set; }
+        public EventCallback<Microsoft.AspNetCore.Components.ChangeEventArgs> OnChange { get; set; }
         
         ///<summary>
         ///This triggers the input event when textbox element get changed.
         ///</summary>
         [Parameter]
         [JsonIgnore]
-        public EventCallback<ChangeEventArgs> OnInput { get; set; }
+        public EventCallback<Microsoft.AspNetCore.Components.ChangeEventArgs> OnInput { get; set; }
         
         ///<summary>
         ///This triggers the blur event when textbox element loses the focus.
         ///</summary>
         [Parameter]
         [JsonIgnore]
-        public EventCallback<FocusEventArgs> OnBlur { get; set; }
+        public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> OnBlur { get; set; }
         
         ///<summary>
         ///This triggers the focus event when textbox element gets focused.
         ///</summary>
         [Parameter]
         [JsonIgnore]
-        public EventCallback<FocusEventArgs> OnFocus { get; set; }
+        public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> OnFocus { get; set; }
         
         ///<summary>
         ///This triggers the focusout event when textbox element loses the focus.
         ///</summary>
         [Parameter]
         [JsonIgnore]
-        public EventCallback<FocusEventArgs> OnFocusout { get; set; }
+        public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> OnFocusout { get; set; }
         
         ///<summary>
         ///This triggers the focusin event when textbox element gets focused.
         ///</summary>
         [Parameter]
         [JsonIgnore]
-        public EventCallback<FocusEventArgs> OnFocusin { get; set; }
+        public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> OnFocusin { get; set; }
         
         ///<summary>
         ///This triggers the click event when clicked on textbox element.
@@ -797,12 +796,12 @@ namespace Syncfusion.WELBETOR.Blazor.Inputs
         /// </summary>
         private void AddEventAttributes(RenderTreeBuilder builder, int sequence)
         {
-            builder.AddAttribute(sequence++, "onchange", EventCallback.Factory.Create<ChangeEventArgs>(this, OnChange));
-            builder.AddAttribute(sequence++, "oninput", EventCallback.Factory.Create<ChangeEventArgs>(this, OnInput));
-            builder.AddAttribute(sequence++, "onblur", EventCallback.Factory.Create<FocusEventArgs>(this, OnBlur));
-            builder.AddAttribute(sequence++, "onfocus", EventCallback.Factory.Create<FocusEventArgs>(this, OnFocus));
-            builder.AddAttribute(sequence++, "onfocusout", EventCallback.Factory.Create<FocusEventArgs>(this, OnFocusout));
-            builder.AddAttribute(sequence++, "onfocusin", EventCallback.Factory.Create<FocusEventArgs>(this, OnFocusin));
+            builder.AddAttribute(sequence++, "onchange", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this, OnChange));
+            builder.AddAttribute(sequence++, "oninput", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this, OnInput));
+            builder.AddAttribute(sequence++, "onblur", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnBlur));
+            builder.AddAttribute(sequence++, "onfocus", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnFocus));
+            builder.AddAttribute(sequence++, "onfocusout", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnFocusout));
+            builder.AddAttribute(sequence++, "onfocusin", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnFocusin));
             builder.AddAttribute(sequence++, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, OnClick));
             builder.AddAttribute(sequence++, "onmousemove", EventCallback.Factory.Create<MouseEventArgs>(this, OnMousemove));
             builder.AddAttribute(sequence++, "onmouseover", EventCallback.Factory.Create<MouseEventArgs>(this, OnMouseover));

@@ -46,12 +46,12 @@ namespace Syncfusion.WELBETOR.Blazor.Inputs
             builder.AddAttribute(4, "class", "e-blazor-hidden");
             // Each browser event on the input goes to the matching EventCallback parameter. An
             // unset callback is a default EventCallback, so invoking it does nothing.
-            builder.AddAttribute(5, "onchange", EventCallback.Factory.Create<ChangeEventArgs>(this, OnChange));
-            builder.AddAttribute(6, "oninput", EventCallback.Factory.Create<ChangeEventArgs>(this, OnInput));
-            builder.AddAttribute(7, "onblur", EventCallback.Factory.Create<FocusEventArgs>(this, OnBlur));
-            builder.AddAttribute(8, "onfocus", EventCallback.Factory.Create<FocusEventArgs>(this, OnFocus));
-            builder.AddAttribute(9, "onfocusout", EventCallback.Factory.Create<FocusEventArgs>(this, OnFocusout));
-            builder.AddAttribute(10, "onfocusin", EventCallback.Factory.Create<FocusEventArgs>(this, OnFocusin));
+            builder.AddAttribute(5, "onchange", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this, OnChange));
+            builder.AddAttribute(6, "oninput", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this, OnInput));
+            builder.AddAttribute(7, "onblur", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnBlur));
+            builder.AddAttribute(8, "onfocus", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnFocus));
+            builder.AddAttribute(9, "onfocusout", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnFocusout));
+            builder.AddAttribute(10, "onfocusin", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnFocusin));
             builder.AddAttribute(11, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, OnClick));
             builder.AddAttribute(12, "onmousemove", EventCallback.Factory.Create<MouseEventArgs>(this, OnMousemove));
             builder.AddAttribute(13, "onmouseover", EventCallback.Factory.Create<MouseEventArgs>(this, OnMouseover));
@@ -547,42 +547,42 @@ namespace Syncfusion.WELBETOR.Blazor.Inputs
         /// </summary>
         [Parameter]
         [JsonIgnore]
-        public EventCallback<ChangeEventArgs> OnChange { get; set; }
+        public EventCallback<Microsoft.AspNetCore.Components.ChangeEventArgs> OnChange { get; set; }
 
         /// <summary>
         /// It triggers when the value inputs.
         /// </summary>
         [Parameter]
         [JsonIgnore]
-        public EventCallback<ChangeEventArgs> OnInput { get; set; }
+        public EventCallback<Microsoft.AspNetCore.Components.ChangeEventArgs> OnInput { get; set; }
 
         /// <summary>
         /// It triggers when the component looses its focus.
         /// </summary>
         [Parameter]
         [JsonIgnore]
-        public EventCallback<FocusEventArgs> OnBlur { get; set; }
+        public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> OnBlur { get; set; }
 
         /// <summary>
         /// It triggers when the component focused.
         /// </summary>
         [Parameter]
         [JsonIgnore]
-        public EventCallback<FocusEventArgs> OnFocus { get; set; }
+        public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> OnFocus { get; set; }
 
         /// <summary>
         /// It triggers immediately when the component looses its focus.
         /// </summary>
         [Parameter]
         [JsonIgnore]
-        public EventCallback<FocusEventArgs> OnFocusout { get; set; }
+        public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> OnFocusout { get; set; }
 
         /// <summary>
         /// It triggers immediately when the component focused.
         /// </summary>
         [Parameter]
         [JsonIgnore]
-        public EventCallback<FocusEventArgs> OnFocusin { get; set; }
+        public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> OnFocusin { get; set; }
 
         /// <summary>
         /// It triggers when you click the component.

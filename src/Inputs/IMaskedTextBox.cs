@@ -5,7 +5,7 @@ namespace Syncfusion.WELBETOR.Blazor.Inputs
     /// This does not extend IBaseComponent. Enabled and Readonly are separate flags, and neither is
     /// derived from the other here.
     /// </summary>
-    public interface IMaskedTextBox
+    public partial interface IMaskedTextBox
     {
         string CssClass { get; set; }
         /// <summary>

@@ -229,32 +229,32 @@ __builder.AddContent(43, ChildContent);
         /// <para>Event Name : onchange</para></summary>
         [Parameter]
         [JsonIgnore]
-        public EventCallback<ChangeEventArgs> OnChange { get; set; }
+        public EventCallback<Microsoft.AspNetCore.Components.ChangeEventArgs> OnChange { get; set; }
         /// <summary>Triggers for each input in the <b>MaskedTextBox</b> component upon every change in the textbox value.
         /// <para>Event Name : oninput</para></summary>
         [Parameter]
         [JsonIgnore]
-        public EventCallback<ChangeEventArgs> OnInput { get; set; }
+        public EventCallback<Microsoft.AspNetCore.Components.ChangeEventArgs> OnInput { get; set; }
         /// <summary>Triggers when the <b>MaskedTextBox</b> component is lost focus.
         /// <para>Event Name : onblur</para></summary>
         [Parameter]
         [JsonIgnore]
-        public EventCallback<FocusEventArgs> OnBlur { get; set; }
+        public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> OnBlur { get; set; }
         /// <summary>Triggers when the <b>MaskedTextBox</b> component is focused.
         /// <para>Event Name : onfocus</para></summary>
         [Parameter]
         [JsonIgnore]
-        public EventCallback<FocusEventArgs> OnFocus { get; set; }
+        public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> OnFocus { get; set; }
         /// <summary>Triggers when the <b>MaskedTextBox</b> component is focused out.
         /// <para>Event Name : onfocusout</para></summary>
         [Parameter]
         [JsonIgnore]
-        public EventCallback<FocusEventArgs> OnFocusout { get; set; }
+        public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> OnFocusout { get; set; }
         /// <summary>Triggers when the <b>MaskedTextBox</b> component is getting focused.
         /// <para>Event Name : onfocusin</para></summary>
         [Parameter]
         [JsonIgnore]
-        public EventCallback<FocusEventArgs> OnFocusin { get; set; }
+        public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> OnFocusin { get; set; }
         /// <summary>Triggers when the <b>MaskedTextBox</b> component is clicked.
         /// <para>Event Name : onclick</para></summary>
         [Parameter]
@@ -636,7 +636,7 @@ __builder.AddContent(43, ChildContent);
     /// The public calls a parent can make through a component reference: focus, blur, and reading
     /// the masked or persisted value.
     /// </summary>
-    public interface IMaskedTextBox
+    public partial interface IMaskedTextBox
     {
         Task FocusIn();
         Task FocusOut();

@@ -2,6 +2,8 @@ using Newtonsoft.Json;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using Microsoft.JSInterop;
+using Microsoft.AspNetCore.Components;
+using System.Threading.Tasks;
 
 namespace Syncfusion.WELBETOR.Blazor.Inputs
 {
@@ -12,7 +14,7 @@ namespace Syncfusion.WELBETOR.Blazor.Inputs
     /// 10000 and 5000 bytes. DefaultValue attributes do not assign values; the initializers do, so
     /// keep the two in step.
     /// </summary>
-    public class AsyncSettingsModel : System.IEquatable<AsyncSettingsModel>
+    public class UploaderAsyncSettings : BaseComponent, System.IEquatable<UploaderAsyncSettings>
     {
 
         /// <summary>
@@ -31,6 +33,7 @@ namespace Syncfusion.WELBETOR.Blazor.Inputs
         /// Default value of this property is <b>0</b>.
         /// </remarks>
         /// <value>It contains the integer value.</value>
+        [Parameter]
         [DefaultValue(0)]
         [JsonProperty("chunkSize")]
         public double ChunkSize { get; set; }
@@ -43,6 +46,7 @@ namespace Syncfusion.WELBETOR.Blazor.Inputs
         /// Default value of this property is an empty string.
         /// </remarks>
         /// <value>It contains the string value.</value>
+        [Parameter]
         [DefaultValue("")]
         [JsonProperty("saveUrl")]
         public string SaveUrl { get; set; } = "";
@@ -54,6 +58,7 @@ namespace Syncfusion.WELBETOR.Blazor.Inputs
         /// Default value of this property is an empty string.
         /// </remarks>
         /// <value>It contains the string value.</value>
+        [Parameter]
         [DefaultValue("")]
         [JsonProperty("removeUrl")]
         public string RemoveUrl { get; set; } = "";
@@ -65,6 +70,7 @@ namespace Syncfusion.WELBETOR.Blazor.Inputs
         /// Default value of this property is <b>500</b>.
         /// </remarks>
         /// <value>It contains the integer value.</value>
+        [Parameter]
         [DefaultValue(500)]
         [JsonProperty("retryAfterDelay")]
         public double RetryAfterDelay { get; set; } = 500;
@@ -76,6 +82,7 @@ namespace Syncfusion.WELBETOR.Blazor.Inputs
         /// Default value of this property is <b>3</b>.
         /// </remarks>
         /// <value>It contains the integer value.</value>
+        [Parameter]
         [DefaultValue(3)]
         [JsonProperty("retryCount")]
         public double RetryCount { get; set; } = 3;
@@ -91,11 +98,55 @@ namespace Syncfusion.WELBETOR.Blazor.Inputs
         /// For internal use only
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool Equals(AsyncSettingsModel asyncSettingsModel)
+        public bool Equals(UploaderAsyncSettings asyncSettingsModel)
         {
             // Only this typed overload is declared; Equals(object) and GetHashCode keep their
             // reference-based defaults.
-            return EjsBase.Equals<AsyncSettingsModel>(this, asyncSettingsModel);
+            return EjsBase.Equals<UploaderAsyncSettings>(this, asyncSettingsModel);
+        }
+
+        private double _chunkSize { get; set; }
+        private string _saveUrl { get; set; }
+        private string _removeUrl { get; set; }
+        private double _retryAfterDelay { get; set; }
+        private double _retryCount { get; set; }
+
+        /// <summary>
+        /// The uploader this tag sits in; it takes the tag's settings through updateChildProperties.
+        /// </summary>
+        [CascadingParameter]
+        internal EjsUploader parent { get; set; }
+
+        protected override BaseComponent mainParent { get; set; }
+
+        protected override string jsProperty { get; set; } = "asyncSettings";
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string GetJSNamespace()
+        {
+            return jsProperty;
+        }
+
+        protected override async Task OnInitializedAsync()
+        {
+            await base.OnInitializedAsync();
+            this.mainParent = this.parent;
+            this._chunkSize = this.ChunkSize;
+            this._saveUrl = this.SaveUrl;
+            this._removeUrl = this.RemoveUrl;
+            this._retryAfterDelay = this.RetryAfterDelay;
+            this._retryCount = this.RetryCount;
+            this.parent.updateChildProperties(jsProperty, this);
+        }
+
+        protected override async Task OnParametersSetAsync()
+        {
+            await base.OnParametersSetAsync();
+            this._chunkSize = this.ChunkSize = await this.updateProperty<double>("chunkSize", this.ChunkSize, this._chunkSize);
+            this._saveUrl = this.SaveUrl = await this.updateProperty<string>("saveUrl", this.SaveUrl, this._saveUrl);
+            this._removeUrl = this.RemoveUrl = await this.updateProperty<string>("removeUrl", this.RemoveUrl, this._removeUrl);
+            this._retryAfterDelay = this.RetryAfterDelay = await this.updateProperty<double>("retryAfterDelay", this.RetryAfterDelay, this._retryAfterDelay);
+            this._retryCount = this.RetryCount = await this.updateProperty<double>("retryCount", this.RetryCount, this._retryCount);
         }
     }
 
@@ -103,7 +154,7 @@ namespace Syncfusion.WELBETOR.Blazor.Inputs
     /// Each button entry is typed as object, so Newtonsoft serializes it by its runtime type and
     /// passes a string or a richer object through unchanged.
     /// </summary>
-    public class ButtonsPropsModel : System.IEquatable<ButtonsPropsModel>
+    public class UploaderButtonsProps : BaseComponent, System.IEquatable<UploaderButtonsProps>
     {
         /// <summary> 
         /// Specifies the properties of the buttons present in the Uploader component.         
@@ -112,6 +163,7 @@ namespace Syncfusion.WELBETOR.Blazor.Inputs
         /// Default value of this property is <b>null</b>.
         /// </remarks>
         /// <value>It contains the object value.</value>
+        [Parameter]
         [DefaultValue(null)]
         [JsonProperty("upload")]
         public object Upload { get; set; }
@@ -123,6 +175,7 @@ namespace Syncfusion.WELBETOR.Blazor.Inputs
         /// Default value of this property is <b>null</b>.
         /// </remarks>
         /// <value>It contains the object value.</value>
+        [Parameter]
         [DefaultValue(null)]
         [JsonProperty("browse")]
         public object Browse { get; set; }
@@ -135,6 +188,7 @@ namespace Syncfusion.WELBETOR.Blazor.Inputs
         /// Default value of this property is <b>null</b>.
         /// </remarks>
         /// <value>It contains the object value.</value>
+        [Parameter]
         [DefaultValue(null)]
         [JsonProperty("clear")]
         public object Clear { get; set; }
@@ -149,10 +203,48 @@ namespace Syncfusion.WELBETOR.Blazor.Inputs
         /// For internal use only
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool Equals(ButtonsPropsModel buttonsPropsModel)
+        public bool Equals(UploaderButtonsProps buttonsPropsModel)
         {
             // Comparison goes through EjsBase.Equals; the object overload is not overridden.
-            return EjsBase.Equals<ButtonsPropsModel>(this, buttonsPropsModel);
+            return EjsBase.Equals<UploaderButtonsProps>(this, buttonsPropsModel);
+        }
+
+        private object _upload { get; set; }
+        private object _browse { get; set; }
+        private object _clear { get; set; }
+
+        /// <summary>
+        /// The uploader this tag sits in; it takes the tag's settings through updateChildProperties.
+        /// </summary>
+        [CascadingParameter]
+        internal EjsUploader parent { get; set; }
+
+        protected override BaseComponent mainParent { get; set; }
+
+        protected override string jsProperty { get; set; } = "buttons";
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string GetJSNamespace()
+        {
+            return jsProperty;
+        }
+
+        protected override async Task OnInitializedAsync()
+        {
+            await base.OnInitializedAsync();
+            this.mainParent = this.parent;
+            this._upload = this.Upload;
+            this._browse = this.Browse;
+            this._clear = this.Clear;
+            this.parent.updateChildProperties(jsProperty, this);
+        }
+
+        protected override async Task OnParametersSetAsync()
+        {
+            await base.OnParametersSetAsync();
+            this._upload = this.Upload = await this.updateProperty<object>("upload", this.Upload, this._upload);
+            this._browse = this.Browse = await this.updateProperty<object>("browse", this.Browse, this._browse);
+            this._clear = this.Clear = await this.updateProperty<object>("clear", this.Clear, this._clear);
         }
     }
 

@@ -15,8 +15,6 @@ using Syncfusion.WELBETOR.Blazor;
 using Syncfusion.WELBETOR.Blazor.Data;
 using Syncfusion.WELBETOR.Blazor.Internal;
 using Syncfusion.WELBETOR.Blazor.Buttons;
-using Syncfusion.WELBETOR.Blazor.SplitButtons;
-using Syncfusion.WELBETOR.Blazor.DropDowns;
 
 namespace Syncfusion.WELBETOR.Blazor.Navigations
 {
@@ -44,11 +42,14 @@ namespace Syncfusion.WELBETOR.Blazor.Navigations
             __builder.AddMarkupContent(5, "\r\n    ");
             // The component cascades itself to ChildContent. Nested item and settings tags can
             // then find this menu and report their values through updateChildProperties.
-            __Blazor.Syncfusion.WELBETOR.Blazor.Navigations.EjsMenu.TypeInference.CreateCascadingValue_0<EjsMenu>(__builder, 6, 7, this, 8, (RenderFragment)((__builder2) => {
+            __builder.OpenComponent<CascadingValue<EjsMenu>>(6);
+            __builder.AddAttribute(7, "Value", this);
+            __builder.AddAttribute(8, "ChildContent", (RenderFragment)((__builder2) => {
                 __builder2.AddMarkupContent(9, "\r\n        ");
                 __builder2.AddContent(10, ChildContent);
                 __builder2.AddMarkupContent(11, "\r\n    ");
             }));
+            __builder.CloseComponent();
             __builder.AddMarkupContent(12, "\r\n");
             __builder.CloseElement();
         }

@@ -12,15 +12,10 @@ namespace Syncfusion.WELBETOR.Blazor.Navigations
 	using Newtonsoft.Json.Converters;
 	using Microsoft.AspNetCore.Components;
 	using Microsoft.AspNetCore.Components.Rendering;
-	using Syncfusion.WELBETOR.Base;
 	using Syncfusion.WELBETOR.Blazor;
 	using Syncfusion.WELBETOR.Blazor.Internal;
-	using Syncfusion.WELBETOR.Blazor.CircularGauge;
 	using Syncfusion.WELBETOR.Blazor.Data;
-	using Syncfusion.WELBETOR.Blazor.DropDowns;
-	using Syncfusion.WELBETOR.Blazor.Inputs;
 	using Syncfusion.WELBETOR.Blazor.Popups;
-	using Syncfusion.WELBETOR.Blazor.Notifications;
     #endregion
 
 	/// <summary>
@@ -57,15 +52,14 @@ namespace Syncfusion.WELBETOR.Blazor.Navigations
 			__builder.AddMarkupContent(5, "\r\n    ");
 			// Sequence numbers 6 to 11 must stay fixed and unique within this method, since the
 			// render tree diff matches frames by them.
-			__Blazor.Syncfusion.WELBETOR.Blazor.Navigations.EjsTreeView.TypeInference.CreateCascadingValue_0<EjsTreeView<TValue>>(__builder, 6, 7, this, 
-			8, 
-			(RenderFragment)((__builder2) => {
+			__builder.OpenComponent<CascadingValue<EjsTreeView<TValue>>>(6);
+			__builder.AddAttribute(7, "Value", this);
+			__builder.AddAttribute(8, "ChildContent", (RenderFragment)((__builder2) => {
 				__builder2.AddMarkupContent(9, "\r\n        ");
 				__builder2.AddContent(10, ChildContent);
 				__builder2.AddMarkupContent(11, "\r\n    ");
-			}
-			)
-			);
+			}));
+			__builder.CloseComponent();
 			__builder.AddMarkupContent(12, "\r\n");
 			__builder.CloseElement();
 		}

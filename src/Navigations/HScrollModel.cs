@@ -2,7 +2,6 @@ using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.JSInterop;
 using Newtonsoft.Json;
-using Syncfusion.WELBETOR.Blazor.Notifications;
 using System;
 using System.ComponentModel;
 using System.Dynamic;

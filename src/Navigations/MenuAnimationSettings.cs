@@ -10,15 +10,10 @@ namespace Syncfusion.WELBETOR.Blazor.Navigations
 	using Newtonsoft.Json.Converters;
 	using Microsoft.AspNetCore.Components;
 	using Microsoft.AspNetCore.Components.Rendering;
-	using Syncfusion.WELBETOR.Base;
 	using Syncfusion.WELBETOR.Blazor;
 	using Syncfusion.WELBETOR.Blazor.Internal;
-	using Syncfusion.WELBETOR.Blazor.CircularGauge;
 	using Syncfusion.WELBETOR.Blazor.Data;
-	using Syncfusion.WELBETOR.Blazor.DropDowns;
-	using Syncfusion.WELBETOR.Blazor.Inputs;
 	using Syncfusion.WELBETOR.Blazor.Popups;
-	using Syncfusion.WELBETOR.Blazor.Notifications;
     #endregion
 
 	/// <summary>
@@ -32,15 +27,14 @@ namespace Syncfusion.WELBETOR.Blazor.Navigations
 		/// </summary>
 		protected override void BuildRenderTree (RenderTreeBuilder __builder)
 		{
-			__Blazor.Syncfusion.WELBETOR.Blazor.Navigations.MenuAnimationSettings.TypeInference.CreateCascadingValue_0<MenuAnimationSettings>(__builder, 0, 1, this, 
-			2, 
-			(RenderFragment)((__builder2) => {
+			__builder.OpenComponent<CascadingValue<MenuAnimationSettings>>(0);
+			__builder.AddAttribute(1, "Value", this);
+			__builder.AddAttribute(2, "ChildContent", (RenderFragment)((__builder2) => {
 				__builder2.AddMarkupContent(3, "\r\n    ");
 				__builder2.AddContent(4, ChildContent);
 				__builder2.AddMarkupContent(5, "\r\n");
-			}
-			)
-			);
+			}));
+			__builder.CloseComponent();
 		}
 		protected override BaseComponent mainParent { get; set; }
 		[CascadingParameter]

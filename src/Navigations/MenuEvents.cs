@@ -14,7 +14,9 @@ namespace Syncfusion.WELBETOR.Blazor.Navigations
 	{
 		protected override void BuildRenderTree (RenderTreeBuilder __builder)
 		{
-			__Blazor.Syncfusion.WELBETOR.Blazor.Navigations.MenuEvents.TypeInference.CreateCascadingValue_0<MenuEvents>(__builder, 0, 1, this);
+			__builder.OpenComponent<CascadingValue<MenuEvents>>(0);
+			__builder.AddAttribute(1, "Value", this);
+			__builder.CloseComponent();
 		}
 		/// <summary>
 		/// The parent comes only through cascading, so this component must sit inside a component

@@ -1,4 +1,3 @@
-using Syncfusion.WELBETOR.Blazor.Notifications;
 using System;
 using System.ComponentModel;
 using System.Dynamic;

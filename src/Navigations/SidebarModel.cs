@@ -3,7 +3,6 @@ using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.JSInterop;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using Syncfusion.WELBETOR.Blazor.Notifications;
 using System;
 using System.ComponentModel;
 using System.Dynamic;

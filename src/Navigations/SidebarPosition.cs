@@ -1,7 +1,6 @@
 namespace Syncfusion.WELBETOR.Blazor.Navigations
 {
     using Syncfusion.WELBETOR.Blazor;
-    using Syncfusion.WELBETOR.Blazor.Notifications;
     using Microsoft.AspNetCore.Components;
     using System.Dynamic;
     using System.Runtime.Serialization;

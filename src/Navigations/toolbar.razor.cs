@@ -360,10 +360,10 @@ private void SetItems()
 {
     if (Items != null)
     {
-        ToolbarItems = new List<ToolbarItemModel>();
+        ToolbarItems = new List<ItemModel>();
         for (int i = 0; i < Items.Count(); i++)
         {
-                var record = new ToolbarItemModel
+                var record = new ItemModel
                 {
                 Align = Items[i].Align,
                 CssClass = Items[i].CssClass,
@@ -386,7 +386,7 @@ private void SetItems()
         }
     }
 }
-internal List < ToolbarItemModel > ToolbarItems { get; set; } = new List < ToolbarItemModel > ();
+internal List < ItemModel > ToolbarItems { get; set; } = new List < ItemModel > ();
 	internal EventAggregator EventAggregator { get; set; } = new EventAggregator();
  private string StripComponentKey(string propName, string key)
         {

@@ -85,7 +85,7 @@ namespace Syncfusion.WELBETOR.Blazor.Navigations
             await base.OnInitializedAsync(); 
             if (NodeTemplate != null) {
                 templateParent.updateChildProperties("nodeTemplate", "<div>Blazor NodeTemplate</div>");
-                InitTemplates("NodeTemplate", templateParent);
+                InitTemplates("NodeTemplate", (BaseComponent)templateParent);
             }
             if (DataHashTable.Count == 0)
             {
