@@ -404,7 +404,7 @@ namespace Syncfusion.WELBETOR.Blazor.BarcodeGenerator
     /// <summary>
     /// Defines interface for barcode generator.
     /// </summary>
-    public interface IBarcodeGenerator
+    public partial interface IBarcodeGenerator
     {
         /// <summary>
         /// Defines the background color of the barcode.

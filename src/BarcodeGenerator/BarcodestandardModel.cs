@@ -17,7 +17,7 @@ namespace Syncfusion.WELBETOR.Blazor.BarcodeGenerator
     public class BarcodesMargin : BaseComponent
     {
         /// <summary>
-        /// Set to baseParent in OnInitializedAsync, so it is null until initialization has run.
+        /// Set to the enclosing generator in OnInitializedAsync, so it is null until initialization has run.
         /// </summary>
         protected override BaseComponent mainParent { get; set; }
         /// <summary>
@@ -33,6 +33,13 @@ namespace Syncfusion.WELBETOR.Blazor.BarcodeGenerator
         /// </summary>
         [CascadingParameter]
         internal EjsBarcodeGenerator baseParent { get; set; }
+        /// <summary>
+        /// The QR code and data matrix generators, which the margin tags under them update.
+        /// </summary>
+        [CascadingParameter]
+        internal EjsQRCodeGenerator qrParent { get; set; }
+        [CascadingParameter]
+        internal EjsDataMatrixGenerator dataMatrixParent { get; set; }
         /// <summary>
         /// Starts empty and is never assigned in this class, so with no tag index and a parent
         /// namespace starting with "ejs" or empty, GetJSNamespace returns an empty string.
@@ -126,7 +133,7 @@ namespace Syncfusion.WELBETOR.Blazor.BarcodeGenerator
             await base.OnInitializedAsync();
             // mainParent must be set before any updateProperty call in OnParametersSetAsync, which
             // runs after this method.
-            this.mainParent = this.baseParent;
+            this.mainParent = (BaseComponent)this.baseParent ?? (BaseComponent)this.qrParent ?? this.dataMatrixParent;
             // The private copies hold the last values seen, so the first OnParametersSetAsync
             // compares against the initial parameters instead of zero.
             this._bottom = this.Bottom;

@@ -4,7 +4,6 @@ using Newtonsoft.Json;
 using System;
 using Syncfusion.WELBETOR.Blazor.Inputs;
 using System.Threading.Tasks;
-using Syncfusion.Blazor;
 using System.ComponentModel;
 using Syncfusion.WELBETOR.Blazor.BarcodeGenerator;
  namespace Syncfusion.WELBETOR.Blazor.BarcodeGenerator{

@@ -5,7 +5,6 @@ using System;
 using System.Linq;
 using Syncfusion.WELBETOR.Blazor.Inputs;
 using System.Threading.Tasks;
-using Syncfusion.Blazor;
 using Syncfusion.WELBETOR.Blazor.BarcodeGenerator;
  namespace Syncfusion.WELBETOR.Blazor.BarcodeGenerator{
 	/// <summary>

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Collections.Generic;
 using Syncfusion.WELBETOR.Blazor.Inputs;
 using System.Threading.Tasks;
-using Syncfusion.Blazor;
 using System.ComponentModel;
 using Syncfusion.WELBETOR.Blazor.BarcodeGenerator;
  namespace Syncfusion.WELBETOR.Blazor.BarcodeGenerator
@@ -14,7 +13,7 @@ using Syncfusion.WELBETOR.Blazor.BarcodeGenerator;
 	/// <summary>
     /// Interface for Syncfusion.WELBETOR.Blazor.BarcodeGenerator.EjsBarcodeGenerator
     /// </summary>
-    public interface IBarcodeGenerator
+    public partial interface IBarcodeGenerator
     {
         Task<string> GetModuleName();
         Task<string> GetPersistData();

@@ -17,13 +17,6 @@ namespace Syncfusion.WELBETOR.Blazor.Calendars
 {
 	#pragma warning disable CS1591
 
-    /// <summary>
-    /// Empty marker interface implemented by EjsCalendar.
-    /// </summary>
-    public interface ICalendar
-    {
-
-    }
 #pragma warning disable CS1591
 
     /// <summary>

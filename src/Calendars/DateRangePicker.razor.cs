@@ -458,7 +458,7 @@ namespace Syncfusion.WELBETOR.Blazor.Calendars
 	  ///</summary>
     [Parameter]
 		[JsonIgnore]
-		public EventCallback<ChangeEventArgs> OnChange { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.ChangeEventArgs> OnChange { get; set; }
 
     ///<summary>
 	  ///This is an event that gets triggered when user types a change in the text box associated to the component.
@@ -467,7 +467,7 @@ namespace Syncfusion.WELBETOR.Blazor.Calendars
 	  ///</summary>
     [Parameter]
 		[JsonIgnore]
-		public EventCallback<ChangeEventArgs> OnInput { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.ChangeEventArgs> OnInput { get; set; }
 
     ///<summary>
 	  ///This is an event that gets triggered when the DOM element goes out of focus.
@@ -601,7 +601,7 @@ namespace Syncfusion.WELBETOR.Blazor.Calendars
 	  ///</summary>
     [Parameter]
 		[JsonIgnore]
-		public EventCallback<EventArgs> OnSelect { get; set; }
+		public EventCallback<System.EventArgs> OnSelect { get; set; }
 
     ///<summary>
 	  ///This event occurs when a submit event occurs.
@@ -609,7 +609,7 @@ namespace Syncfusion.WELBETOR.Blazor.Calendars
 	  ///</summary>
     [Parameter]
 		[JsonIgnore]
-		public EventCallback<EventArgs> OnSubmit { get; set; }
+		public EventCallback<System.EventArgs> OnSubmit { get; set; }
 
     ///<summary>
 	  ///This event is triggered when a submitted element is invalid.
@@ -617,7 +617,7 @@ namespace Syncfusion.WELBETOR.Blazor.Calendars
 	  ///</summary>
     [Parameter]
 		[JsonIgnore]
-		public EventCallback<EventArgs> OnInvalid { get; set; }
+		public EventCallback<System.EventArgs> OnInvalid { get; set; }
 
     ///<summary>
 	  ///This event occurs when a reset event occurs.
@@ -625,7 +625,7 @@ namespace Syncfusion.WELBETOR.Blazor.Calendars
 	  ///</summary>
     [Parameter]
 		[JsonIgnore]
-		public EventCallback<EventArgs> OnReset { get; set; }
+		public EventCallback<System.EventArgs> OnReset { get; set; }
 
     ///<summary>
 	  ///This event occurs when a selection begins.
@@ -633,7 +633,7 @@ namespace Syncfusion.WELBETOR.Blazor.Calendars
 	  ///</summary>
     [Parameter]
 		[JsonIgnore]
-		public EventCallback<EventArgs> OnSelectstart { get; set; }
+		public EventCallback<System.EventArgs> OnSelectstart { get; set; }
 
     ///<summary>
 	  ///This event occurs when the selection changes.
@@ -641,7 +641,7 @@ namespace Syncfusion.WELBETOR.Blazor.Calendars
 	  ///</summary>
     [Parameter]
 		[JsonIgnore]
-		public EventCallback<EventArgs> OnSelecti { get; set; }
+		public EventCallback<System.EventArgs> OnSelecti { get; set; }
 
     ///<summary>
 	  ///This event occurs on every mouse move during the drag operation.
@@ -650,7 +650,7 @@ namespace Syncfusion.WELBETOR.Blazor.Calendars
 	  ///</summary>
     [Parameter]
 		[JsonIgnore]
-		public EventCallback<DragEventArgs> OnDrag { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> OnDrag { get; set; }
 
     ///<summary>
 	  ///This event occurs when a drag operation ends.
@@ -659,7 +659,7 @@ namespace Syncfusion.WELBETOR.Blazor.Calendars
 	  ///</summary>
     [Parameter]
 		[JsonIgnore]
-		public EventCallback<DragEventArgs> OnDragend { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> OnDragend { get; set; }
 
     ///<summary>
 	  ///This event occurs when a dragged element or text selection enters a valid drop target.
@@ -668,7 +668,7 @@ namespace Syncfusion.WELBETOR.Blazor.Calendars
 	  ///</summary>
     [Parameter]
 		[JsonIgnore]
-		public EventCallback<DragEventArgs> OnDragenter { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> OnDragenter { get; set; }
 
     ///<summary>
 	  ///This event occurs when a dragged element or text selection leaves a valid drop target.
@@ -677,7 +677,7 @@ namespace Syncfusion.WELBETOR.Blazor.Calendars
 	  ///</summary>
     [Parameter]
 		[JsonIgnore]
-		public EventCallback<DragEventArgs> OnDragleave { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> OnDragleave { get; set; }
 
     ///<summary>
 	  ///This event occurs when a dragged element or text selection is being dragged over a valid drop target.
@@ -686,7 +686,7 @@ namespace Syncfusion.WELBETOR.Blazor.Calendars
 	  ///</summary>
     [Parameter]
 		[JsonIgnore]
-		public EventCallback<DragEventArgs> OnDragover { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> OnDragover { get; set; }
 
     ///<summary>
 	  ///This event occurs on initiating a drag.
@@ -695,7 +695,7 @@ namespace Syncfusion.WELBETOR.Blazor.Calendars
 	  ///</summary>
     [Parameter]
 		[JsonIgnore]
-		public EventCallback<DragEventArgs> OnDragstart { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> OnDragstart { get; set; }
 
     ///<summary>
 	  ///This event occurs when a dragged element or text selection is dropped on a valid drop target.
@@ -704,7 +704,7 @@ namespace Syncfusion.WELBETOR.Blazor.Calendars
 	  ///</summary>
     [Parameter]
 		[JsonIgnore]
-		public EventCallback<DragEventArgs> OnDrop { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> OnDrop { get; set; }
 
     ///<summary>
 	  ///This event occurs when a touch interaction was interrupted in an unusual way.

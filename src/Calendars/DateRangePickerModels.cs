@@ -12,7 +12,7 @@ namespace Syncfusion.WELBETOR.Blazor.Calendars
     ///Represent the preset detail information for each preset item. 
     /// </summary>
 
-	public class DateRangePickerPreset
+	public class DateRangePickerPresetModel
     {
     ///<summary>
     ///Configures the preset item. 

@@ -336,12 +336,12 @@ namespace Syncfusion.WELBETOR.Blazor.Calendars
 		/// </summary>
 		[Parameter]
 		[JsonIgnore]
-		public EventCallback<ChangeEventArgs> ValueChange
+		public EventCallback<Microsoft.AspNetCore.Components.ChangeEventArgs> ValueChange
 		{
 			// ValueChange is stored under the script name "change", which is distinct from the
 			// OnChange parameter wired to the hidden input's DOM change event.
-			get { return (EventCallback<ChangeEventArgs>)GetEvent("change"); }
-			set { this.SetEvent<ChangeEventArgs>("change", value); }
+			get { return (EventCallback<Microsoft.AspNetCore.Components.ChangeEventArgs>)GetEvent("change"); }
+			set { this.SetEvent<Microsoft.AspNetCore.Components.ChangeEventArgs>("change", value); }
 		}
 
 		/// <summary>
@@ -360,12 +360,12 @@ namespace Syncfusion.WELBETOR.Blazor.Calendars
 		/// </summary>
 		[Parameter]
 		[JsonIgnore]
-		public EventCallback<PopupEventArgs> OnClose
+		public EventCallback<PopupObjectArgs> OnClose
 		{
 			// OnClose and OnOpen map to the script "close" and "open" events, which fire as the
 			// popup is hidden or shown.
-			get { return (EventCallback<PopupEventArgs>)GetEvent("close"); }
-			set { this.SetEvent<PopupEventArgs>("close", value); }
+			get { return (EventCallback<PopupObjectArgs>)GetEvent("close"); }
+			set { this.SetEvent<PopupObjectArgs>("close", value); }
 		}
 
 		/// <summary>
@@ -418,10 +418,10 @@ namespace Syncfusion.WELBETOR.Blazor.Calendars
 		/// </summary>
 		[Parameter]
 		[JsonIgnore]
-		public EventCallback<PopupEventArgs> OnOpen
+		public EventCallback<PopupObjectArgs> OnOpen
 		{
-			get { return (EventCallback<PopupEventArgs>)GetEvent("open"); }
-			set { this.SetEvent<PopupEventArgs>("open", value); }
+			get { return (EventCallback<PopupObjectArgs>)GetEvent("open"); }
+			set { this.SetEvent<PopupObjectArgs>("open", value); }
 		}
 		/// <summary>
 		/// Focus in the TimePicker component, if it is not in focus.

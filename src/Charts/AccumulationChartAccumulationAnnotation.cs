@@ -8,7 +8,7 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
     /// Gets or sets the y axis value to position the annotatioin along y Direction.
     /// Gets or sets the unit of coordinateUnit axis annotation.
     /// </summary>
-    public class AccumulationChartAccumulationAnnotation : AccumulationChartAccumulationAnnotationModel
+    public class AccumulationChartAccumulationAnnotation : AccumulationAnnotationSettingsModel
     {
     }
 }

@@ -20,13 +20,15 @@ public class ChartErrorBarCapSettings :BaseComponent
     protected override void BuildRenderTree(RenderTreeBuilder __builder)
     {
         // Cascades this instance so nested content can reach it.
-        __Blazor.Syncfusion.WELBETOR.Blazor.Charts.ChartErrorBarCapSettings.TypeInference.CreateCascadingValue_0<Syncfusion.WELBETOR.Blazor.Charts.ChartErrorBarCapSettings>(__builder, 0, 1, this, 2, (__builder2) =>
+        __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<ChartErrorBarCapSettings>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) =>
     {
         __builder2.AddMarkupContent(3, "\r\n    ");
         __builder2.AddContent(4, ChildContent);
         __builder2.AddMarkupContent(5, "\r\n");
-    }
-    );
+    }));
+            __builder.CloseComponent();
     }
     protected override BaseComponent mainParent {get; set;}=null;
     [CascadingParameter] internal ChartErrorBarSettings parent{get;set;}

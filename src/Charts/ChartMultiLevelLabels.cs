@@ -1,4 +1,3 @@
-using Syncfusion.WELBETOR.Blazor.Charts.Internal;
 using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;

@@ -1,4 +1,3 @@
-using Syncfusion.WELBETOR.Blazor.Charts.Internal;
 using System;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

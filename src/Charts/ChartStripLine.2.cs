@@ -3,7 +3,6 @@ using Microsoft.AspNetCore.Components;
 using Newtonsoft.Json.Converters;
 using Microsoft.JSInterop;
 using Newtonsoft.Json;
-using Syncfusion.WELBETOR.Blazor.Navigations;
 using System;
 using System.ComponentModel;
 using System.Threading.Tasks;

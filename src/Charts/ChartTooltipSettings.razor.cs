@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Collections;
-using Syncfusion.WELBETOR.JavaScript;
 using System.Threading.Tasks;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json;
@@ -203,7 +202,7 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
 			// table that already has entries is kept.
 			if (this.DataHashTable.Count == 0)
 			{
-				this.DataHashTable = (Hashtable)baseParent.DataHashTable;
+				this.DataHashTable = baseParent.DataHashTable;
 			}
 			// Border and TextStyle go through updateChildProperties so their underscore copies and
 			// directParameters entries are set together. The other properties only need their

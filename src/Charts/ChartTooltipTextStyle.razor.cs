@@ -1,7 +1,6 @@
 using Microsoft.AspNetCore.Components;
 using System;
 using System.ComponentModel;
-using Syncfusion.WELBETOR.JavaScript;
 using System.Threading.Tasks;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json;

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using Syncfusion.WELBETOR.JavaScript;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 

@@ -624,6 +624,136 @@ using System.Linq;
         }
 
 
+        /// <summary>Raised by the script control as its `created` event.</summary>
+        [Parameter]
+        [JsonIgnore]
+        public EventCallback<object> Created { get; set; }
+
+        /// <summary>Raised by the script control as its `afterExport` event.</summary>
+        [Parameter]
+        [JsonIgnore]
+        public EventCallback<object> AfterExport { get; set; }
+
+        /// <summary>Raised by the script control as its `animationComplete` event.</summary>
+        [Parameter]
+        [JsonIgnore]
+        public EventCallback<object> AnimationComplete { get; set; }
+
+        /// <summary>Raised by the script control as its `beforeExport` event.</summary>
+        [Parameter]
+        [JsonIgnore]
+        public EventCallback<object> BeforeExport { get; set; }
+
+        /// <summary>Raised by the script control as its `beforePrint` event.</summary>
+        [Parameter]
+        [JsonIgnore]
+        public EventCallback<object> BeforePrint { get; set; }
+
+        /// <summary>Raised by the script control as its `chartMouseClick` event.</summary>
+        [Parameter]
+        [JsonIgnore]
+        public EventCallback<object> ChartMouseClick { get; set; }
+
+        /// <summary>Raised by the script control as its `chartMouseDown` event.</summary>
+        [Parameter]
+        [JsonIgnore]
+        public EventCallback<object> ChartMouseDown { get; set; }
+
+        /// <summary>Raised by the script control as its `chartMouseLeave` event.</summary>
+        [Parameter]
+        [JsonIgnore]
+        public EventCallback<object> ChartMouseLeave { get; set; }
+
+        /// <summary>Raised by the script control as its `chartMouseMove` event.</summary>
+        [Parameter]
+        [JsonIgnore]
+        public EventCallback<object> ChartMouseMove { get; set; }
+
+        /// <summary>Raised by the script control as its `chartMouseUp` event.</summary>
+        [Parameter]
+        [JsonIgnore]
+        public EventCallback<object> ChartMouseUp { get; set; }
+
+        /// <summary>Raised by the script control as its `drag` event.</summary>
+        [Parameter]
+        [JsonIgnore]
+        public EventCallback<object> Drag { get; set; }
+
+        /// <summary>Raised by the script control as its `dragComplete` event.</summary>
+        [Parameter]
+        [JsonIgnore]
+        public EventCallback<object> DragComplete { get; set; }
+
+        /// <summary>Raised by the script control as its `dragEnd` event.</summary>
+        [Parameter]
+        [JsonIgnore]
+        public EventCallback<object> DragEnd { get; set; }
+
+        /// <summary>Raised by the script control as its `dragStart` event.</summary>
+        [Parameter]
+        [JsonIgnore]
+        public EventCallback<object> DragStart { get; set; }
+
+        /// <summary>Raised by the script control as its `legendClick` event.</summary>
+        [Parameter]
+        [JsonIgnore]
+        public EventCallback<object> LegendClick { get; set; }
+
+        /// <summary>Raised by the script control as its `loaded` event.</summary>
+        [Parameter]
+        [JsonIgnore]
+        public EventCallback<object> Loaded { get; set; }
+
+        /// <summary>Raised by the script control as its `multiLevelLabelClick` event.</summary>
+        [Parameter]
+        [JsonIgnore]
+        public EventCallback<object> MultiLevelLabelClick { get; set; }
+
+        /// <summary>Raised by the script control as its `onZooming` event.</summary>
+        [Parameter]
+        [JsonIgnore]
+        public EventCallback<object> OnZooming { get; set; }
+
+        /// <summary>Raised by the script control as its `pointClick` event.</summary>
+        [Parameter]
+        [JsonIgnore]
+        public EventCallback<object> PointClick { get; set; }
+
+        /// <summary>Raised by the script control as its `pointMove` event.</summary>
+        [Parameter]
+        [JsonIgnore]
+        public EventCallback<object> PointMove { get; set; }
+
+        /// <summary>Raised by the script control as its `resized` event.</summary>
+        [Parameter]
+        [JsonIgnore]
+        public EventCallback<object> Resized { get; set; }
+
+        /// <summary>Raised by the script control as its `scrollChanged` event.</summary>
+        [Parameter]
+        [JsonIgnore]
+        public EventCallback<object> ScrollChanged { get; set; }
+
+        /// <summary>Raised by the script control as its `scrollEnd` event.</summary>
+        [Parameter]
+        [JsonIgnore]
+        public EventCallback<object> ScrollEnd { get; set; }
+
+        /// <summary>Raised by the script control as its `scrollStart` event.</summary>
+        [Parameter]
+        [JsonIgnore]
+        public EventCallback<object> ScrollStart { get; set; }
+
+        /// <summary>Raised by the script control as its `selectionComplete` event.</summary>
+        [Parameter]
+        [JsonIgnore]
+        public EventCallback<object> SelectionComplete { get; set; }
+
+        /// <summary>Raised by the script control as its `tooltipRender` event.</summary>
+        [Parameter]
+        [JsonIgnore]
+        public EventCallback<object> TooltipRender { get; set; }
+
         /// <summary>
         /// For internal use only - Updates a child property of the Chart.
         /// </summary>
@@ -762,6 +892,32 @@ using System.Linq;
             this._useGroupingSeparator = UseGroupingSeparator;
             this._width = Width;
             this.updateChildProperties("zoomSettings",  ZoomSettings );
+            this.SetEvent<object>("created", this.Created);
+            this.SetEvent<object>("afterExport", this.AfterExport);
+            this.SetEvent<object>("animationComplete", this.AnimationComplete);
+            this.SetEvent<object>("beforeExport", this.BeforeExport);
+            this.SetEvent<object>("beforePrint", this.BeforePrint);
+            this.SetEvent<object>("chartMouseClick", this.ChartMouseClick);
+            this.SetEvent<object>("chartMouseDown", this.ChartMouseDown);
+            this.SetEvent<object>("chartMouseLeave", this.ChartMouseLeave);
+            this.SetEvent<object>("chartMouseMove", this.ChartMouseMove);
+            this.SetEvent<object>("chartMouseUp", this.ChartMouseUp);
+            this.SetEvent<object>("drag", this.Drag);
+            this.SetEvent<object>("dragComplete", this.DragComplete);
+            this.SetEvent<object>("dragEnd", this.DragEnd);
+            this.SetEvent<object>("dragStart", this.DragStart);
+            this.SetEvent<object>("legendClick", this.LegendClick);
+            this.SetEvent<object>("loaded", this.Loaded);
+            this.SetEvent<object>("multiLevelLabelClick", this.MultiLevelLabelClick);
+            this.SetEvent<object>("onZooming", this.OnZooming);
+            this.SetEvent<object>("pointClick", this.PointClick);
+            this.SetEvent<object>("pointMove", this.PointMove);
+            this.SetEvent<object>("resized", this.Resized);
+            this.SetEvent<object>("scrollChanged", this.ScrollChanged);
+            this.SetEvent<object>("scrollEnd", this.ScrollEnd);
+            this.SetEvent<object>("scrollStart", this.ScrollStart);
+            this.SetEvent<object>("selectionComplete", this.SelectionComplete);
+            this.SetEvent<object>("tooltipRender", this.TooltipRender);
             // Only a null ID triggers generation; an empty string is kept as given. Runs after
             // every updateChildProperties call above, so those calls never see the generated ID.
             if (((this.ID == null)))

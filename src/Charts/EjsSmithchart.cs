@@ -38,12 +38,15 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
             __builder.AddMarkupContent(5, "\r\n\r\n\r\n    ");
             // Cascades this component to ChildContent, so nested setting components can find their
             // parent chart and report changes through updateChildProperties.
-            __Blazor.Syncfusion.WELBETOR.Blazor.Charts.EjsSmithchart.TypeInference.CreateCascadingValue_0(__builder, 6, 7, this, 8, (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
+            __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<EjsSmithchart>>(6);
+            __builder.AddAttribute(7, "Value", this);
+            __builder.AddAttribute(8, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
                 __builder2.AddMarkupContent(9, "\r\n        ");
                 __builder2.AddContent(10, ChildContent);
                 __builder2.AddMarkupContent(11, "\r\n    ");
             }
-            ));
+            )));
+            __builder.CloseComponent();
         }
         #pragma warning restore 1591
 
@@ -339,6 +342,61 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
         #pragma warning disable 1591
 
 
+        /// <summary>Raised by the script control as its `created` event.</summary>
+        [Parameter]
+        [JsonIgnore]
+        public EventCallback<object> Created { get; set; }
+
+        /// <summary>Raised by the script control as its `animationComplete` event.</summary>
+        [Parameter]
+        [JsonIgnore]
+        public EventCallback<object> AnimationComplete { get; set; }
+
+        /// <summary>Raised by the script control as its `axisLabelRender` event.</summary>
+        [Parameter]
+        [JsonIgnore]
+        public EventCallback<object> AxisLabelRender { get; set; }
+
+        /// <summary>Raised by the script control as its `beforePrint` event.</summary>
+        [Parameter]
+        [JsonIgnore]
+        public EventCallback<object> BeforePrint { get; set; }
+
+        /// <summary>Raised by the script control as its `legendRender` event.</summary>
+        [Parameter]
+        [JsonIgnore]
+        public EventCallback<object> LegendRender { get; set; }
+
+        /// <summary>Raised by the script control as its `load` event.</summary>
+        [Parameter]
+        [JsonIgnore]
+        public EventCallback<object> Load { get; set; }
+
+        /// <summary>Raised by the script control as its `loaded` event.</summary>
+        [Parameter]
+        [JsonIgnore]
+        public EventCallback<object> Loaded { get; set; }
+
+        /// <summary>Raised by the script control as its `seriesRender` event.</summary>
+        [Parameter]
+        [JsonIgnore]
+        public EventCallback<object> SeriesRender { get; set; }
+
+        /// <summary>Raised by the script control as its `subtitleRender` event.</summary>
+        [Parameter]
+        [JsonIgnore]
+        public EventCallback<object> SubtitleRender { get; set; }
+
+        /// <summary>Raised by the script control as its `textRender` event.</summary>
+        [Parameter]
+        [JsonIgnore]
+        public EventCallback<object> TextRender { get; set; }
+
+        /// <summary>Raised by the script control as its `titleRender` event.</summary>
+        [Parameter]
+        [JsonIgnore]
+        public EventCallback<object> TitleRender { get; set; }
+
         /// <exclude/>
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -394,6 +452,17 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
             // The base initialization runs first so that the state set below is not overwritten by
             // it.
             await base.OnInitializedAsync();
+            this.SetEvent<object>("created", this.Created);
+            this.SetEvent<object>("animationComplete", this.AnimationComplete);
+            this.SetEvent<object>("axisLabelRender", this.AxisLabelRender);
+            this.SetEvent<object>("beforePrint", this.BeforePrint);
+            this.SetEvent<object>("legendRender", this.LegendRender);
+            this.SetEvent<object>("load", this.Load);
+            this.SetEvent<object>("loaded", this.Loaded);
+            this.SetEvent<object>("seriesRender", this.SeriesRender);
+            this.SetEvent<object>("subtitleRender", this.SubtitleRender);
+            this.SetEvent<object>("textRender", this.TextRender);
+            this.SetEvent<object>("titleRender", this.TitleRender);
             // jsProperty must be set before any InvokeMethod call, since it holds the script-side
             // namespace used to reach the chart.
             jsProperty = GetJSNamespace();

@@ -3,7 +3,6 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
     using Microsoft.JSInterop;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
-    using Syncfusion.WELBETOR.Base;
     using System;
     using System.ComponentModel;
 

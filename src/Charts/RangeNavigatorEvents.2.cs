@@ -1,5 +1,4 @@
 using Microsoft.AspNetCore.Components.Rendering;
-using static Syncfusion.WELBETOR.Blazor.ComponentBase;
 using System;
 using System.Collections.Generic;
 using Microsoft.AspNetCore.Components;

@@ -1,5 +1,4 @@
 using Microsoft.AspNetCore.Components.Rendering;
-using static Syncfusion.WELBETOR.Blazor.ComponentBase;
 using System;
 using Microsoft.AspNetCore.Components;
 using System.Threading.Tasks;

@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using Microsoft.AspNetCore.Components;
 using System.ComponentModel;
 using Microsoft.JSInterop;
-using Syncfusion.WELBETOR.Base;
 using System.Dynamic;
 using Newtonsoft.Json;
 using System.Security;
@@ -24,17 +23,16 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
 		/// </summary>
 		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
 		{
-			__Blazor.Syncfusion.WELBETOR.Blazor.Charts.RangeNavigatorPeriodSelectorSettings.TypeInference.CreateCascadingValue_0(__builder, 0, 1, 
-this, 
-2, 
-(__builder2) => {
+			__builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<RangeNavigatorPeriodSelectorSettings>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
 __builder2.AddMarkupContent(3, "\r\n    ");
 __builder2.AddContent(4, 
              ChildContent
 );
 __builder2.AddMarkupContent(5, "\r\n");
-}
-);
+}));
+            __builder.CloseComponent();
 		}
         /// <summary>
         /// Assigned the root navigator in OnInitializedAsync.

@@ -18,7 +18,7 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
 			{
 				// Cascades this instance so nested series components can reach it and add
 				// themselves through updateChildProperty.
-				__builder.OpenComponent<Syncfusion.WELBETOR.Blazor.CascadingValue<Syncfusion.WELBETOR.Blazor.Charts.RangeNavigatorSeriesCollection>>(0);
+				__builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.WELBETOR.Blazor.Charts.RangeNavigatorSeriesCollection>>(0);
 				__builder.AddAttribute(1, "Value", this);
 				__builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
 					__builder2.AddMarkupContent(3, "\r\n    ");

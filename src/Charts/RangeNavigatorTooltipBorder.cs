@@ -16,7 +16,7 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
 		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
 		{
 			{
-				__builder.OpenComponent<Syncfusion.WELBETOR.Blazor.CascadingValue<Syncfusion.WELBETOR.Blazor.Charts.RangeNavigatorTooltipBorder>>(0);
+				__builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.WELBETOR.Blazor.Charts.RangeNavigatorTooltipBorder>>(0);
 				__builder.AddAttribute(1, "Value", this);
 				__builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
 					__builder2.AddMarkupContent(3, "\r\n    ");

@@ -5,7 +5,6 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
     using Microsoft.AspNetCore.Components.CompilerServices;
     using Microsoft.JSInterop;
     using Newtonsoft.Json;
-    using Syncfusion.WELBETOR.Base;
     using System.ComponentModel;
     using Newtonsoft.Json.Converters;
 

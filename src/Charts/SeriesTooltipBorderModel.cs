@@ -5,7 +5,6 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
     using Microsoft.JSInterop;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
-    using Syncfusion.WELBETOR.Base;
     
     /// <summary>
     /// Options to customize the color and width of the tooltip border.

@@ -1,6 +1,5 @@
 namespace Syncfusion.WELBETOR.Blazor.Charts
 {
-    using Syncfusion.WELBETOR.Base;
     using System;
     using System.ComponentModel;
     using Microsoft.AspNetCore.Components;

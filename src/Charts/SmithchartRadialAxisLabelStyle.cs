@@ -9,7 +9,6 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
 	using Newtonsoft.Json;
 	using Newtonsoft.Json.Linq;
 	using Microsoft.JSInterop;
-	using Syncfusion.WELBETOR.Blazor.Points;
 		/// <summary>
 		/// Definition for the Radial Axis Label.
 		/// </summary>
@@ -20,12 +19,14 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
 		{
 			
 #pragma warning disable BL0005
-			__Blazor.Syncfusion.WELBETOR.Blazor.Charts.SmithchartRadialAxisLabelStyle.TypeInference.CreateCascadingValue_0(__builder, 0, 1, this, 2, (__builder2) => {
+			__builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<SmithchartRadialAxisLabelStyle>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
 				__builder2.AddMarkupContent(3, "\r\n    ");
 				__builder2.AddContent(4, ChildContent);
 				__builder2.AddMarkupContent(5, "\r\n");
-			}
-			);
+			}));
+            __builder.CloseComponent();
 #pragma warning restore BL0005
 		}
 

@@ -1,6 +1,5 @@
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
-using Syncfusion.WELBETOR.JavaScript;
 using System.ComponentModel;
 using System.Text.Json;
 using Newtonsoft.Json;

@@ -102,8 +102,8 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
         protected override async Task OnParametersSetAsync()
         {
             await base.OnParametersSetAsync();
-        (_border, Border) = await this.updateProperty<StockChartBorderModel>("border", Border, _border);
-        (_height, Height) = await this.updateProperty<string>("height", Height, _height);
+        _border = Border = await this.updateProperty<StockChartBorderModel>("border", Border, _border);
+        _height = Height = await this.updateProperty<string>("height", Height, _height);
 
         }
 		protected override async Task OnAfterRenderAsync(bool firstRender)

@@ -102,8 +102,8 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
         protected override async Task OnParametersSetAsync()
         {
             await base.OnParametersSetAsync();
-        (_point, Point) = await this.updateProperty<double>("point", Point, _point);
-        (_series, Series) = await this.updateProperty<double>("series", Series, _series);
+        _point = Point = await this.updateProperty<double>("point", Point, _point);
+        _series = Series = await this.updateProperty<double>("series", Series, _series);
 
         }
 		protected override async Task OnAfterRenderAsync(bool firstRender)

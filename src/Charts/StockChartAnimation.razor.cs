@@ -26,14 +26,15 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
 		{
 			// Cascades this instance to ChildContent so nested components receive it as their
 			// cascading parent.
-			__Blazor.Syncfusion.WELBETOR.Blazor.Charts.StockChartAnimation.TypeInference.CreateCascadingValue_0(__builder, 0, 1, 
-this, 2, 
-(Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
+			__builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<StockChartAnimation>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
 __builder2.AddMarkupContent(3, "\r\n    ");
 __builder2.AddContent(4, ChildContent);
 __builder2.AddMarkupContent(5, "\r\n");
 }
-));
+)));
+            __builder.CloseComponent();
 		}
         #pragma warning disable 1591
         protected override BaseComponent mainParent { get; set; }

@@ -1,7 +1,6 @@
 namespace Syncfusion.WELBETOR.Blazor.Charts
 {
     using Newtonsoft.Json.Converters;
-    using Syncfusion.WELBETOR.Base;
     using System;
     using System.ComponentModel;
     using Microsoft.AspNetCore.Components;

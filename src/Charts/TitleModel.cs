@@ -7,7 +7,6 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
     using Microsoft.JSInterop;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
-    using Syncfusion.WELBETOR.Base;
 
     /// <summary>
     /// Configures the title for smith chart.

@@ -256,4 +256,57 @@ namespace Syncfusion.WELBETOR.Blazor.CircularGauge
         [EnumMember(Value = "RangeBar")]
         RangeBar = 2
     }
+
+    /// <summary>
+    /// Enum for the theme of the gauge.
+    /// </summary>
+    public enum GaugeTheme
+    {
+        [EnumMember(Value = "Material")]
+        Material = 0,
+        [EnumMember(Value = "Fabric")]
+        Fabric = 1,
+        [EnumMember(Value = "Bootstrap")]
+        Bootstrap = 2,
+        [EnumMember(Value = "HighContrast")]
+        HighContrast = 3,
+        [EnumMember(Value = "MaterialDark")]
+        MaterialDark = 4,
+        [EnumMember(Value = "FabricDark")]
+        FabricDark = 5,
+        [EnumMember(Value = "HighContrastLight")]
+        HighContrastLight = 6,
+        [EnumMember(Value = "BootstrapDark")]
+        BootstrapDark = 7,
+        [EnumMember(Value = "Bootstrap4")]
+        Bootstrap4 = 8
+    }
+
+    /// <summary>
+    /// Enum for the place of a pointer or range against the axis line.
+    /// </summary>
+    public enum PointerRangePosition
+    {
+        [EnumMember(Value = "Auto")]
+        Auto = 0,
+        [EnumMember(Value = "Inside")]
+        Inside = 1,
+        [EnumMember(Value = "Outside")]
+        Outside = 2,
+        [EnumMember(Value = "Cross")]
+        Cross = 3
+    }
+
+    /// <summary>
+    /// Enum for the place of ticks and labels against the axis line.
+    /// </summary>
+    public enum Position
+    {
+        [EnumMember(Value = "Inside")]
+        Inside = 0,
+        [EnumMember(Value = "Outside")]
+        Outside = 1,
+        [EnumMember(Value = "Cross")]
+        Cross = 2
+    }
 }

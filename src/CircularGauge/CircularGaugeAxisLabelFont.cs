@@ -37,7 +37,7 @@ namespace Syncfusion.WELBETOR.Blazor.CircularGauge
         public RenderFragment ChildContent { get; set; }
 
         private int _ejsTagIndex { get; set; } = -1;
-        private string _jsNamespace { get; set; } = "font";
+        private string _jsNamespace { get; set; } = "labelStyle.font";
 
         /// <inheritdoc/>
         protected override string jsProperty { get; set; } = string.Empty;
@@ -49,8 +49,8 @@ namespace Syncfusion.WELBETOR.Blazor.CircularGauge
             // The parent's type is only known at run time, so its path is read through reflection.
             // A parent without a GetJSNamespace method makes this throw.
             var parentNamespace = dynamicParent.GetType().GetMethod("GetJSNamespace").Invoke(dynamicParent, null).ToString();
-            // Given a parent path of "axes[0]", this returns "axes[0].font". If the parent path is
-            // empty or starts with "ejs", the result is just "font".
+            // Given a parent path of "axes[0]", this returns "axes[0].labelStyle.font", where the axis
+            // keeps it. If the parent path is empty or starts with "ejs", the result is just "labelStyle.font".
             if (this._ejsTagIndex >= 0 && parentNamespace != string.Empty)
             {
                 return parentNamespace + "[" + this._ejsTagIndex + "]";

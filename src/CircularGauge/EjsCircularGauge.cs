@@ -16,7 +16,7 @@ namespace Syncfusion.WELBETOR.Blazor.CircularGauge
     ///<summary>
     /// The CircularGauge component consists of axis, which contains pointers, ranges and annotations. Annotation can be a values or any HTML content such as image, text, etc. 
     /// </summary>
-    public class EjsCircularGauge : BaseComponent, ICircularGauge
+    public partial class EjsCircularGauge : BaseComponent, ICircularGauge
     {
         /// <summary>
         /// Renders a hidden placeholder div whose id the client-side script uses to find the gauge,

@@ -208,32 +208,32 @@ namespace Syncfusion.WELBETOR.Blazor.DropDowns
             if (FooterTemplate != null)
             {
                 this.templateParent.updateChildProperties("footerTemplate", "<div>Blazor FooterTemplate</div>");
-                this.InitTemplates("FooterTemplate", templateParent);
+                this.InitTemplates("FooterTemplate", (BaseComponent)templateParent);
             }
             if (HeaderTemplate != null)
             {
                 this.templateParent.updateChildProperties("headerTemplate", "<div>Blazor HeaderTemplate</div>");
-                this.InitTemplates("HeaderTemplate", templateParent);
+                this.InitTemplates("HeaderTemplate", (BaseComponent)templateParent);
             }
             if (GroupTemplate != null)
             {
                 this.templateParent.updateChildProperties("groupTemplate", "<div>Blazor GroupTemplate</div>");
-                this.InitTemplates("GroupTemplate", templateParent);
+                this.InitTemplates("GroupTemplate", (BaseComponent)templateParent);
             }
             if (ItemTemplate != null)
             {
                 this.templateParent.updateChildProperties("itemTemplate", "<div>Blazor ItemTemplate</div>");
-                this.InitTemplates("ItemTemplate", templateParent);
+                this.InitTemplates("ItemTemplate", (BaseComponent)templateParent);
             }
             if (NoRecordsTemplate != null)
             {
                 this.templateParent.updateChildProperties("noRecordsTemplate", "<div>Blazor NoRecordsTemplate</div>");
-                this.InitTemplates("NoRecordsTemplate", templateParent);
+                this.InitTemplates("NoRecordsTemplate", (BaseComponent)templateParent);
             }
             if (ActionFailureTemplate != null)
             {
                 this.templateParent.updateChildProperties("actionFailureTemplate", "<div>Blazor ActionFailureTemplate</div>");
-                this.InitTemplates("ActionFailureTemplate", templateParent);
+                this.InitTemplates("ActionFailureTemplate", (BaseComponent)templateParent);
             }
             if (DataHashTable.Count == 0)
             {

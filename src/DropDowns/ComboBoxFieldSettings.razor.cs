@@ -18,12 +18,15 @@ namespace Syncfusion.WELBETOR.Blazor.DropDowns
         protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
             #pragma warning restore
-            __Blazor.Syncfusion.WELBETOR.Blazor.DropDowns.ComboBoxFieldSettings.TypeInference.CreateCascadingValue_0(__builder, 0, 1, this, 2, (__builder2) => {
+            __builder.OpenComponent<CascadingValue<ComboBoxFieldSettings>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.AddAttribute(2, "ChildContent", (RenderFragment)((__builder2) => {
                 __builder2.AddMarkupContent(3, "\r\n    ");
                 __builder2.AddContent(4, ChildContent);
                 __builder2.AddMarkupContent(5, "\r\n");
             }
-            );
+            ));
+            __builder.CloseComponent();
         }
         protected override BaseComponent mainParent { get; set; }
 

@@ -362,32 +362,32 @@ for (int i = 0; i < ActionFailureTemplateData.Count(); i++) {
                 this.templateParent.updateChildProperties("footerTemplate", "<div>Blazor FooterTemplate</div>");
                 // Templates that are not set get neither a placeholder nor initialization, and
                 // their containers never render.
-                this.InitTemplates("FooterTemplate", this.templateParent);
+                this.InitTemplates("FooterTemplate", (BaseComponent)this.templateParent);
             }
             if (HeaderTemplate != null)
             {
                 this.templateParent.updateChildProperties("headerTemplate", "<div>Blazor HeaderTemplate</div>");
-                this.InitTemplates("HeaderTemplate", this.templateParent);
+                this.InitTemplates("HeaderTemplate", (BaseComponent)this.templateParent);
             }
             if (GroupTemplate != null)
             {
                 this.templateParent.updateChildProperties("groupTemplate", "<div>Blazor GroupTemplate</div>");
-                this.InitTemplates("GroupTemplate", this.templateParent);
+                this.InitTemplates("GroupTemplate", (BaseComponent)this.templateParent);
             }
             if (ItemTemplate != null)
             {
                 this.templateParent.updateChildProperties("itemTemplate", "<div>Blazor ItemTemplate</div>");
-                this.InitTemplates("ItemTemplate", this.templateParent);
+                this.InitTemplates("ItemTemplate", (BaseComponent)this.templateParent);
             }
             if (NoRecordsTemplate != null)
             {
                 this.templateParent.updateChildProperties("noRecordsTemplate", "<div>Blazor NoRecordsTemplate</div>");
-                this.InitTemplates("NoRecordsTemplate", this.templateParent);
+                this.InitTemplates("NoRecordsTemplate", (BaseComponent)this.templateParent);
             }
             if (ActionFailureTemplate != null)
             {
                 this.templateParent.updateChildProperties("actionFailureTemplate", "<div>Blazor ActionFailureTemplate</div>");
-                this.InitTemplates("ActionFailureTemplate", this.templateParent);
+                this.InitTemplates("ActionFailureTemplate", (BaseComponent)this.templateParent);
             }
             // The parent's table is used only when this component's own table is empty. A
             // non-empty table of its own is kept.

@@ -1,5 +1,6 @@
 namespace Syncfusion.WELBETOR.Blazor.DropDowns
 {
+    using SortOrder = Syncfusion.WELBETOR.Blazor.Navigations.SortOrder;
     using System.Threading.Tasks;
     using System.Collections.Generic;
     using System.ComponentModel;

@@ -185,7 +185,7 @@ namespace Syncfusion.WELBETOR.Blazor.DropDowns
                 // Each data dictionary is converted to the parent's model type before the template
                 // runs, so a template sees a typed item rather than the raw dictionary. This
                 // requires templateParent to be set whenever data is non-null.
-                builder.AddContent(seq + 11, template(GetObject(data[index], templateParent.ModelType.GetType())));
+                builder.AddContent(seq + 11, template(GetObject(data[index], templateParent.ModelType)));
                 builder.AddMarkupContent(seq + 12, "\r\n            ");
                 builder.CloseElement();
                 builder.AddMarkupContent(seq + 13, "\r\n");
@@ -206,37 +206,37 @@ namespace Syncfusion.WELBETOR.Blazor.DropDowns
             if (FooterTemplate != null)
             {
                 templateParent.updateChildProperties("footerTemplate", "<div>Blazor FooterTemplate</div>");
-                InitTemplates("FooterTemplate", templateParent);
+                InitTemplates("FooterTemplate", (BaseComponent)templateParent);
             }
             if (HeaderTemplate != null)
             {
                 templateParent.updateChildProperties("headerTemplate", "<div>Blazor HeaderTemplate</div>");
-                InitTemplates("HeaderTemplate", templateParent);
+                InitTemplates("HeaderTemplate", (BaseComponent)templateParent);
             }
             if (ValueTemplate != null)
             {
                 templateParent.updateChildProperties("valueTemplate", "<div>Blazor ValueTemplate</div>");
-                InitTemplates("ValueTemplate", templateParent);
+                InitTemplates("ValueTemplate", (BaseComponent)templateParent);
             }
             if (GroupTemplate != null)
             {
                 templateParent.updateChildProperties("groupTemplate", "<div>Blazor GroupTemplate</div>");
-                InitTemplates("GroupTemplate", templateParent);
+                InitTemplates("GroupTemplate", (BaseComponent)templateParent);
             }
             if (ItemTemplate != null)
             {
                 templateParent.updateChildProperties("itemTemplate", "<div>Blazor ItemTemplate</div>");
-                InitTemplates("ItemTemplate", templateParent);
+                InitTemplates("ItemTemplate", (BaseComponent)templateParent);
             }
             if (NoRecordsTemplate != null)
             {
                 templateParent.updateChildProperties("noRecordsTemplate", "<div>Blazor NoRecordsTemplate</div>");
-                InitTemplates("NoRecordsTemplate", templateParent);
+                InitTemplates("NoRecordsTemplate", (BaseComponent)templateParent);
             }
             if (ActionFailureTemplate != null)
             {
                 templateParent.updateChildProperties("actionFailureTemplate", "<div>Blazor ActionFailureTemplate</div>");
-                InitTemplates("ActionFailureTemplate", templateParent);
+                InitTemplates("ActionFailureTemplate", (BaseComponent)templateParent);
             }
             // Falls back to the parent's table only when this component has none of its own, so an
             // existing table is never overwritten.

@@ -365,7 +365,7 @@ namespace Syncfusion.WELBETOR.Blazor.DropDowns
         /// <seealso cref="OnInput"/>
         [Parameter]
         [JsonIgnore]
-        public EventCallback<ChangeEventArgs> OnChange { get; set; }
+        public EventCallback<Microsoft.AspNetCore.Components.ChangeEventArgs> OnChange { get; set; }
 
         /// <summary>
         /// EventCallback that is raised when the value of the TextBox is entered.
@@ -373,7 +373,7 @@ namespace Syncfusion.WELBETOR.Blazor.DropDowns
         /// <seealso cref="OnChange"/>
         [Parameter]
         [JsonIgnore]
-        public EventCallback<ChangeEventArgs> OnInput { get; set; }
+        public EventCallback<Microsoft.AspNetCore.Components.ChangeEventArgs> OnInput { get; set; }
 
         /// <summary>
         /// EventCallback that is raised when focus is moved away from the HTML TextBox.
@@ -382,7 +382,7 @@ namespace Syncfusion.WELBETOR.Blazor.DropDowns
         /// <seealso cref="OnFocusin"/>
         [Parameter]
         [JsonIgnore]
-        public EventCallback<FocusEventArgs> OnBlur { get; set; }
+        public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> OnBlur { get; set; }
 
         /// <summary>
         /// EventCallback that is raised when focusing the HTML TextBox.
@@ -390,7 +390,7 @@ namespace Syncfusion.WELBETOR.Blazor.DropDowns
         /// <seealso cref="OnBlur"/>
         [Parameter]
         [JsonIgnore]
-        public EventCallback<FocusEventArgs> OnFocus { get; set; }
+        public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> OnFocus { get; set; }
 
         /// <summary>
         /// EventCallback that is raised when moving focus away from the HTML TextBox.
@@ -399,7 +399,7 @@ namespace Syncfusion.WELBETOR.Blazor.DropDowns
         /// <seealso cref="OnFocusin"/>
         [Parameter]
         [JsonIgnore]
-        public EventCallback<FocusEventArgs> OnFocusout { get; set; }
+        public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> OnFocusout { get; set; }
 
         /// <summary>
         /// EventCallback that is raised when you focus in on the HTML TextBox.
@@ -408,7 +408,7 @@ namespace Syncfusion.WELBETOR.Blazor.DropDowns
         /// <seealso cref="OnFocusout"/>
         [Parameter]
         [JsonIgnore]
-        public EventCallback<FocusEventArgs> OnFocusin { get; set; }
+        public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> OnFocusin { get; set; }
 
         /// <summary>
         /// EventCallback that is raised on the HTML TextBox element when you click the DropDownList.
@@ -1068,6 +1068,8 @@ namespace Syncfusion.WELBETOR.Blazor.DropDowns
         public RenderFragment<TItem> InternalValueTemplate { get; set; }
 
         protected override string nameSpace { get; set; } = "ejs.dropdowns.DropDownList";
+        /// <summary>The item type the templates convert their rows to.</summary>
+        public override Type ModelType { get; set; } = typeof(TItem);
 
         protected override string jsProperty { get; set; } = string.Empty;
         
@@ -1129,7 +1131,7 @@ namespace Syncfusion.WELBETOR.Blazor.DropDowns
             {
                 isPopupShown = true;
             }
-            if (IsPropertyChanged && IsRerendering)
+            if (IsPropertyChanged && IsRendered)
             {
                 isPopupShown = true;
                 this.setCssClass();
@@ -1576,7 +1578,7 @@ namespace Syncfusion.WELBETOR.Blazor.DropDowns
             }
             filterInputValue = "";
             isPopupShown = false;
-            this.EJSInterop.InvokeMethod<object>(jsRuntime, ID, "updateclientItemData", null, new object[] { ListData }, nameSpace);
+            EJSInterop.InvokeMethod<object>(jsRuntime, ID, "updateclientItemData", null, new object[] { ListData }, nameSpace);
         }
 
         internal void serverItemData(TItem selectData)
@@ -1824,7 +1826,7 @@ namespace Syncfusion.WELBETOR.Blazor.DropDowns
                 if (props.ContainsKey("dataSource"))
                 {
                     await this.initValue();
-                    this.EJSInterop.InvokeMethod<object>(jsRuntime, ID, "serverUpdateListElement", null, new object[] { ListData }, nameSpace, PopupElement);                  
+                    EJSInterop.InvokeMethod<object>(jsRuntime, ID, "serverUpdateListElement", null, new object[] { ListData }, nameSpace, PopupElement);                  
                 }
             }            
         }

@@ -460,37 +460,37 @@ public class EjsListBox<TValue> : BaseComponent, IListBox
 /// </summary>
 	[Parameter]
 	[JsonIgnore]
-	public EventCallback<ChangeEventArgs> OnChange { get; set; }
+	public EventCallback<Microsoft.AspNetCore.Components.ChangeEventArgs> OnChange { get; set; }
 	/// <summary>
 /// Event triggers when the element receives input
 /// </summary>
 	[Parameter]
 	[JsonIgnore]
-	public EventCallback<ChangeEventArgs> OnInput { get; set; }
+	public EventCallback<Microsoft.AspNetCore.Components.ChangeEventArgs> OnInput { get; set; }
 	/// <summary>
 /// Trigger when the listbox is blurred.
 /// </summary>
 	[Parameter]
 	[JsonIgnore]
-	public EventCallback<FocusEventArgs> OnBlur { get; set; }
+	public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> OnBlur { get; set; }
 	/// <summary>
 /// Trigger when the listbox is focused.
 /// </summary>
 	[Parameter]
 	[JsonIgnore]
-	public EventCallback<FocusEventArgs> OnFocus { get; set; }
+	public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> OnFocus { get; set; }
 	/// <summary>
 /// Event triggers when the element is blurred
 /// </summary>
 	[Parameter]
 	[JsonIgnore]
-	public EventCallback<FocusEventArgs> OnFocusout { get; set; }
+	public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> OnFocusout { get; set; }
 	/// <summary>
 /// Event triggers when the element is focused
 /// </summary>
 	[Parameter]
 	[JsonIgnore]
-	public EventCallback<FocusEventArgs> OnFocusin { get; set; }
+	public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> OnFocusin { get; set; }
 	/// <summary>
 /// Trigger when the user clicked on the component.
 /// </summary>

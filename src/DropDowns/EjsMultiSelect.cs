@@ -199,9 +199,9 @@ namespace Syncfusion.WELBETOR.Blazor.DropDowns
             __builder.AddMarkupContent(43, "\r\n    ");
             // Cascades this component instance to ChildContent so nested setting components can
             // find their parent. Sequence numbers 44 to 49 continue after the input's attributes.
-            __Blazor.Syncfusion.WELBETOR.Blazor.DropDowns.EjsMultiSelect.TypeInference.CreateCascadingValue_0<EjsMultiSelect<TValue>>(__builder, 44, 45, 
-            this, 46, 
-            new Microsoft.AspNetCore.Components.RenderFragment((__builder2) => {
+            __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<EjsMultiSelect<TValue>>>(44);
+            __builder.AddAttribute(45, "Value", this);
+            __builder.AddAttribute(46, "ChildContent", new Microsoft.AspNetCore.Components.RenderFragment((__builder2) => {
                 __builder2.AddMarkupContent(47, "\r\n        ");
                 __builder2.AddContent(48, 
                 ChildContent
@@ -209,6 +209,7 @@ namespace Syncfusion.WELBETOR.Blazor.DropDowns
                 __builder2.AddMarkupContent(49, "\r\n    ");
             }
             ));
+            __builder.CloseComponent();
         }
         [Microsoft.AspNetCore.Components.ParameterAttribute]
         public override string ID { get ; set; }
@@ -998,8 +999,8 @@ namespace Syncfusion.WELBETOR.Blazor.DropDowns
         /// Gets all the rendered component list item elements from the component.
         ///
         /// </summary>
-        async public Task<List<Syrelia.DataManager.DOM>> GetItems() 
-            => await this.InvokeMethod<List<Syrelia.DataManager.DOM>>("getItems", true, null);
+        async public Task<List<Syrelia.DOM>> GetItems() 
+            => await this.InvokeMethod<List<Syrelia.DOM>>("getItems", true, null);
         /// <summary>
         /// Gets the component name.
         ///

@@ -47,7 +47,7 @@ namespace Syncfusion.WELBETOR.Blazor.DropDowns
         /// <summary>
         /// Gets or sets the sort order of the component’s data. 
         /// </summary>
-        WELBETOR.Blazor.Lists.SortOrder SortOrder { get; set; }
+        WELBETOR.Blazor.Navigations.SortOrder SortOrder { get; set; }
 
         /// <summary>
         /// Gets or sets a value that specifies whether to enable or disable the component.

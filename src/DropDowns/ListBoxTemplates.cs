@@ -43,7 +43,7 @@ namespace Syncfusion.WELBETOR.Blazor.DropDowns
                 // Sends placeholder markup for itemTemplate to the parent; the real item markup is
                 // rendered hidden below for the client script to pick up.
                 templateParent.updateChildProperties("itemTemplate", "<div>Blazor ItemTemplate</div>");
-                this.InitTemplates("ItemTemplate", this.templateParent);
+                this.InitTemplates("ItemTemplate", (BaseComponent)this.templateParent);
             }
             // Falls back to the parent's data table only when this component has none of its own.
             if(this.DataHashTable.Count == 0)

@@ -146,32 +146,32 @@ namespace Syncfusion.WELBETOR.Blazor.DropDowns
             if (FooterTemplate != null)
             {
                 templateParent.updateChildProperties("footerTemplate", "<div>Blazor FooterTemplate</div>");
-                InitTemplates("FooterTemplate", templateParent);
+                InitTemplates("FooterTemplate", (BaseComponent)templateParent);
             }
             if (HeaderTemplate != null)
             {
                 templateParent.updateChildProperties("headerTemplate", "<div>Blazor HeaderTemplate</div>");
-                InitTemplates("HeaderTemplate", templateParent);
+                InitTemplates("HeaderTemplate", (BaseComponent)templateParent);
             }
             if (ValueTemplate != null)
             {
                 templateParent.updateChildProperties("valueTemplate", "<div>Blazor ValueTemplate</div>");
-                InitTemplates("ValueTemplate", templateParent);
+                InitTemplates("ValueTemplate", (BaseComponent)templateParent);
             }
             if (ItemTemplate != null)
             {
                 templateParent.updateChildProperties("itemTemplate", "<div>Blazor ItemTemplate</div>");
-                InitTemplates("ItemTemplate", templateParent);
+                InitTemplates("ItemTemplate", (BaseComponent)templateParent);
             }
             if (NoRecordsTemplate != null)
             {
                 templateParent.updateChildProperties("noRecordsTemplate", "<div>Blazor NoRecordsTemplate</div>");
-                InitTemplates("NoRecordsTemplate", templateParent);
+                InitTemplates("NoRecordsTemplate", (BaseComponent)templateParent);
             }
             if (ActionFailureTemplate != null)
             {
                 templateParent.updateChildProperties("actionFailureTemplate", "<div>Blazor ActionFailureTemplate</div>");
-                InitTemplates("ActionFailureTemplate", templateParent);
+                InitTemplates("ActionFailureTemplate", (BaseComponent)templateParent);
             }
             // Falls back to the parent's table only when this component has none of its own.
             if (DataHashTable.Count == 0)

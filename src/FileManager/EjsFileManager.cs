@@ -49,13 +49,15 @@ using System.ComponentModel.DataAnnotations;
             __builder.AddMarkupContent(5, "\r\n\r\n\r\n    ");
             // Cascades this component to ChildContent so nested settings tags can find their
             // parent and push their values through updateChildProperties.
-            __Blazor.Syncfusion.WELBETOR.Blazor.FileManager.EjsFileManager.TypeInference.CreateCascadingValue_0(__builder, 6, 7, this, 8, (__builder2) =>
+            __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<EjsFileManager>>(6);
+            __builder.AddAttribute(7, "Value", this);
+            __builder.AddAttribute(8, "ChildContent", (RenderFragment)((__builder2) =>
             {
                 __builder2.AddMarkupContent(9, "\r\n        ");
                 __builder2.AddContent(10, ChildContent);
                 __builder2.AddMarkupContent(11, "\r\n    ");
-            }
-);
+            }));
+            __builder.CloseComponent();
 
         }
         /// <summary>

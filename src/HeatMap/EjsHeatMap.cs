@@ -40,12 +40,14 @@ namespace Syncfusion.WELBETOR.Blazor.HeatMap
             __builder.AddMarkupContent(5, "\r\n\r\n\r\n    ");
             // Sequence numbers 6 to 8 belong to the cascading value and 9 to 11 to its content;
             // they must stay fixed so Blazor's diff matches frames between renders.
-            __Blazor.Syncfusion.WELBETOR.Blazor.HeatMap.EjsHeatMap.TypeInference.CreateCascadingValue_0<EjsHeatMap>(__builder, 6, 7, this, 8, (__builder2) => {
+            __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<EjsHeatMap>>(6);
+            __builder.AddAttribute(7, "Value", this);
+            __builder.AddAttribute(8, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
                 __builder2.AddMarkupContent(9, "\r\n        ");
                 __builder2.AddContent(10, ChildContent);
                 __builder2.AddMarkupContent(11, "\r\n    ");
-            }
-            );
+            }));
+            __builder.CloseComponent();
         }
 
         #region Internal Variables

@@ -634,6 +634,37 @@ using System.Linq;
         /// Seeds every backing field from the incoming parameters, so the first parameter pass sees
         /// no change and sends nothing redundant.
         /// </summary>
+        /// <summary>
+        /// Renders the licence banner and the board element; the child tags reach the board through the cascade.
+        /// </summary>
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
+        {
+            builder.OpenComponent<Syncfusion.WELBETOR.Blazor.Internal.SyncfusionLicense>(0);
+            builder.CloseComponent();
+            builder.OpenElement(1, "div");
+            builder.AddAttribute(2, "id", ID);
+            builder.OpenComponent<CascadingValue<EjsKanban<TValue>>>(3);
+            builder.AddAttribute(4, "Value", this);
+            builder.AddAttribute(5, "ChildContent", ChildContent);
+            builder.CloseComponent();
+            builder.CloseElement();
+        }
+
+        protected override async Task OnInitializedAsync()
+        {
+            await OnHybridInitialized();
+        }
+
+        protected override async Task OnParametersSetAsync()
+        {
+            await OnHybridParametersSet();
+        }
+
+        protected override async Task OnAfterRenderAsync(bool firstRender)
+        {
+            await OnHybridAfterRender(firstRender);
+        }
+
         protected async Task OnHybridInitialized() {
             await base.OnInitializedAsync();
        

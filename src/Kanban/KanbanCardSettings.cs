@@ -29,16 +29,17 @@ namespace Syncfusion.WELBETOR.Blazor.Kanban
         /// </summary>
         protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
-            __Blazor.Syncfusion.WELBETOR.Blazor.Kanban.KanbanCardSettings.TypeInference.CreateCascadingValue_0<KanbanCardSettings>(__builder, 0, 1, 
-this, 2, 
-new Microsoft.AspNetCore.Components.RenderFragment((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder2) => {
+            __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<KanbanCardSettings>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)(new Microsoft.AspNetCore.Components.RenderFragment((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder2) => {
 // Whitespace markup around the child content is part of the render tree; the sequence numbers must
 // stay fixed between renders.
 __builder2.AddMarkupContent(3, "\r\n    ");
 __builder2.AddContent(4, ChildContent);
 __builder2.AddMarkupContent(5, "\r\n");
 }
-));
+)));
+            __builder.CloseComponent();
         }
         /// <summary>
         /// Set to the board during initialization; property updates are routed through it.

@@ -30,14 +30,15 @@ namespace Syncfusion.WELBETOR.Blazor.Kanban
         /// </summary>
         protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
-            __Blazor.Syncfusion.WELBETOR.Blazor.Kanban.KanbanColumns.TypeInference.CreateCascadingValue_0<KanbanColumns>(__builder, 0, 1, 
-this, 2, 
-new Microsoft.AspNetCore.Components.RenderFragment((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder2) => {
+            __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<KanbanColumns>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)(new Microsoft.AspNetCore.Components.RenderFragment((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder2) => {
 __builder2.AddMarkupContent(3, "\r\n    ");
 __builder2.AddContent(4, ChildContent);
 __builder2.AddMarkupContent(5, "\r\n");
 }
-));
+)));
+            __builder.CloseComponent();
         }
         protected override BaseComponent mainParent { get; set; }
         [CascadingParameter]

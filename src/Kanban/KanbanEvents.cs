@@ -22,8 +22,9 @@ namespace Syncfusion.WELBETOR.Blazor.Kanban
         /// </summary>
         protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
-            __Blazor.Syncfusion.WELBETOR.Blazor.Kanban.KanbanEvents.TypeInference.CreateCascadingValue_0<KanbanEvents<TValue>>(__builder, 0, 1, 
-this);
+            __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<KanbanEvents<TValue>>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.CloseComponent();
         }
         /// <summary>
         /// Receives the board from the cascade; handlers are attached to it.

@@ -22,12 +22,14 @@ namespace Syncfusion.WELBETOR.Blazor.Kanban
 		protected override void BuildRenderTree(RenderTreeBuilder __builder)
 		{
 			// Cascades this instance so each KanbanStackedHeader child receives it as its parent.
-			__Blazor.Syncfusion.WELBETOR.Blazor.Kanban.KanbanStackedHeaders.TypeInference.CreateCascadingValue_0(__builder, 0, 1, this, 2, (__builder2) =>{
+			__builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<KanbanStackedHeaders>>(0);
+			__builder.AddAttribute(1, "Value", this);
+			__builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) =>{
 	__builder2.AddMarkupContent(3, "\r\n    ");
 	__builder2.AddContent(4, ChildContent);
 	__builder2.AddMarkupContent(5, "\r\n");
-}
-);
+}));
+			__builder.CloseComponent();
 		}
 		
 							/// <summary>

@@ -19,12 +19,14 @@ namespace Syncfusion.WELBETOR.Blazor.Kanban
 		{
 		protected override void BuildRenderTree(RenderTreeBuilder __builder)
 		{
-			__Blazor.Syncfusion.WELBETOR.Blazor.Kanban.KanbanSwimlaneSettings.TypeInference.CreateCascadingValue_0(__builder, 0, 1, this, 2, (__builder2) =>{
+			__builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<KanbanSwimlaneSettings>>(0);
+			__builder.AddAttribute(1, "Value", this);
+			__builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) =>{
 	__builder2.AddMarkupContent(3, "\r\n    ");
 	__builder2.AddContent(4, ChildContent);
 	__builder2.AddMarkupContent(5, "\r\n");
-}
-);
+}));
+			__builder.CloseComponent();
 		}
 		
 							/// <summary>

@@ -99,4 +99,81 @@ namespace Syncfusion.WELBETOR.Blazor.LinearGauge
         [EnumMember(Value = "End")] 
         End = 2,
     }
+
+    /// <summary>
+    /// Specifies the orientation of the gauge.
+    /// </summary>
+    public enum Orientation
+    {
+        [EnumMember(Value = "Horizontal")]
+        Horizontal = 0,
+        [EnumMember(Value = "Vertical")]
+        Vertical = 1
+    }
+
+    /// <summary>
+    /// Specifies the place of a range against the axis line.
+    /// </summary>
+    public enum Position
+    {
+        [EnumMember(Value = "Inside")]
+        Inside = 0,
+        [EnumMember(Value = "Outside")]
+        Outside = 1,
+        [EnumMember(Value = "Cross")]
+        Cross = 2
+    }
+
+    /// <summary>
+    /// Specifies the place of a pointer, ticks or labels against the axis line.
+    /// </summary>
+    public enum ExtraPosition
+    {
+        [EnumMember(Value = "Inside")]
+        Inside = 0,
+        [EnumMember(Value = "Outside")]
+        Outside = 1,
+        [EnumMember(Value = "Cross")]
+        Cross = 2,
+        [EnumMember(Value = "Auto")]
+        Auto = 3
+    }
+
+    /// <summary>
+    /// Specifies the shape of the gauge container.
+    /// </summary>
+    public enum ContainerType
+    {
+        [EnumMember(Value = "Normal")]
+        Normal = 0,
+        [EnumMember(Value = "Thermometer")]
+        Thermometer = 1,
+        [EnumMember(Value = "RoundedRectangle")]
+        RoundedRectangle = 2
+    }
+
+    /// <summary>
+    /// Specifies the theme of the gauge.
+    /// </summary>
+    public enum LinearGaugeTheme
+    {
+        [EnumMember(Value = "Material")]
+        Material = 0,
+        [EnumMember(Value = "Fabric")]
+        Fabric = 1,
+        [EnumMember(Value = "Bootstrap")]
+        Bootstrap = 2,
+        [EnumMember(Value = "HighContrast")]
+        HighContrast = 3,
+        [EnumMember(Value = "MaterialDark")]
+        MaterialDark = 4,
+        [EnumMember(Value = "FabricDark")]
+        FabricDark = 5,
+        [EnumMember(Value = "HighContrastLight")]
+        HighContrastLight = 6,
+        [EnumMember(Value = "BootstrapDark")]
+        BootstrapDark = 7,
+        [EnumMember(Value = "Bootstrap4")]
+        Bootstrap4 = 8
+    }
 }

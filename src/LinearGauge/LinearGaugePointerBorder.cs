@@ -18,12 +18,14 @@ namespace Syncfusion.WELBETOR.Blazor.LinearGauge
         protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
             #pragma warning disable 1998
-            __Blazor.Syncfusion.WELBETOR.Blazor.LinearGauge.LinearGaugePointerBorder.TypeInference.CreateCascadingValue_0(__builder, 0, 1, this, 2, (__builder2) => {
+            __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<LinearGaugePointerBorder>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
                 __builder2.AddMarkupContent(3, "\r\n    ");
                 __builder2.AddContent(4, ChildContent);
                 __builder2.AddMarkupContent(5, "\r\n");
-            }
-            );
+            }));
+            __builder.CloseComponent();
             #pragma warning restore 1998
         }
         //Property for access the dynamic parent

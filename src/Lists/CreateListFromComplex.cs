@@ -42,7 +42,10 @@ namespace Syncfusion.WELBETOR.Blazor.Lists
                         // The list itself is cascaded under the name "ListBase" so each item can
                         // reach it. The sequence numbers identify fixed call sites for diffing and
                         // must stay unique and constant.
-                        __Blazor.Syncfusion.WELBETOR.Blazor.Lists.CreateListFromComplex.TypeInference.CreateCascadingValue_0(__builder, 5, 6, this, 7, "ListBase", 8, (__builder2) => {
+                        __builder.OpenComponent<CascadingValue<CreateListFromComplex<TValue>>>(5);
+                        __builder.AddAttribute(6, "Value", this);
+                        __builder.AddAttribute(7, "Name", "ListBase");
+                        __builder.AddAttribute(8, "ChildContent", (RenderFragment)((__builder2) => {
                             __builder2.AddMarkupContent(9, "\r\n                        ");
                             __builder2.OpenComponent<ComplexListItem<TValue>>(10);
                             __builder2.AddAttribute(11, "Options", (object)(Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<ListBaseOptions>(ListBaseOptionsModel)));
@@ -64,7 +67,8 @@ namespace Syncfusion.WELBETOR.Blazor.Lists
                             __builder2.AddAttribute(22, "ListBaseOptionsModel", (object)(Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<ListBaseOptions>(ListBaseOptionsModel)));
                             __builder2.CloseComponent();
                             __builder2.AddMarkupContent(23, "\r\n                    ");
-                        });
+                        }));
+                        __builder.CloseComponent();
                         __builder.AddMarkupContent(24, "\r\n");
                         // Raised only after this header's entry has been added to the builder, so
                         // it follows the creating event for the same header.
@@ -77,7 +81,10 @@ namespace Syncfusion.WELBETOR.Blazor.Lists
                         FieldsMapping mappedData = GetMappedData(item.Data);
                         InvokeItemCreating(item.Data, mappedData);
                         __builder.AddContent(25, "                    ");
-                        __Blazor.Syncfusion.WELBETOR.Blazor.Lists.CreateListFromComplex.TypeInference.CreateCascadingValue_1(__builder, 26, 27, this, 28, "ListBase", 29, (__builder2) => {
+                        __builder.OpenComponent<CascadingValue<CreateListFromComplex<TValue>>>(26);
+                        __builder.AddAttribute(27, "Value", this);
+                        __builder.AddAttribute(28, "Name", "ListBase");
+                        __builder.AddAttribute(29, "ChildContent", (RenderFragment)((__builder2) => {
                             __builder2.AddMarkupContent(30, "\r\n                        ");
                             __builder2.OpenComponent<ComplexListItem<TValue>>(31);
                             __builder2.AddAttribute(32, "Options", (object)(Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<ListBaseOptions>(ListBaseOptionsModel)));
@@ -94,7 +101,8 @@ namespace Syncfusion.WELBETOR.Blazor.Lists
                             __builder2.AddAttribute(42, "ListBaseOptionsModel", (object)(Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<ListBaseOptions>(ListBaseOptionsModel)));
                             __builder2.CloseComponent();
                             __builder2.AddMarkupContent(43, "\r\n                    ");
-                        });
+                        }));
+                        __builder.CloseComponent();
                         __builder.AddMarkupContent(44, "\r\n");
                         InvokeItemCreated(item.Data, mappedData);
                     }
@@ -112,7 +120,10 @@ namespace Syncfusion.WELBETOR.Blazor.Lists
                     FieldsMapping mappedData = GetMappedData(item);
                     InvokeItemCreating(item, mappedData);
                     __builder.AddContent(45, "                ");
-                    __Blazor.Syncfusion.WELBETOR.Blazor.Lists.CreateListFromComplex.TypeInference.CreateCascadingValue_2(__builder, 46, 47, this, 48, "ListBase", 49, (__builder2) => {
+                    __builder.OpenComponent<CascadingValue<CreateListFromComplex<TValue>>>(46);
+                        __builder.AddAttribute(47, "Value", this);
+                        __builder.AddAttribute(48, "Name", "ListBase");
+                        __builder.AddAttribute(49, "ChildContent", (RenderFragment)((__builder2) => {
                         __builder2.AddMarkupContent(50, "\r\n                    ");
                         __builder2.OpenComponent<ComplexListItem<TValue>>(51);
                         __builder2.AddAttribute(52, "Options", (object)(Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<ListBaseOptions>(ListBaseOptionsModel)));
@@ -128,7 +139,8 @@ namespace Syncfusion.WELBETOR.Blazor.Lists
                         __builder2.AddAttribute(62, "ListBaseOptionsModel", (object)(Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<ListBaseOptions>(ListBaseOptionsModel)));
                         __builder2.CloseComponent();
                         __builder2.AddMarkupContent(63, "\r\n                ");
-                    });
+                    }));
+                    __builder.CloseComponent();
                     __builder.AddMarkupContent(64, "\r\n");
                     InvokeItemCreated(item, mappedData);
                 }

@@ -4,7 +4,6 @@ using Microsoft.AspNetCore.Components.Web;
 using Microsoft.JSInterop;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Syncfusion.WELBETOR.Blazor.Base;
 
 namespace Syncfusion.WELBETOR.Blazor.Lists
 {

@@ -4,7 +4,6 @@ using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Syncfusion.WELBETOR.Blazor.Base;
 
 namespace Syncfusion.WELBETOR.Blazor.Lists
 {

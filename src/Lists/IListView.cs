@@ -1,5 +1,6 @@
 namespace Syncfusion.WELBETOR.Blazor.Lists
 {
+    using SortOrder = Syncfusion.WELBETOR.Blazor.Navigations.SortOrder;
     /// <summary>
     /// ListView interface.
     /// </summary>

@@ -5,6 +5,7 @@ using Newtonsoft.Json;
 using System.ComponentModel;
 using System.Linq;
 using static Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers;
+using SortOrder = Syncfusion.WELBETOR.Blazor.Navigations.SortOrder;
 
 namespace Syncfusion.WELBETOR.Blazor.Lists
 {

@@ -1,5 +1,6 @@
 namespace Syncfusion.WELBETOR.Blazor.Lists
 {
+    using SortOrder = Syncfusion.WELBETOR.Blazor.Navigations.SortOrder;
     using Microsoft.AspNetCore.Components;
     using Microsoft.JSInterop;
     using Newtonsoft.Json;

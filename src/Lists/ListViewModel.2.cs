@@ -1,5 +1,6 @@
 namespace Syncfusion.WELBETOR.Blazor.Lists
 {
+    using SortOrder = Syncfusion.WELBETOR.Blazor.Navigations.SortOrder;
 	using Syncfusion.WELBETOR.Blazor;
    	using Newtonsoft.Json;
    	using Syncfusion.WELBETOR.Blazor.Popups;

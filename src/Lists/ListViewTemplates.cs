@@ -132,17 +132,17 @@ namespace Syncfusion.WELBETOR.Blazor.Lists
             if (Template != null)
             {
                 templateParent.updateChildProperties("template", "<div>Blazor Template</div>");
-                InitTemplates("Template", templateParent);
+                InitTemplates("Template", (BaseComponent)templateParent);
             }
             if (GroupTemplate != null)
             {
                 templateParent.updateChildProperties("groupTemplate", "<div>Blazor GroupTemplate</div>");
-                InitTemplates("GroupTemplate", templateParent);
+                InitTemplates("GroupTemplate", (BaseComponent)templateParent);
             }
             if (HeaderTemplate != null)
             {
                 templateParent.updateChildProperties("headerTemplate", "<div>Blazor HeaderTemplate</div>");
-                InitTemplates("HeaderTemplate", templateParent);
+                InitTemplates("HeaderTemplate", (BaseComponent)templateParent);
             }
             // Shares the parent's table only when this component has none of its own.
             if (DataHashTable.Count == 0)

@@ -4,7 +4,6 @@ using Newtonsoft.Json;
 using System;
 using System.ComponentModel;
 using System.Linq;
-using Syncfusion.WELBETOR.Blazor.Base;
 
 namespace Syncfusion.WELBETOR.Blazor.Lists
 {

@@ -58,14 +58,16 @@ namespace Syncfusion.WELBETOR.Blazor.Maps
             // Cascades this EjsMaps instance to every descendant. Child components such as
             // MapsAnnotation read it as their baseParent, so a child placed outside this content
             // gets no map reference.
-            __Blazor.Syncfusion.WELBETOR.Blazor.Maps.EjsMaps.TypeInference.CreateCascadingValue_0<EjsMaps>(__builder, 6, 7, this, 8, (__builder2) => {
+            __builder.OpenComponent<CascadingValue<EjsMaps>>(6);
+            __builder.AddAttribute(7, "Value", this);
+            __builder.AddAttribute(8, "ChildContent", (RenderFragment)((__builder2) => {
                 __builder2.AddMarkupContent(9, "\r\n        ");
                 // Child setting tags render here so that they can register themselves with the map
                 // during their own initialisation.
                 __builder2.AddContent(10, ChildContent);
                 __builder2.AddMarkupContent(11, "\r\n    ");
-            }
-            );
+            }));
+            __builder.CloseComponent();
         }
         /// <summary>
         /// Gets the identifier for the <see cref="EjsMaps"/>
@@ -85,7 +87,7 @@ namespace Syncfusion.WELBETOR.Blazor.Maps
         /// </summary>              
         [Parameter]
         [JsonIgnore]
-        public override Type ModelType { get; set; }
+        public override System.Type ModelType { get; set; }
 
         /// <summary>
         /// Specifies the annotations.

@@ -44,12 +44,14 @@ namespace Syncfusion.WELBETOR.Blazor.Maps
         {
             // Children of an annotation get this instance through the cascade, in the same way the
             // map cascades itself.
-            __Blazor.Syncfusion.WELBETOR.Blazor.Maps.MapsAnnotation.TypeInference.CreateCascadingValue_0<MapsAnnotation>(__builder, 0, 1, this, 2, (__builder2) => {
+            __builder.OpenComponent<CascadingValue<MapsAnnotation>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.AddAttribute(2, "ChildContent", (RenderFragment)((__builder2) => {
                 __builder2.AddMarkupContent(3, "\r\n    ");
                 __builder2.AddContent(4, ChildContent);
                 __builder2.AddMarkupContent(5, "\r\n");
-            }
-            );
+            }));
+            __builder.CloseComponent();
             __builder.AddMarkupContent(6, "\r\n\r\n");
             // A template container is only rendered when both ContentTemplate and
             // ContentTemplateItems are set. Without items nothing is written for the template.

@@ -2,7 +2,6 @@ using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.JSInterop;
 using Newtonsoft.Json;
-using Syncfusion.WELBETOR.Blazor.Charts;
 using System;
 using System.Collections.Generic;
 using System.Linq;

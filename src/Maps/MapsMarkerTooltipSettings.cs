@@ -8,7 +8,6 @@ using System.Threading.Tasks;
 using System.Collections.Generic;
 using System.Linq;
 using Syncfusion.WELBETOR.Blazor.Data;
-using Engine = Syncfusion.WELBETOR.Blazor.EJ2ServiceProvider;
 using System.ComponentModel;
 using System.Reflection;
 using Microsoft.Extensions.DependencyInjection;

@@ -6,7 +6,6 @@ using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.AspNetCore.Components.Web;
 using System.Threading.Tasks;
 using Syncfusion.WELBETOR.Blazor.Data;
-using Engine = Syncfusion.WELBETOR.Blazor.EJ2ServiceProvider;
 using System.ComponentModel;
 using System.Reflection;
 using Microsoft.Extensions.DependencyInjection;

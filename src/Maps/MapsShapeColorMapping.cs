@@ -10,7 +10,6 @@ namespace Syncfusion.WELBETOR.Blazor.Maps
     using Newtonsoft.Json;
     using Microsoft.JSInterop;
     using Syncfusion.WELBETOR.Blazor.Internal;
-    using Syncfusion.WELBETOR.Blazor.Maps.Internal;
 
 
     /// <summary>

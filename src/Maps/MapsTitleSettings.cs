@@ -9,7 +9,6 @@ namespace Syncfusion.WELBETOR.Blazor.Maps
     using Newtonsoft.Json;
     using Microsoft.JSInterop;
     using Syncfusion.WELBETOR.Blazor.Internal;
-    using Syncfusion.WELBETOR.Blazor.Maps.Internal;
     using Syncfusion.WELBETOR.Blazor.Maps;
 
 

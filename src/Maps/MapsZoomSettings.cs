@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Components;
 using Newtonsoft.Json;
-using static Syncfusion.WELBETOR.Blazor.Util;
 
 namespace Syncfusion.WELBETOR.Blazor.Maps
 {

@@ -49,12 +49,14 @@ namespace Syncfusion.WELBETOR.Blazor.QueryBuilder
             __builder.AddMarkupContent(5, "\r\n\r\n\r\n    ");
             // The cascaded value is this component, which QueryBuilderColumns and
             // QueryBuilderColumn receive as parent and baseParent.
-            __Blazor.Syncfusion.WELBETOR.Blazor.QueryBuilder.EjsQueryBuilder.TypeInference.CreateCascadingValue_0(__builder, 6, 7, this, 8, ((__builder2) => {
+            __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<EjsQueryBuilder>>(6);
+            __builder.AddAttribute(7, "Value", this);
+            __builder.AddAttribute(8, "ChildContent", (RenderFragment)((__builder2) => {
                 __builder2.AddMarkupContent(9, "\r\n        ");
                 __builder2.AddContent(10, ChildContent);
                 __builder2.AddMarkupContent(11, "\r\n    ");
-            }
-            ));
+            }));
+            __builder.CloseComponent();
         }
         /// <summary>
         /// Splitting on '.' gives "querybuilder" at index 1, the prefix used for generated IDs.

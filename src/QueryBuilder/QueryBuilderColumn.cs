@@ -19,12 +19,14 @@ namespace Syncfusion.WELBETOR.Blazor.QueryBuilder
         /// </summary>
         protected override void BuildRenderTree(RenderTreeBuilder __builder)
         {
-            __Blazor.Syncfusion.WELBETOR.Blazor.QueryBuilder.QueryBuilderColumn.TypeInference.CreateCascadingValue_0(__builder, 0, 1, this, 2, ((__builder2) => {
+            __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<QueryBuilderColumn>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.AddAttribute(2, "ChildContent", (RenderFragment)((__builder2) => {
                 __builder2.AddMarkupContent(3, "\r\n    ");
                 __builder2.AddContent(4, ChildContent);
                 __builder2.AddMarkupContent(5, "\r\n");
-            }
-            ));
+            }));
+            __builder.CloseComponent();
         }
         /// <summary>
         /// Set to the root query builder in OnInitializedAsync, so property updates are routed

@@ -29,12 +29,14 @@ namespace Syncfusion.WELBETOR.Blazor.QueryBuilder
     {
         protected override void BuildRenderTree(RenderTreeBuilder __builder)
         {
-            __Blazor.Syncfusion.WELBETOR.Blazor.QueryBuilder.QueryBuilderColumns.TypeInference.CreateCascadingValue_0(__builder, 0, 1, this, 2, ((__builder2) => {
+            __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<QueryBuilderColumns>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.AddAttribute(2, "ChildContent", (RenderFragment)((__builder2) => {
                 __builder2.AddMarkupContent(3, "\r\n    ");
                 __builder2.AddContent(4, ChildContent);
                 __builder2.AddMarkupContent(5, "\r\n");
-            }
-            ));
+            }));
+            __builder.CloseComponent();
         }
         protected override BaseComponent mainParent { get; set; }
 

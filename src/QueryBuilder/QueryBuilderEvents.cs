@@ -54,7 +54,9 @@ namespace Syncfusion.WELBETOR.Blazor.QueryBuilder
 
         protected override void BuildRenderTree(RenderTreeBuilder __builder)
         {
-            __Blazor.Syncfusion.WELBETOR.Blazor.QueryBuilder.QueryBuilderEvents.TypeInference.CreateCascadingValue_0(__builder, 0, 1, this);
+            __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<QueryBuilderEvents>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.CloseComponent();
         }
 
         /// <summary>

@@ -7,7 +7,6 @@ namespace Syncfusion.WELBETOR.Blazor.RichTextEditor
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using Syncfusion.WELBETOR.Blazor;
-    using Syncfusion.WELBETOR.Blazor.Render;
 
     /// <summary>
     /// Represents the toolbar item model.

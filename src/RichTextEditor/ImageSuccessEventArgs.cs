@@ -26,7 +26,7 @@ namespace Syncfusion.WELBETOR.Blazor.RichTextEditor
         /// </summary>
         [DefaultValue(null)]
         [JsonProperty("file")]
-        public FileInfo? File { get; set; }
+        public Syncfusion.WELBETOR.Blazor.FileManager.FileInfo? File { get; set; }
 
         /// <summary>
         /// A `System.String` value that return the name

@@ -4,6 +4,7 @@ using System.IO;
 using System.Threading.Tasks;
 using System.Collections.Generic;
 using System.ComponentModel;
+using Syncfusion.WELBETOR.Blazor.Calendars;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 #pragma warning disable

@@ -13,6 +13,8 @@ using System.Text.Json;
 using System.Reflection;
 using Syncfusion.WELBETOR.Blazor.Internal;
 using System.ComponentModel;
+using Syncfusion.WELBETOR.Blazor.Calendars;
+using Syncfusion.WELBETOR.Blazor.Data;
 using Syncfusion.WELBETOR.Blazor.Schedule.Internal;
 using System.IO;
 
@@ -451,7 +453,7 @@ namespace Syncfusion.WELBETOR.Blazor.Schedule
         {
             // GetEnumValue is given the nullable value, so an omitted action is sent to the script
             // as whatever string that helper produces for null.
-            string _currentAction = Syncfusion.WELBETOR.Blazor.EjsBase.GetEnumValue<CurrentAction>(currentAction);
+            string _currentAction = Syncfusion.WELBETOR.Blazor.EjsBase.GetEnumValue(currentAction);
             await InvokeMethod("deleteEvent", null, id, _currentAction);
         }
 
@@ -662,7 +664,7 @@ namespace Syncfusion.WELBETOR.Blazor.Schedule
         /// </summary>
         public async Task SaveEvent(object data,CurrentAction? currentAction = null)
         {
-            string _currentAction = Syncfusion.WELBETOR.Blazor.EjsBase.GetEnumValue<CurrentAction>(currentAction);
+            string _currentAction = Syncfusion.WELBETOR.Blazor.EjsBase.GetEnumValue(currentAction);
             await InvokeMethod("saveEvent", null, data, _currentAction);
         }
 
@@ -1460,7 +1462,7 @@ await base.OnParametersSetAsync();
             {
                 string property = ScheduleUtils.StripComponentKey(key, jsProperty);
     		property = property.Split('[').First();
-                if (property == "views")
+                if (property == "views" || property == "currentView")
                 {
                     IsViewChanged = true;
                 }

@@ -15,12 +15,15 @@ namespace Syncfusion.WELBETOR.Blazor.Schedule
 	{
 		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
 		{
-			__Blazor.Syncfusion.WELBETOR.Blazor.Schedule.FieldDescription.TypeInference.CreateCascadingValue_0(__builder, 0, 1, this, 2, (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
+			__builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<FieldDescription>>(0);
+			__builder.AddAttribute(1, "Value", this);
+			__builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
 __builder2.AddMarkupContent(3, "\r\n    ");
 __builder2.AddContent(4, ChildContent);
 __builder2.AddMarkupContent(5, "\r\n");
 }
-));
+)));
+			__builder.CloseComponent();
 		}
 		[Microsoft.AspNetCore.Components.CascadingParameterAttribute]
 		internal object dynamicParent { get; set; }

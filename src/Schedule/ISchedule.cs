@@ -12,8 +12,13 @@ namespace Syncfusion.WELBETOR.Blazor.Schedule
     /// ScheduleTemplates has no Json name and is read by the layout code rather than sent as a
     /// named option.
     /// </summary>
-    public interface ISchedule
+    public interface ISchedule : IBaseComponent
     {
+        /// <summary>
+        /// Stores a child tag's value at its key and sends it to the script.
+        /// </summary>
+        void updateChildProperties(string key, object value);
+
         /// <summary>
         /// &#160; The date to be rendered initially. Accepts the values from 0 (Sunday) to 6 (Saturday).
         /// </summary>

@@ -2,42 +2,9 @@ using System;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Web;
 using Syncfusion.WELBETOR.Blazor;
-using Syncfusion.WELBETOR.Blazor.Charts;
-using Syncfusion.WELBETOR.Blazor.Maps;
-using Syncfusion.WELBETOR.Blazor.CircularGauge;
-using Syncfusion.WELBETOR.Blazor.LinearGauge;
-using Syncfusion.WELBETOR.Blazor.Inputs;
-using Syncfusion.WELBETOR.Blazor.Calendars;
-using Syncfusion.WELBETOR.Blazor.DropDowns;
-using Syncfusion.WELBETOR.Blazor.Lists;
-using Syncfusion.WELBETOR.Blazor.Navigations;
 
-using Syncfusion.WELBETOR.Blazor.Popups;
-using Syncfusion.WELBETOR.Blazor.Buttons;
 using Syncfusion.WELBETOR.Blazor.Data;
-using Syncfusion.WELBETOR.Blazor.ComboBox;
-using Syncfusion.WELBETOR.Blazor.DropDownButton;
-using Syncfusion.WELBETOR.Blazor.ProgressBar;
-using Syncfusion.WELBETOR.Blazor.Grids;
-using Syncfusion.WELBETOR.Blazor.RichTextEditor;
-using Syncfusion.WELBETOR.Blazor.SplitButtons;
-using Syncfusion.WELBETOR.Blazor.Spreadsheet;
-using Syncfusion.WELBETOR.Blazor.MultiSelect;
-using Syncfusion.WELBETOR.Blazor.Diagram;
-using Syncfusion.WELBETOR.Blazor.PdfViewer;
-using Syncfusion.WELBETOR.Blazor.BarcodeGenerator;
-using Syncfusion.WELBETOR.Blazor.DataVisualization;
-using Syncfusion.WELBETOR.Blazor.Treemap;
-using Syncfusion.WELBETOR.Blazor.TreeGrid;
 using Syncfusion.WELBETOR.Blazor.Schedule;
-using Syncfusion.WELBETOR.Blazor.TimePicker;
-using Syncfusion.WELBETOR.Blazor.Gantt;
-using Syncfusion.WELBETOR.Blazor.Filemanager;
-using Syncfusion.WELBETOR.Blazor.Kanban;
-using Syncfusion.WELBETOR.Blazor.FormValidator;
-using Syncfusion.WELBETOR.Blazor.PivotView;
-using Syncfusion.WELBETOR.Blazor.PivotFieldList;
-using Syncfusion.WELBETOR.Blazor.Notifications;
 
 namespace Syncfusion.WELBETOR.Blazor.Schedule
 {

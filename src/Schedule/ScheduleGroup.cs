@@ -7,14 +7,12 @@ using System.ComponentModel;
 using System.Dynamic;
 using Syncfusion.WELBETOR.Blazor.SplitButtons;
 using Syncfusion.WELBETOR.Blazor.Popups;
-using Syncfusion.WELBETOR.JavaScript;
 using Newtonsoft.Json;
 using Syncfusion.WELBETOR.Blazor.Internal;
 using Newtonsoft.Json.Converters;
 using System.Threading.Tasks;
 using Syncfusion.WELBETOR.Blazor.Buttons;
 using Microsoft.JSInterop;
-using Syncfusion.WELBETOR.Blazor.Inputs;
 
 namespace Syncfusion.WELBETOR.Blazor.Schedule
 {

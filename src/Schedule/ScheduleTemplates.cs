@@ -156,31 +156,31 @@ namespace Syncfusion.WELBETOR.Blazor.Schedule
                 // The option sent to the parent is only placeholder markup. The real content comes
                 // from the Blazor RenderFragment rendered into the hidden containers.
                 templateParent.updateChildProperties("dateHeaderTemplate", "<div>Blazor DateHeaderTemplate</div>");
-                InitTemplates("DateHeaderTemplate", templateParent);
+                InitTemplates("DateHeaderTemplate", (BaseComponent)templateParent);
             }
 
             if (CellHeaderTemplate != null)
             {
                 templateParent.updateChildProperties("cellHeaderTemplate", "<div>Blazor CellHeaderTemplate</div>");
-                InitTemplates("CellHeaderTemplate", templateParent);
+                InitTemplates("CellHeaderTemplate", (BaseComponent)templateParent);
             }
 
             if (CellTemplate != null)
             {
                 templateParent.updateChildProperties("cellTemplate", "<div>Blazor CellTemplate</div>");
-                InitTemplates("CellTemplate", templateParent);
+                InitTemplates("CellTemplate", (BaseComponent)templateParent);
             }
 
             if (EditorTemplate != null)
             {
                 templateParent.updateChildProperties("editorTemplate", "<div>Blazor EditorTemplate</div>");
-                InitTemplates("EditorTemplate", templateParent);
+                InitTemplates("EditorTemplate", (BaseComponent)templateParent);
             }
 
             if (ResourceHeaderTemplate != null)
             {
                 templateParent.updateChildProperties("resourceHeaderTemplate", "<div>Blazor ResourceHeaderTemplate</div>");
-                InitTemplates("ResourceHeaderTemplate", templateParent);
+                InitTemplates("ResourceHeaderTemplate", (BaseComponent)templateParent);
             }
 
             // The parent's DataHashTable is adopted only when this component's own table is still

@@ -499,11 +499,14 @@ Group = _group = (value != null) ? (ScheduleViewGroup)value : ScheduleViewGroup.
         {
 			// The cascading value passes this view down so nested child components such as the
 			// group and time scale settings can find their owning view.
-			__Blazor.Syncfusion.WELBETOR.Blazor.Schedule.ScheduleView.TypeInference.CreateCascadingValue_0(__builder, 0, 1, this, 2, __builder2 => {
+			__builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<ScheduleView>>(0);
+			__builder.AddAttribute(1, "Value", this);
+			__builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)(__builder2 => {
                 __builder2.AddMarkupContent(3, "\r\n    ");
                 __builder2.AddContent(4, ChildContent);
                 __builder2.AddMarkupContent(5, "\r\n");
-            });
+            }));
+			__builder.CloseComponent();
             __builder.AddMarkupContent(6, "\r\n\r\n");
             // Template markup is rendered only when both the template and its data are present. It
             // is hidden and placed off screen so the client-side scheduler can read the rendered

@@ -10,6 +10,7 @@ using Syncfusion.WELBETOR.Blazor;
 using Syncfusion.WELBETOR.Blazor.Internal;
 using System.Linq;
 using System.ComponentModel;
+using Syncfusion.WELBETOR.Blazor.Calendars;
 using Json = System.Text.Json;
 using Microsoft.AspNetCore.Components.Web;
 namespace Syncfusion.WELBETOR.Blazor.Schedule

@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using Microsoft.AspNetCore.Components;
 using Microsoft.JSInterop;
 using Newtonsoft.Json;
-using static Syncfusion.WELBETOR.Blazor.CSharpToJavaScriptConverter;
 
 
 namespace Syncfusion.WELBETOR.Blazor.TreeMap

@@ -4,8 +4,6 @@ using Microsoft.AspNetCore.Components;
 using Microsoft.JSInterop;
 using Newtonsoft.Json;
 using System.ComponentModel;
-using static Syncfusion.WELBETOR.Blazor.CommonExtension;
-using static Syncfusion.WELBETOR.Blazor.CSharpToJavaScriptConverter;
 
 
 namespace Syncfusion.WELBETOR.Blazor.TreeMap

@@ -191,6 +191,9 @@
             return null;
         },
         // action: "Create", "Show", "Hide" or "Set"; target: a selector (or an element id).
+        animate: function () {
+            return null;
+        },
         spinnerUtility: function (action, options, target, type) {
             if (!target) {
                 return null;

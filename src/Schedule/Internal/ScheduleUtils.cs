@@ -174,9 +174,9 @@ namespace Syncfusion.WELBETOR.Blazor.Schedule.Internal
 
         internal static DateTime GetWeekFirstDate(DateTime date, double firstDayOfWeek)
         {
-            // The C# % operator keeps the sign of the dividend, so the offset runs from -13 to -1
-            // and is never 0. Example: a Wednesday (3) with firstDayOfWeek 0 gives (0-3-7)%7 = -3,
-            // the previous Sunday. For a Sunday, the result is the Sunday a week earlier.
+            // The C# % operator keeps the sign of the dividend, so the offset runs from -6 to 0.
+            // Example: a Wednesday (3) with firstDayOfWeek 0 gives (0-3-7)%7 = -3, the previous
+            // Sunday; a Sunday gives 0, itself.
             firstDayOfWeek = ((firstDayOfWeek - (int)date.DayOfWeek) - 7) % 7;
             return date.AddDays(firstDayOfWeek);
         }

@@ -1,0 +1,173 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Bunit;
+using Microsoft.AspNetCore.Components;
+using Newtonsoft.Json.Linq;
+using Syncfusion.WELBETOR.Blazor.Kanban;
+using Syncfusion.WELBETOR.Blazor.Schedule;
+using Xunit;
+
+namespace Components.Tests
+{
+    public class ScheduleTests : TestHost
+    {
+        private JObject Options(string id)
+        {
+            JSRuntimeInvocation init = JSInterop.Invocations["ejsInterop.initialize"].Single(i => (string)i.Arguments[0] == id);
+            return JObject.Parse((string)init.Arguments[2]);
+        }
+
+        private static RenderFragment Tag<T>(RenderFragment child, params (string, object)[] attributes) where T : IComponent
+        {
+            return b =>
+            {
+                b.OpenComponent<T>(0);
+                foreach ((string name, object value) in attributes)
+                {
+                    b.AddAttribute(1, name, value);
+                }
+                if (child != null)
+                {
+                    b.AddAttribute(2, "ChildContent", child);
+                }
+                b.CloseComponent();
+            };
+        }
+
+        public class Appointment
+        {
+            public int Id { get; set; }
+            public string Subject { get; set; }
+            public DateTime StartTime { get; set; }
+            public DateTime EndTime { get; set; }
+        }
+
+        private IRenderedComponent<EjsSchedule<Appointment>> RenderSchedule(View view, double firstDayOfWeek = 0, RenderFragment child = null)
+        {
+            List<Appointment> data = new List<Appointment> { new Appointment { Id = 1, Subject = "Review", StartTime = new DateTime(2024, 3, 13, 10, 0, 0), EndTime = new DateTime(2024, 3, 13, 11, 0, 0) } };
+            RenderFragment settings = Tag<ScheduleEventSettings<Appointment>>(null, ("DataSource", data));
+            RenderFragment views = Tag<ScheduleViews>(b =>
+            {
+                foreach (View option in new[] { View.Day, View.Week, View.WorkWeek, View.Month, View.TimelineWeek, View.TimelineMonth })
+                {
+                    b.AddContent(0, Tag<ScheduleView>(null, ("Option", option)));
+                }
+            });
+            return Render<EjsSchedule<Appointment>>(p => p.Add(s => s.ID, "sch").Add(s => s.SelectedDate, new DateTime(2024, 3, 13))
+                .Add(s => s.CurrentView, view).Add(s => s.FirstDayOfWeek, firstDayOfWeek)
+                .Add(s => s.ChildContent, (RenderFragment)(b => { b.AddContent(0, settings); b.AddContent(1, views); b.AddContent(2, child); })));
+        }
+
+        private static string Ms(int year, int month, int day, int hour = 0)
+        {
+            return Syncfusion.WELBETOR.Blazor.Schedule.Internal.ScheduleUtils.GetMilliSeconds(new DateTime(year, month, day, hour, 0, 0)).ToString();
+        }
+
+        [Fact]
+        public async Task ScheduleSendsOptionsRendersCellsAndForwardsMethods()
+        {
+            IRenderedComponent<EjsSchedule<Appointment>> cut = this.RenderSchedule(View.Week);
+
+            Assert.Equal("ejs.schedule.Schedule", (string)JSInterop.Invocations["ejsInterop.initialize"].Single(i => (string)i.Arguments[0] == "sch").Arguments[1]);
+            Assert.Equal("Review", (string)Options("sch")["eventSettings"]["dataSource"][0]["Subject"]);
+            Assert.Equal(7 * 48, cut.FindAll("td.e-work-cells").Count);
+
+            await cut.InvokeAsync(() => cut.Instance.ChangeCurrentView(View.Month));
+            Assert.Contains(JSInterop.Invocations["ejsInterop.invokeMethod"], i => (string)i.Arguments[2] == "changeCurrentView");
+            cut.Render(p => p.Add(s => s.CurrentView, View.Month));
+            Assert.Equal(42, cut.FindAll("td.e-work-cells").Count);
+        }
+
+        [Theory]
+        [InlineData(View.Day, 0, 13, 1, 48)]
+        [InlineData(View.Week, 0, 10, 7, 7 * 48)]
+        [InlineData(View.Week, 1, 11, 7, 7 * 48)]
+        [InlineData(View.WorkWeek, 0, 11, 5, 5 * 48)]
+        [InlineData(View.TimelineWeek, 0, 10, 7, 7 * 48)]
+        [InlineData(View.TimelineMonth, 0, 1, 31, 31)]
+        public void ViewDatesFollowSelectedDateAndFirstDay(View view, double firstDay, int firstDate, int dates, int cells)
+        {
+            IRenderedComponent<EjsSchedule<Appointment>> cut = this.RenderSchedule(view, firstDay);
+
+            List<AngleSharp.Dom.IElement> headers = cut.FindAll("td.e-header-cells").ToList();
+            Assert.Equal(dates, headers.Count);
+            Assert.Equal(Ms(2024, 3, firstDate), headers[0].GetAttribute("data-date"));
+            Assert.Equal(cells, cut.FindAll("td.e-work-cells").Count);
+        }
+
+        [Theory]
+        [InlineData(0, 42, 25, "e-other-month")]
+        [InlineData(1, 35, 26, "e-other-month")]
+        public void MonthViewFillsWholeWeeks(double firstDay, int cells, int firstDay2, string firstClass)
+        {
+            IRenderedComponent<EjsSchedule<Appointment>> cut = this.RenderSchedule(View.Month, firstDay);
+
+            List<AngleSharp.Dom.IElement> days = cut.FindAll("td.e-work-cells").ToList();
+            Assert.Equal(cells, days.Count);
+            Assert.Equal(Ms(2024, 2, firstDay2), days[0].GetAttribute("data-date"));
+            Assert.Contains(firstClass, days[0].ClassList);
+            Assert.DoesNotContain("e-other-month", days.Single(d => d.GetAttribute("data-date") == Ms(2024, 3, 13)).ClassList);
+        }
+
+        [Theory]
+        [InlineData(13, 10, true)]
+        [InlineData(13, 8, false)]
+        [InlineData(13, 18, false)]
+        [InlineData(10, 10, false)]
+        public void WorkCellsMarkWorkHours(int day, int hour, bool work)
+        {
+            IRenderedComponent<EjsSchedule<Appointment>> cut = this.RenderSchedule(View.Week);
+
+            AngleSharp.Dom.IElement cell = cut.FindAll("td.e-work-cells").Single(c => c.GetAttribute("data-date") == Ms(2024, 3, day, hour));
+            Assert.Equal(work, cell.ClassList.Contains("e-work-hours"));
+        }
+
+        [Fact]
+        public void RenderCellHandlerAddsClasses()
+        {
+            EventCallback<RenderCellEventArgs> handler = EventCallback.Factory.Create<RenderCellEventArgs>(this, (RenderCellEventArgs e) =>
+            {
+                if (e.ElementType == ElementType.WorkCells && e.Date.Hour == 12)
+                {
+                    e.Element.AddClass(new[] { "lunch" });
+                }
+            });
+            IRenderedComponent<EjsSchedule<Appointment>> cut = this.RenderSchedule(View.Day, 0, Tag<ScheduleEvents<Appointment>>(null, ("OnRenderCell", handler)));
+
+            Assert.Equal(2, cut.FindAll("td.e-work-cells.lunch").Count);
+        }
+
+        [Fact]
+        public void RecurrenceEditorSendsRule()
+        {
+            Render<EjsRecurrenceEditor>(p => p.Add(r => r.ID, "rec").Add(r => r.Value, "FREQ=DAILY;INTERVAL=1"));
+
+            Assert.Equal("ejs.schedule.RecurrenceEditor", (string)JSInterop.Invocations["ejsInterop.initialize"].Single(i => (string)i.Arguments[0] == "rec").Arguments[1]);
+            Assert.Equal("FREQ=DAILY;INTERVAL=1", (string)Options("rec")["value"]);
+        }
+
+        [Fact]
+        public async Task KanbanSendsColumnsAndCardsAndForwardsMethods()
+        {
+            var cards = new List<object> { new { Id = "1", Status = "Open", Summary = "Plan" } };
+            RenderFragment columns = Tag<KanbanColumns>(b =>
+            {
+                b.AddContent(0, Tag<KanbanColumn>(null, ("HeaderText", "To do"), ("KeyField", "Open")));
+                b.AddContent(1, Tag<KanbanColumn>(null, ("HeaderText", "Done"), ("KeyField", "Close")));
+            });
+            RenderFragment card = Tag<KanbanCardSettings>(null, ("HeaderField", "Id"), ("ContentField", "Summary"), ("SelectionType", Syncfusion.WELBETOR.Blazor.Kanban.SelectionType.Multiple));
+            IRenderedComponent<EjsKanban<object>> cut = Render<EjsKanban<object>>(p => p.Add(k => k.ID, "kb").Add(k => k.KeyField, "Status").Add(k => k.DataSource, cards)
+                .Add(k => k.ChildContent, (RenderFragment)(b => { b.AddContent(0, columns); b.AddContent(1, card); })));
+
+            JObject options = Options("kb");
+            Assert.Equal("ejs.kanban.Kanban", (string)JSInterop.Invocations["ejsInterop.initialize"].Single(i => (string)i.Arguments[0] == "kb").Arguments[1]);
+            Assert.Equal("Close", (string)options["columns"][1]["keyField"]);
+            Assert.Equal("Multiple", (string)options["cardSettings"]["selectionType"]);
+            Assert.Equal("Plan", (string)options["dataSource"][0]["Summary"]);
+            await cut.InvokeAsync(() => cut.Instance.HideColumn("Close"));
+            Assert.Contains(JSInterop.Invocations["ejsInterop.invokeMethod"], i => (string)i.Arguments[2] == "hideColumn");
+        }
+    }
+}
