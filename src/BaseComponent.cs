@@ -157,6 +157,12 @@ namespace Syncfusion.WELBETOR.Blazor
 
         private bool initializing;
 
+        /// <summary>The pending changes as the JSON that an update sends.</summary>
+        internal string serialiazeBindableProp(Dictionary<string, object> properties)
+        {
+            return EJSInterop.Serialize(properties);
+        }
+
         /// <summary>Marks a settings component that its parent created in code rather than from markup.</summary>
         internal bool IsAutoInitialized { get; set; }
 

@@ -7,7 +7,6 @@ using Syncfusion.WELBETOR.Blazor.Diagrams;
 using Syncfusion.WELBETOR.Blazor.Inputs;
 using Syncfusion.WELBETOR.Blazor.Buttons;
 using Syncfusion.WELBETOR.Blazor.Lists;
-using Syncfusion.WELBETOR.Blazor.Splitter;
 using Syncfusion.WELBETOR.Blazor.Grids;
 using System.Linq.Expressions;
 using Syncfusion.WELBETOR.Blazor.Navigations;
@@ -24,7 +23,6 @@ namespace Syncfusion.WELBETOR.Blazor
     using Syncfusion.WELBETOR.Blazor.Inputs;
     using Syncfusion.WELBETOR.Blazor.Lists;
     using Syncfusion.WELBETOR.Blazor.Navigations;
-    using Syncfusion.WELBETOR.Blazor.Splitter;
     using Syncfusion.WELBETOR.Blazor.SplitButtons;
     using System.ComponentModel;
     using System.Linq.Expressions;

@@ -1266,6 +1266,7 @@ namespace Syncfusion.WELBETOR.Blazor.Buttons
         ///<exclude />
         public void Dispose()
         {
+            base.Dispose();
             // Shared state is cleared only when a namespace exists. The null checks guard against
             // disposing before JS interop was ever set up.
             if(nameSpace != null) {

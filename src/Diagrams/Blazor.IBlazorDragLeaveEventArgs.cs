@@ -2,7 +2,6 @@
 using Microsoft.AspNetCore.Components;
 using Microsoft.JSInterop;
 using Newtonsoft.Json;
-using Syncfusion.WELBETOR.Blazor.Diagrams.Internal;
 using System;
 using System.ComponentModel;
 namespace Syncfusion.WELBETOR.Blazor.Diagrams

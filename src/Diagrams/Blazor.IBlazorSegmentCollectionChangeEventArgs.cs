@@ -3,7 +3,6 @@ using Microsoft.AspNetCore.Components;
 using Microsoft.JSInterop;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using Syncfusion.WELBETOR.Blazor.Diagrams.Internal;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

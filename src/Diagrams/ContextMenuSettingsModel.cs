@@ -5,11 +5,7 @@ namespace Syncfusion.WELBETOR.Blazor.Diagrams
     using System.Collections.Generic;
     using Syncfusion.WELBETOR.Blazor.Data;
     using Syncfusion.WELBETOR.Blazor.DropDowns;
-    using Syncfusion.WELBETOR.Blazor.Base;
-    using Syncfusion.WELBETOR.Blazor.DocumentEditor;
-    using Syncfusion.WELBETOR.Blazor.PdfViewer;
     using Syncfusion.WELBETOR.Blazor.BarcodeGenerator;
-    using Syncfusion.WELBETOR.Blazor.Spreadsheet;
     using static Syncfusion.WELBETOR.Blazor.EjsBase;
     using System.ComponentModel;
     using Newtonsoft.Json;

@@ -1,4 +1,3 @@
-using Syncfusion.WELBETOR.JavaScript;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -393,7 +392,7 @@ namespace Syncfusion.WELBETOR.Blazor.Diagrams
         /// Sets the text for the phase header.
         /// </summary>
         [JsonProperty("annotation"), DefaultValue(null)]
-        public AnnotationModel Annotation { get; set; } = null;
+        public ShapeAnnotationModel Annotation { get; set; } = null;
 
 
         /// <summary>

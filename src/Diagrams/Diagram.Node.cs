@@ -1,4 +1,3 @@
-using Syncfusion.WELBETOR.JavaScript;
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;

@@ -1,4 +1,3 @@
-using Syncfusion.WELBETOR.JavaScript;
 using System;
 using Microsoft.AspNetCore.Components;
 using Microsoft.JSInterop;

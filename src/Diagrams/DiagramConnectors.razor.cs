@@ -44,7 +44,7 @@ namespace Syncfusion.WELBETOR.Blazor.Diagrams
         /// This exact list object is given to the diagram, so connectors added afterwards are
         /// visible there.
         /// </summary>
-        public List<DiagramConnector> Connectors { get; set; } = new List<DiagramConnector>();
+        public System.Collections.ObjectModel.ObservableCollection<DiagramConnector> Connectors { get; set; } = new System.Collections.ObjectModel.ObservableCollection<DiagramConnector>();
 
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {

@@ -44,7 +44,7 @@ namespace Syncfusion.WELBETOR.Blazor.Diagrams
         /// Passed to the diagram as the same instance, so later additions need no second
         /// registration.
         /// </summary>
-        public List<DiagramCustomCursor> CustomCursor { get; set; } = new List<DiagramCustomCursor>();
+        public System.Collections.ObjectModel.ObservableCollection<DiagramCustomCursor> CustomCursor { get; set; } = new System.Collections.ObjectModel.ObservableCollection<DiagramCustomCursor>();
 
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {

@@ -56,7 +56,7 @@ namespace Syncfusion.WELBETOR.Blazor.Diagrams
                         this.updateDictionary(propertyKey, paramValue!, baseComponent.bindableProperties!);
                         // A DefaultAdaptor is not cached here, so its items are not put into the
                         // hash table or the container.
-                        if (!(publicValue is Syncfusion.WELBETOR.Blazor.Data.DefaultAdaptor))
+                        if (!(publicValue is Syncfusion.WELBETOR.Blazor.DefaultAdaptor))
                         {
                             DataHashTable.Clear();
                             // The cast assumes the data source is an IEnumerable of objects; any

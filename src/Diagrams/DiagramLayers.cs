@@ -40,7 +40,7 @@ namespace Syncfusion.WELBETOR.Blazor.Diagrams
 
         protected override BaseComponent mainParent { get; set; }
 
-        public List<DiagramLayer> Layers { get; set; } = new List<DiagramLayer>();
+        public System.Collections.ObjectModel.ObservableCollection<DiagramLayer> Layers { get; set; } = new System.Collections.ObjectModel.ObservableCollection<DiagramLayer>();
 
         private string _jsNamespace = "layers";
         protected override string jsProperty { get; set; } = string.Empty;

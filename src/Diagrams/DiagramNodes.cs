@@ -44,7 +44,7 @@ namespace Syncfusion.WELBETOR.Blazor.Diagrams
         ///<summary>
         ///Collection of nodes that has to be rendered initially in a diagram.
         ///</summary>
-        public List<DiagramNode> Nodes { get; set; } = new List<DiagramNode>();
+        public System.Collections.ObjectModel.ObservableCollection<DiagramNode> Nodes { get; set; } = new System.Collections.ObjectModel.ObservableCollection<DiagramNode>();
         private string _jsNamespace = "nodes";
         protected override String jsProperty { get; set; } = string.Empty;
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -17,26 +17,23 @@ namespace Syncfusion.WELBETOR.Blazor.Diagrams
     /// &lt;Stop offset='0'/> 
     /// ```
     /// </summary>
-    public class DiagramStop : DiagramsGradientStop
+    public class DiagramStop : Syncfusion.WELBETOR.Blazor.DiagramsGradientStop
     {
         /// <summary>
         /// Cascades this stop to its own child content.
         /// </summary>
         protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
-__Blazor.Syncfusion.WELBETOR.Blazor.Diagrams.DiagramStop.TypeInference.CreateCascadingValue_0(__builder, 
-0, 
-1, 
-this, 
-2, 
-(Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
+__builder.OpenComponent<CascadingValue<DiagramStop>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
 __builder2.AddMarkupContent(3, "\r\n    ");
 __builder2.AddContent(4, 
 ChildContent
 );
 __builder2.AddMarkupContent(5, "\r\n");
-}
-));
+}));
+            __builder.CloseComponent();
         }
         /// <summary>
         /// Typed as object so a stop can sit under any gradient parent. The parent is reached by

@@ -22,12 +22,14 @@ namespace Syncfusion.WELBETOR.Blazor.Diagrams
         protected override void BuildRenderTree(RenderTreeBuilder __builder)
         {
             // Cascades this tooltip to its child content, the same way snap settings do.
-            __Blazor.Syncfusion.WELBETOR.Blazor.Diagrams.DiagramTooltip.TypeInference.CreateCascadingValue_0(__builder, 0, 1, this, 2, (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
+            __builder.OpenComponent<CascadingValue<DiagramTooltip>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
                 __builder2.AddMarkupContent(3, "\r\n    ");
                 __builder2.AddContent(4, ChildContent);
                 __builder2.AddMarkupContent(5, "\r\n");
-            }
-            ));
+            }));
+            __builder.CloseComponent();
         }
 
         /// <summary>

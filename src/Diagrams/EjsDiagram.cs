@@ -1484,7 +1484,7 @@ namespace Syncfusion.WELBETOR.Blazor.Diagrams
 					{
 						// A DefaultAdaptor is not enumerated into the hash table, so its stored
 						// entry is left as it is.
-						if (!(publicValue is Data.DefaultAdaptor))
+						if (!(publicValue is DefaultAdaptor))
 						{
 							DataHashTable.Clear();
 							SetDataHashTable(key, (IEnumerable<object>)publicValue);
@@ -1601,7 +1601,7 @@ namespace Syncfusion.WELBETOR.Blazor.Diagrams
 		/// <param name="parentObject"> Defines the object whose properties are updated.</param>
 		[JSInvokable]
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		internal void UpdateComponentModel(Dictionary<string, object> properties, object parentObject)
+		public void UpdateComponentModel(Dictionary<string, object> properties, object parentObject)
 		{
 			foreach (var item in properties.Keys)
 			{
@@ -1849,6 +1849,7 @@ namespace Syncfusion.WELBETOR.Blazor.Diagrams
 				}
 				// The connectors likewise replace the whole Connectors collection.
 				Nodes = nodes;
+				wireObservableEvents(nodes);
 			}
 			else
 			{
@@ -1859,6 +1860,7 @@ namespace Syncfusion.WELBETOR.Blazor.Diagrams
 					conns.Parent = this;
 				}
 				Connectors = connectors;
+				wireObservableEvents(connectors);
 			}
 		}
 
@@ -1897,9 +1899,8 @@ namespace Syncfusion.WELBETOR.Blazor.Diagrams
 			}
 			else if (IsUpdated)
 			{
-				// This writes to the base class's bindableProperties, not to the
-				// BindableProperties dictionary that EndUpdate flushes.
-				bindableProperties.Add(propertyName, propertyValue);
+				// Held with the other changes that EndUpdate flushes.
+				BindableProperties.Add(propertyName, propertyValue);
 			}
 		}
 
@@ -2311,7 +2312,7 @@ namespace Syncfusion.WELBETOR.Blazor.Diagrams
 			// Enum values are converted to the client's string form before the call, because the
 			// JS API expects names, not numbers.
 			string optionValue = EjsBase.GetEnumValue<AlignmentOptions>(option);
-			string typeValue = EjsBase.GetEnumValue<AlignmentMode>(type);
+			string typeValue = EjsBase.GetEnumValue<AlignmentMode?>(type);
 			await InvokeMethod("align", null, new object[] { optionValue, objects, typeValue });
 		}
 

@@ -116,7 +116,7 @@ namespace Syncfusion.WELBETOR.Blazor.Diagrams
                 if (parentType == typeof(EjsDiagram))
                 {
                     /* If Parent is  the Diagram, page is Updated*/
-                    parentType.GetMethod("UpdateBindableProperties", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(parentObject, new System.Object[] { bindableProperties });
+                    parentType.GetMethod("UpdateBindableProperties", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(Dictionary<string, object>) }, null).Invoke(parentObject, new System.Object[] { bindableProperties });
                 }
                 else
                 {

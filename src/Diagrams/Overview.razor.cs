@@ -178,7 +178,7 @@ namespace Syncfusion.WELBETOR.Blazor.Diagrams
         /// </summary> 
          
         [Parameter, JsonIgnore] 
-        public EventCallback<FocusEventArgs> OnFocus { get; set; } 
+        public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> OnFocus { get; set; } 
 
         /// <summary> 
         /// Triggers when click event occurs. 
@@ -234,14 +234,14 @@ namespace Syncfusion.WELBETOR.Blazor.Diagrams
         /// </summary> 
          
         [Parameter, JsonIgnore] 
-        public EventCallback<KeyboardEventArgs> OnKeydown { get; set; } 
+        public EventCallback<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs> OnKeydown { get; set; } 
 
         /// <summary> 
         /// Triggers when key Up is pressed. 
         /// </summary> 
          
         [Parameter, JsonIgnore] 
-        public EventCallback<KeyboardEventArgs> OnKeyup { get; set; } 
+        public EventCallback<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs> OnKeyup { get; set; } 
 
         /// <summary> 
         /// When mouse is released, the event is triggered. 

@@ -3,7 +3,6 @@ using Microsoft.AspNetCore.Components;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Syncfusion.WELBETOR.Blazor;
-using Syncfusion.WELBETOR.Blazor.Diagram;
 using System;
 using System.Text.Json;
 using System.ComponentModel;

@@ -1823,4 +1823,1154 @@ namespace Syncfusion.WELBETOR.Blazor.Diagrams
         [EnumMember(Value = "Height")]
         Height = 2,
     }
+
+    /// <summary>
+    /// Specifies the type of a node's shape.
+    /// </summary>
+    public enum Shapes
+    {
+        [EnumMember(Value = "Basic")]
+        Basic = 0,
+        [EnumMember(Value = "Path")]
+        Path = 1,
+        [EnumMember(Value = "Image")]
+        Image = 2,
+        [EnumMember(Value = "Text")]
+        Text = 3,
+        [EnumMember(Value = "Html")]
+        Html = 4,
+        [EnumMember(Value = "Native")]
+        Native = 5,
+        [EnumMember(Value = "Flow")]
+        Flow = 6,
+        [EnumMember(Value = "Bpmn")]
+        Bpmn = 7,
+        [EnumMember(Value = "UmlActivity")]
+        UmlActivity = 8,
+        [EnumMember(Value = "UmlClassifier")]
+        UmlClassifier = 9,
+        [EnumMember(Value = "SwimLane")]
+        SwimLane = 10,
+    }
+
+    /// <summary>
+    /// Specifies the flow chart shapes.
+    /// </summary>
+    public enum FlowShapes
+    {
+        [EnumMember(Value = "Terminator")]
+        Terminator = 0,
+        [EnumMember(Value = "Process")]
+        Process = 1,
+        [EnumMember(Value = "Decision")]
+        Decision = 2,
+        [EnumMember(Value = "Document")]
+        Document = 3,
+        [EnumMember(Value = "PreDefinedProcess")]
+        PreDefinedProcess = 4,
+        [EnumMember(Value = "PaperTap")]
+        PaperTap = 5,
+        [EnumMember(Value = "DirectData")]
+        DirectData = 6,
+        [EnumMember(Value = "SequentialData")]
+        SequentialData = 7,
+        [EnumMember(Value = "Sort")]
+        Sort = 8,
+        [EnumMember(Value = "MultiDocument")]
+        MultiDocument = 9,
+        [EnumMember(Value = "Collate")]
+        Collate = 10,
+        [EnumMember(Value = "SummingJunction")]
+        SummingJunction = 11,
+        [EnumMember(Value = "Or")]
+        Or = 12,
+        [EnumMember(Value = "InternalStorage")]
+        InternalStorage = 13,
+        [EnumMember(Value = "Extract")]
+        Extract = 14,
+        [EnumMember(Value = "ManualOperation")]
+        ManualOperation = 15,
+        [EnumMember(Value = "Merge")]
+        Merge = 16,
+        [EnumMember(Value = "OffPageReference")]
+        OffPageReference = 17,
+        [EnumMember(Value = "SequentialAccessStorage")]
+        SequentialAccessStorage = 18,
+        [EnumMember(Value = "Annotation")]
+        Annotation = 19,
+        [EnumMember(Value = "Annotation2")]
+        Annotation2 = 20,
+        [EnumMember(Value = "Data")]
+        Data = 21,
+        [EnumMember(Value = "Card")]
+        Card = 22,
+        [EnumMember(Value = "Delay")]
+        Delay = 23,
+        [EnumMember(Value = "Preparation")]
+        Preparation = 24,
+        [EnumMember(Value = "Display")]
+        Display = 25,
+        [EnumMember(Value = "ManualInput")]
+        ManualInput = 26,
+        [EnumMember(Value = "LoopLimit")]
+        LoopLimit = 27,
+        [EnumMember(Value = "StoredData")]
+        StoredData = 28,
+    }
+
+    /// <summary>
+    /// Specifies the type of a BPMN activity.
+    /// </summary>
+    public enum BpmnActivities
+    {
+        [EnumMember(Value = "Task")]
+        Task = 0,
+        [EnumMember(Value = "None")]
+        None = 1,
+        [EnumMember(Value = "SubProcess")]
+        SubProcess = 2,
+    }
+
+    /// <summary>
+    /// Specifies the loop type of a BPMN activity.
+    /// </summary>
+    public enum BpmnLoops
+    {
+        [EnumMember(Value = "None")]
+        None = 0,
+        [EnumMember(Value = "Standard")]
+        Standard = 1,
+        [EnumMember(Value = "ParallelMultiInstance")]
+        ParallelMultiInstance = 2,
+        [EnumMember(Value = "SequenceMultiInstance")]
+        SequenceMultiInstance = 3,
+    }
+
+    /// <summary>
+    /// Specifies the type of a BPMN sequence flow.
+    /// </summary>
+    public enum BpmnSequenceFlows
+    {
+        [EnumMember(Value = "Normal")]
+        Normal = 0,
+        [EnumMember(Value = "Conditional")]
+        Conditional = 1,
+        [EnumMember(Value = "Default")]
+        Default = 2,
+    }
+
+    /// <summary>
+    /// Specifies the type of a BPMN message flow.
+    /// </summary>
+    public enum BpmnMessageFlows
+    {
+        [EnumMember(Value = "Default")]
+        Default = 0,
+        [EnumMember(Value = "InitiatingMessage")]
+        InitiatingMessage = 1,
+        [EnumMember(Value = "NonInitiatingMessage")]
+        NonInitiatingMessage = 2,
+    }
+
+    /// <summary>
+    /// Specifies the type of a BPMN association flow.
+    /// </summary>
+    public enum BpmnAssociationFlows
+    {
+        [EnumMember(Value = "Default")]
+        Default = 0,
+        [EnumMember(Value = "Directional")]
+        Directional = 1,
+        [EnumMember(Value = "BiDirectional")]
+        BiDirectional = 2,
+    }
+
+    /// <summary>
+    /// Specifies the type of a UML association.
+    /// </summary>
+    public enum AssociationFlow
+    {
+        [EnumMember(Value = "Directional")]
+        Directional = 0,
+        [EnumMember(Value = "Default")]
+        Default = 1,
+        [EnumMember(Value = "BiDirectional")]
+        BiDirectional = 2,
+    }
+
+    /// <summary>
+    /// Specifies the type of a BPMN data object.
+    /// </summary>
+    public enum BpmnDataObjects
+    {
+        [EnumMember(Value = "None")]
+        None = 0,
+        [EnumMember(Value = "Input")]
+        Input = 1,
+        [EnumMember(Value = "Output")]
+        Output = 2,
+    }
+
+    /// <summary>
+    /// Specifies the type of a BPMN sub process.
+    /// </summary>
+    public enum BpmnSubProcessTypes
+    {
+        [EnumMember(Value = "None")]
+        None = 0,
+        [EnumMember(Value = "Transaction")]
+        Transaction = 1,
+        [EnumMember(Value = "Event")]
+        Event = 2,
+    }
+
+    /// <summary>
+    /// Specifies the boundary of a BPMN activity.
+    /// </summary>
+    public enum BpmnBoundary
+    {
+        [EnumMember(Value = "Default")]
+        Default = 0,
+        [EnumMember(Value = "Call")]
+        Call = 1,
+        [EnumMember(Value = "Event")]
+        Event = 2,
+    }
+
+    /// <summary>
+    /// Specifies the UML activity shapes.
+    /// </summary>
+    public enum UmlActivityShapes
+    {
+        [EnumMember(Value = "Action")]
+        Action = 0,
+        [EnumMember(Value = "Decision")]
+        Decision = 1,
+        [EnumMember(Value = "MergeNode")]
+        MergeNode = 2,
+        [EnumMember(Value = "InitialNode")]
+        InitialNode = 3,
+        [EnumMember(Value = "FinalNode")]
+        FinalNode = 4,
+        [EnumMember(Value = "ForkNode")]
+        ForkNode = 5,
+        [EnumMember(Value = "JoinNode")]
+        JoinNode = 6,
+        [EnumMember(Value = "TimeEvent")]
+        TimeEvent = 7,
+        [EnumMember(Value = "AcceptingEvent")]
+        AcceptingEvent = 8,
+        [EnumMember(Value = "SendSignal")]
+        SendSignal = 9,
+        [EnumMember(Value = "ReceiveSignal")]
+        ReceiveSignal = 10,
+        [EnumMember(Value = "StructuredNode")]
+        StructuredNode = 11,
+        [EnumMember(Value = "Note")]
+        Note = 12,
+    }
+
+    /// <summary>
+    /// Specifies the type of a UML activity flow.
+    /// </summary>
+    public enum UmlActivityFlows
+    {
+        [EnumMember(Value = "Object")]
+        Object = 0,
+        [EnumMember(Value = "Control")]
+        Control = 1,
+        [EnumMember(Value = "Exception")]
+        Exception = 2,
+    }
+
+    /// <summary>
+    /// Specifies the visibility of a UML class member.
+    /// </summary>
+    public enum UmlScope
+    {
+        [EnumMember(Value = "Public")]
+        Public = 0,
+        [EnumMember(Value = "Private")]
+        Private = 1,
+        [EnumMember(Value = "Protected")]
+        Protected = 2,
+        [EnumMember(Value = "Package")]
+        Package = 3,
+    }
+
+    /// <summary>
+    /// Specifies the type of a connector's shape.
+    /// </summary>
+    public enum ConnectionShapes
+    {
+        [EnumMember(Value = "None")]
+        None = 0,
+        [EnumMember(Value = "Bpmn")]
+        Bpmn = 1,
+        [EnumMember(Value = "UmlActivity")]
+        UmlActivity = 2,
+        [EnumMember(Value = "UmlClassifier")]
+        UmlClassifier = 3,
+    }
+
+    /// <summary>
+    /// Specifies the type of a connector segment.
+    /// </summary>
+    public enum Segments
+    {
+        [EnumMember(Value = "Straight")]
+        Straight = 0,
+        [EnumMember(Value = "Orthogonal")]
+        Orthogonal = 1,
+        [EnumMember(Value = "Bezier")]
+        Bezier = 2,
+    }
+
+    /// <summary>
+    /// Specifies how the layout routes connector segments.
+    /// </summary>
+    public enum ConnectorSegments
+    {
+        [EnumMember(Value = "Default")]
+        Default = 0,
+        [EnumMember(Value = "Layout")]
+        Layout = 1,
+    }
+
+    /// <summary>
+    /// Specifies the shape of a port.
+    /// </summary>
+    public enum PortShapes
+    {
+        [EnumMember(Value = "Square")]
+        Square = 0,
+        [EnumMember(Value = "X")]
+        X = 1,
+        [EnumMember(Value = "Circle")]
+        Circle = 2,
+        [EnumMember(Value = "Custom")]
+        Custom = 3,
+    }
+
+    /// <summary>
+    /// Specifies the horizontal alignment of an element.
+    /// </summary>
+    public enum HorizontalAlignment
+    {
+        [EnumMember(Value = "Center")]
+        Center = 0,
+        [EnumMember(Value = "Stretch")]
+        Stretch = 1,
+        [EnumMember(Value = "Left")]
+        Left = 2,
+        [EnumMember(Value = "Right")]
+        Right = 3,
+        [EnumMember(Value = "Auto")]
+        Auto = 4,
+    }
+
+    /// <summary>
+    /// Specifies the vertical alignment of an element.
+    /// </summary>
+    public enum VerticalAlignment
+    {
+        [EnumMember(Value = "Center")]
+        Center = 0,
+        [EnumMember(Value = "Stretch")]
+        Stretch = 1,
+        [EnumMember(Value = "Top")]
+        Top = 2,
+        [EnumMember(Value = "Bottom")]
+        Bottom = 3,
+        [EnumMember(Value = "Auto")]
+        Auto = 4,
+    }
+
+    /// <summary>
+    /// Specifies the alignment of text.
+    /// </summary>
+    public enum TextAlign
+    {
+        [EnumMember(Value = "Center")]
+        Center = 0,
+        [EnumMember(Value = "Left")]
+        Left = 1,
+        [EnumMember(Value = "Right")]
+        Right = 2,
+        [EnumMember(Value = "Justify")]
+        Justify = 3,
+    }
+
+    /// <summary>
+    /// Specifies how text wraps.
+    /// </summary>
+    public enum TextWrap
+    {
+        [EnumMember(Value = "WrapWithOverflow")]
+        WrapWithOverflow = 0,
+        [EnumMember(Value = "Wrap")]
+        Wrap = 1,
+        [EnumMember(Value = "NoWrap")]
+        NoWrap = 2,
+    }
+
+    /// <summary>
+    /// Specifies how overflowing text is shown.
+    /// </summary>
+    public enum TextOverflow
+    {
+        [EnumMember(Value = "Wrap")]
+        Wrap = 0,
+        [EnumMember(Value = "Ellipsis")]
+        Ellipsis = 1,
+        [EnumMember(Value = "Clip")]
+        Clip = 2,
+    }
+
+    /// <summary>
+    /// Specifies the decoration of text.
+    /// </summary>
+    public enum TextDecoration
+    {
+        [EnumMember(Value = "None")]
+        None = 0,
+        [EnumMember(Value = "Overline")]
+        Overline = 1,
+        [EnumMember(Value = "Underline")]
+        Underline = 2,
+        [EnumMember(Value = "LineThrough")]
+        LineThrough = 3,
+    }
+
+    /// <summary>
+    /// Specifies how white space in text is kept.
+    /// </summary>
+    public enum WhiteSpace
+    {
+        [EnumMember(Value = "CollapseSpace")]
+        CollapseSpace = 0,
+        [EnumMember(Value = "PreserveAll")]
+        PreserveAll = 1,
+        [EnumMember(Value = "CollapseAll")]
+        CollapseAll = 2,
+    }
+
+    /// <summary>
+    /// Specifies how an image is stretched.
+    /// </summary>
+    public enum Stretch
+    {
+        [EnumMember(Value = "None")]
+        None = 0,
+        [EnumMember(Value = "Stretch")]
+        Stretch = 1,
+        [EnumMember(Value = "Meet")]
+        Meet = 2,
+        [EnumMember(Value = "Slice")]
+        Slice = 3,
+    }
+
+    /// <summary>
+    /// Specifies how a background image is scaled.
+    /// </summary>
+    public enum Scale
+    {
+        [EnumMember(Value = "None")]
+        None = 0,
+        [EnumMember(Value = "Meet")]
+        Meet = 1,
+        [EnumMember(Value = "Slice")]
+        Slice = 2,
+        [EnumMember(Value = "Stretch")]
+        Stretch = 3,
+    }
+
+    /// <summary>
+    /// Specifies the alignment of an image.
+    /// </summary>
+    public enum ImageAlignment
+    {
+        [EnumMember(Value = "None")]
+        None = 0,
+        [EnumMember(Value = "XMinYMin")]
+        XMinYMin = 1,
+        [EnumMember(Value = "XMinYMid")]
+        XMinYMid = 2,
+        [EnumMember(Value = "XMinYMax")]
+        XMinYMax = 3,
+        [EnumMember(Value = "XMidYMin")]
+        XMidYMin = 4,
+        [EnumMember(Value = "XMidYMid")]
+        XMidYMid = 5,
+        [EnumMember(Value = "XMidYMax")]
+        XMidYMax = 6,
+        [EnumMember(Value = "XMaxYMin")]
+        XMaxYMin = 7,
+        [EnumMember(Value = "XMaxYMid")]
+        XMaxYMid = 8,
+        [EnumMember(Value = "XMaxYMax")]
+        XMaxYMax = 9,
+    }
+
+    /// <summary>
+    /// Specifies the automatic layout type.
+    /// </summary>
+    public enum LayoutType
+    {
+        [EnumMember(Value = "None")]
+        None = 0,
+        [EnumMember(Value = "HierarchicalTree")]
+        HierarchicalTree = 1,
+        [EnumMember(Value = "OrganizationalChart")]
+        OrganizationalChart = 2,
+        [EnumMember(Value = "ComplexHierarchicalTree")]
+        ComplexHierarchicalTree = 3,
+        [EnumMember(Value = "MindMap")]
+        MindMap = 4,
+        [EnumMember(Value = "RadialTree")]
+        RadialTree = 5,
+        [EnumMember(Value = "SymmetricalLayout")]
+        SymmetricalLayout = 6,
+    }
+
+    /// <summary>
+    /// Specifies the orientation of a layout.
+    /// </summary>
+    public enum LayoutOrientation
+    {
+        [EnumMember(Value = "TopToBottom")]
+        TopToBottom = 0,
+        [EnumMember(Value = "BottomToTop")]
+        BottomToTop = 1,
+        [EnumMember(Value = "LeftToRight")]
+        LeftToRight = 2,
+        [EnumMember(Value = "RightToLeft")]
+        RightToLeft = 3,
+    }
+
+    /// <summary>
+    /// Specifies the alignment of a sub tree.
+    /// </summary>
+    public enum SubTreeAlignments
+    {
+        [EnumMember(Value = "Center")]
+        Center = 0,
+        [EnumMember(Value = "Left")]
+        Left = 1,
+        [EnumMember(Value = "Right")]
+        Right = 2,
+        [EnumMember(Value = "Alternate")]
+        Alternate = 3,
+    }
+
+    /// <summary>
+    /// Specifies the orientation of a sub tree.
+    /// </summary>
+    public enum SubTreeOrientation
+    {
+        [EnumMember(Value = "Vertical")]
+        Vertical = 0,
+        [EnumMember(Value = "Horizontal")]
+        Horizontal = 1,
+    }
+
+    /// <summary>
+    /// Specifies the type of the grid lines.
+    /// </summary>
+    public enum GridType
+    {
+        [EnumMember(Value = "Lines")]
+        Lines = 0,
+        [EnumMember(Value = "Dots")]
+        Dots = 1,
+    }
+
+    /// <summary>
+    /// Specifies the orientation of a ruler.
+    /// </summary>
+    public enum RulerOrientation
+    {
+        [EnumMember(Value = "Horizontal")]
+        Horizontal = 0,
+        [EnumMember(Value = "Vertical")]
+        Vertical = 1,
+    }
+
+    /// <summary>
+    /// Specifies the side of a ruler where its ticks stand.
+    /// </summary>
+    public enum TickAlignment
+    {
+        [EnumMember(Value = "RightOrBottom")]
+        RightOrBottom = 0,
+        [EnumMember(Value = "LeftOrTop")]
+        LeftOrTop = 1,
+    }
+
+    /// <summary>
+    /// Specifies the orientation of the page.
+    /// </summary>
+    public enum PageOrientation
+    {
+        [EnumMember(Value = "Landscape")]
+        Landscape = 0,
+        [EnumMember(Value = "Portrait")]
+        Portrait = 1,
+    }
+
+    /// <summary>
+    /// Specifies the orientation of a swim lane or layout info.
+    /// </summary>
+    public enum Orientation
+    {
+        [EnumMember(Value = "Horizontal")]
+        Horizontal = 0,
+        [EnumMember(Value = "Vertical")]
+        Vertical = 1,
+    }
+
+    /// <summary>
+    /// Specifies the history action that raised a change.
+    /// </summary>
+    public enum HistoryChangeAction
+    {
+        [EnumMember(Value = "CustomAction")]
+        CustomAction = 0,
+        [EnumMember(Value = "Undo")]
+        Undo = 1,
+        [EnumMember(Value = "Redo")]
+        Redo = 2,
+    }
+
+    /// <summary>
+    /// Specifies the phase of a drag or animation.
+    /// </summary>
+    public enum State
+    {
+        [EnumMember(Value = "Start")]
+        Start = 0,
+        [EnumMember(Value = "Progress")]
+        Progress = 1,
+        [EnumMember(Value = "Completed")]
+        Completed = 2,
+    }
+
+    /// <summary>
+    /// Specifies the side where a user handle stands.
+    /// </summary>
+    public enum Side
+    {
+        [EnumMember(Value = "Top")]
+        Top = 0,
+        [EnumMember(Value = "Bottom")]
+        Bottom = 1,
+        [EnumMember(Value = "Left")]
+        Left = 2,
+        [EnumMember(Value = "Right")]
+        Right = 3,
+    }
+
+    /// <summary>
+    /// Specifies the size that is made the same.
+    /// </summary>
+    public enum SizingOptions
+    {
+        [EnumMember(Value = "Width")]
+        Width = 0,
+        [EnumMember(Value = "Height")]
+        Height = 1,
+        [EnumMember(Value = "Size")]
+        Size = 2,
+    }
+
+    /// <summary>
+    /// Specifies the direction of a nudge.
+    /// </summary>
+    public enum NudgeDirection
+    {
+        [EnumMember(Value = "Left")]
+        Left = 0,
+        [EnumMember(Value = "Right")]
+        Right = 1,
+        [EnumMember(Value = "Up")]
+        Up = 2,
+        [EnumMember(Value = "Down")]
+        Down = 3,
+    }
+
+    /// <summary>
+    /// Specifies the direction a node is flipped.
+    /// </summary>
+    public enum FlipDirection
+    {
+        [EnumMember(Value = "None")]
+        None = 0,
+        [EnumMember(Value = "Horizontal")]
+        Horizontal = 1,
+        [EnumMember(Value = "Vertical")]
+        Vertical = 2,
+        [EnumMember(Value = "Both")]
+        Both = 3,
+    }
+
+    /// <summary>
+    /// Specifies how the diagram is drawn.
+    /// </summary>
+    public enum RenderingMode
+    {
+        [EnumMember(Value = "SVG")]
+        SVG = 0,
+        [EnumMember(Value = "Canvas")]
+        Canvas = 1,
+    }
+
+    /// <summary>
+    /// Specifies how far the diagram scrolls.
+    /// </summary>
+    public enum ScrollLimit
+    {
+        [EnumMember(Value = "Diagram")]
+        Diagram = 0,
+        [EnumMember(Value = "Infinity")]
+        Infinity = 1,
+        [EnumMember(Value = "Limited")]
+        Limited = 2,
+    }
+
+    /// <summary>
+    /// Specifies when a tooltip opens.
+    /// </summary>
+    public enum TooltipMode
+    {
+        [EnumMember(Value = "Auto")]
+        Auto = 0,
+        [EnumMember(Value = "Hover")]
+        Hover = 1,
+        [EnumMember(Value = "Click")]
+        Click = 2,
+        [EnumMember(Value = "Focus")]
+        Focus = 3,
+        [EnumMember(Value = "Custom")]
+        Custom = 4,
+    }
+
+    /// <summary>
+    /// Specifies what a tooltip stands beside.
+    /// </summary>
+    public enum TooltipRelativeMode
+    {
+        [EnumMember(Value = "Mouse")]
+        Mouse = 0,
+        [EnumMember(Value = "Object")]
+        Object = 1,
+    }
+
+    /// <summary>
+    /// Specifies the type of a gradient.
+    /// </summary>
+    public enum GradientType
+    {
+        [EnumMember(Value = "None")]
+        None = 0,
+        [EnumMember(Value = "Linear")]
+        Linear = 1,
+        [EnumMember(Value = "Radial")]
+        Radial = 2,
+    }
+
+    /// <summary>
+    /// Specifies the shape of an expand or collapse icon.
+    /// </summary>
+    public enum IconShapes
+    {
+        [EnumMember(Value = "None")]
+        None = 0,
+        [EnumMember(Value = "Minus")]
+        Minus = 1,
+        [EnumMember(Value = "Plus")]
+        Plus = 2,
+        [EnumMember(Value = "ArrowUp")]
+        ArrowUp = 3,
+        [EnumMember(Value = "ArrowDown")]
+        ArrowDown = 4,
+        [EnumMember(Value = "Path")]
+        Path = 5,
+        [EnumMember(Value = "Template")]
+        Template = 6,
+    }
+
+    /// <summary>
+    /// Specifies how the rubber band selects.
+    /// </summary>
+    public enum RubberBandSelectionMode
+    {
+        [EnumMember(Value = "CompleteIntersect")]
+        CompleteIntersect = 0,
+        [EnumMember(Value = "PartialIntersect")]
+        PartialIntersect = 1,
+        [EnumMember(Value = "BoundingRectangleIntersect")]
+        BoundingRectangleIntersect = 2,
+    }
+
+    /// <summary>
+    /// Specifies the multiplicity of a UML relation.
+    /// </summary>
+    public enum Multiplicity
+    {
+        [EnumMember(Value = "OneToOne")]
+        OneToOne = 0,
+        [EnumMember(Value = "OneToMany")]
+        OneToMany = 1,
+        [EnumMember(Value = "ManyToOne")]
+        ManyToOne = 2,
+        [EnumMember(Value = "ManyToMany")]
+        ManyToMany = 3,
+    }
+
+    /// <summary>
+    /// Specifies the type of a graph object.
+    /// </summary>
+    public enum GraphObjectType
+    {
+        [EnumMember(Value = "None")]
+        None = 0,
+        [EnumMember(Value = "Node")]
+        Node = 1,
+        [EnumMember(Value = "Connector")]
+        Connector = 2,
+    }
+
+    /// <summary>
+    /// Specifies the direction of connections in a layout.
+    /// </summary>
+    public enum ConnectionDirection
+    {
+        [EnumMember(Value = "Auto")]
+        Auto = 0,
+        [EnumMember(Value = "Orientation")]
+        Orientation = 1,
+        [EnumMember(Value = "Side")]
+        Side = 2,
+    }
+
+    /// <summary>
+    /// Specifies the keys of a key gesture.
+    /// </summary>
+    public enum Keys
+    {
+        [EnumMember(Value = "None")]
+        None = 0,
+        [EnumMember(Value = "A")]
+        A = 1,
+        [EnumMember(Value = "B")]
+        B = 2,
+        [EnumMember(Value = "C")]
+        C = 3,
+        [EnumMember(Value = "D")]
+        D = 4,
+        [EnumMember(Value = "E")]
+        E = 5,
+        [EnumMember(Value = "F")]
+        F = 6,
+        [EnumMember(Value = "G")]
+        G = 7,
+        [EnumMember(Value = "H")]
+        H = 8,
+        [EnumMember(Value = "I")]
+        I = 9,
+        [EnumMember(Value = "J")]
+        J = 10,
+        [EnumMember(Value = "K")]
+        K = 11,
+        [EnumMember(Value = "L")]
+        L = 12,
+        [EnumMember(Value = "M")]
+        M = 13,
+        [EnumMember(Value = "N")]
+        N = 14,
+        [EnumMember(Value = "O")]
+        O = 15,
+        [EnumMember(Value = "P")]
+        P = 16,
+        [EnumMember(Value = "Q")]
+        Q = 17,
+        [EnumMember(Value = "R")]
+        R = 18,
+        [EnumMember(Value = "S")]
+        S = 19,
+        [EnumMember(Value = "T")]
+        T = 20,
+        [EnumMember(Value = "U")]
+        U = 21,
+        [EnumMember(Value = "V")]
+        V = 22,
+        [EnumMember(Value = "W")]
+        W = 23,
+        [EnumMember(Value = "X")]
+        X = 24,
+        [EnumMember(Value = "Y")]
+        Y = 25,
+        [EnumMember(Value = "Z")]
+        Z = 26,
+        [EnumMember(Value = "Number0")]
+        Number0 = 27,
+        [EnumMember(Value = "Number1")]
+        Number1 = 28,
+        [EnumMember(Value = "Number2")]
+        Number2 = 29,
+        [EnumMember(Value = "Number3")]
+        Number3 = 30,
+        [EnumMember(Value = "Number4")]
+        Number4 = 31,
+        [EnumMember(Value = "Number5")]
+        Number5 = 32,
+        [EnumMember(Value = "Number6")]
+        Number6 = 33,
+        [EnumMember(Value = "Number7")]
+        Number7 = 34,
+        [EnumMember(Value = "Number8")]
+        Number8 = 35,
+        [EnumMember(Value = "Number9")]
+        Number9 = 36,
+        [EnumMember(Value = "Left")]
+        Left = 37,
+        [EnumMember(Value = "Up")]
+        Up = 38,
+        [EnumMember(Value = "Right")]
+        Right = 39,
+        [EnumMember(Value = "Down")]
+        Down = 40,
+        [EnumMember(Value = "Escape")]
+        Escape = 41,
+        [EnumMember(Value = "Delete")]
+        Delete = 42,
+        [EnumMember(Value = "Tab")]
+        Tab = 43,
+        [EnumMember(Value = "Enter")]
+        Enter = 44,
+        [EnumMember(Value = "BackSpace")]
+        BackSpace = 45,
+        [EnumMember(Value = "Home")]
+        Home = 46,
+        [EnumMember(Value = "End")]
+        End = 47,
+        [EnumMember(Value = "PageUp")]
+        PageUp = 48,
+        [EnumMember(Value = "PageDown")]
+        PageDown = 49,
+        [EnumMember(Value = "Plus")]
+        Plus = 50,
+        [EnumMember(Value = "Minus")]
+        Minus = 51,
+        [EnumMember(Value = "Star")]
+        Star = 52,
+        [EnumMember(Value = "F1")]
+        F1 = 53,
+        [EnumMember(Value = "F2")]
+        F2 = 54,
+        [EnumMember(Value = "F3")]
+        F3 = 55,
+        [EnumMember(Value = "F4")]
+        F4 = 56,
+        [EnumMember(Value = "F5")]
+        F5 = 57,
+        [EnumMember(Value = "F6")]
+        F6 = 58,
+        [EnumMember(Value = "F7")]
+        F7 = 59,
+        [EnumMember(Value = "F8")]
+        F8 = 60,
+        [EnumMember(Value = "F9")]
+        F9 = 61,
+        [EnumMember(Value = "F10")]
+        F10 = 62,
+        [EnumMember(Value = "F11")]
+        F11 = 63,
+        [EnumMember(Value = "F12")]
+        F12 = 64,
+    }
+
+    /// <summary>
+    /// Specifies what can be done with a node.
+    /// </summary>
+    [Flags]
+    public enum NodeConstraints
+    {
+        [EnumMember(Value = "None")]
+        None = 1,
+        [EnumMember(Value = "Select")]
+        Select = 2,
+        [EnumMember(Value = "Drag")]
+        Drag = 4,
+        [EnumMember(Value = "Rotate")]
+        Rotate = 8,
+        [EnumMember(Value = "Shadow")]
+        Shadow = 16,
+        [EnumMember(Value = "PointerEvents")]
+        PointerEvents = 32,
+        [EnumMember(Value = "Delete")]
+        Delete = 64,
+        [EnumMember(Value = "InConnect")]
+        InConnect = 128,
+        [EnumMember(Value = "OutConnect")]
+        OutConnect = 256,
+        [EnumMember(Value = "AllowDrop")]
+        AllowDrop = 512,
+        [EnumMember(Value = "Individual")]
+        Individual = 1024,
+        [EnumMember(Value = "ResizeNorthEast")]
+        ResizeNorthEast = 2048,
+        [EnumMember(Value = "ResizeEast")]
+        ResizeEast = 4096,
+        [EnumMember(Value = "ResizeSouthEast")]
+        ResizeSouthEast = 8192,
+        [EnumMember(Value = "ResizeSouth")]
+        ResizeSouth = 16384,
+        [EnumMember(Value = "ResizeSouthWest")]
+        ResizeSouthWest = 32768,
+        [EnumMember(Value = "ResizeWest")]
+        ResizeWest = 65536,
+        [EnumMember(Value = "ResizeNorthWest")]
+        ResizeNorthWest = 131072,
+        [EnumMember(Value = "ResizeNorth")]
+        ResizeNorth = 262144,
+        [EnumMember(Value = "AspectRatio")]
+        AspectRatio = 524288,
+        [EnumMember(Value = "ReadOnly")]
+        ReadOnly = 1048576,
+        [EnumMember(Value = "HideThumbs")]
+        HideThumbs = 2097152,
+        [EnumMember(Value = "Tooltip")]
+        Tooltip = 4194304,
+        [EnumMember(Value = "InheritTooltip")]
+        InheritTooltip = 8388608,
+        [EnumMember(Value = "Resize")]
+        Resize = ResizeNorthEast | ResizeEast | ResizeSouthEast | ResizeSouth | ResizeSouthWest | ResizeWest | ResizeNorthWest | ResizeNorth,
+        [EnumMember(Value = "Default")]
+        Default = Select | Drag | Resize | Rotate | Delete | InConnect | OutConnect | PointerEvents | InheritTooltip,
+    }
+
+    /// <summary>
+    /// Specifies what can be done with a port.
+    /// </summary>
+    [Flags]
+    public enum PortConstraints
+    {
+        [EnumMember(Value = "None")]
+        None = 1,
+        [EnumMember(Value = "Drag")]
+        Drag = 2,
+        [EnumMember(Value = "InConnect")]
+        InConnect = 4,
+        [EnumMember(Value = "OutConnect")]
+        OutConnect = 8,
+        [EnumMember(Value = "ToolTip")]
+        ToolTip = 16,
+        [EnumMember(Value = "InheritTooltip")]
+        InheritTooltip = 32,
+        [EnumMember(Value = "Draw")]
+        Draw = 64,
+        [EnumMember(Value = "Default")]
+        Default = InConnect | OutConnect,
+    }
+
+    /// <summary>
+    /// Specifies which grid lines show and snap.
+    /// </summary>
+    [Flags]
+    public enum SnapConstraints
+    {
+        [EnumMember(Value = "None")]
+        None = 0,
+        [EnumMember(Value = "ShowHorizontalLines")]
+        ShowHorizontalLines = 1,
+        [EnumMember(Value = "ShowVerticalLines")]
+        ShowVerticalLines = 2,
+        [EnumMember(Value = "SnapToHorizontalLines")]
+        SnapToHorizontalLines = 4,
+        [EnumMember(Value = "SnapToVerticalLines")]
+        SnapToVerticalLines = 8,
+        [EnumMember(Value = "SnapToObject")]
+        SnapToObject = 16,
+        [EnumMember(Value = "ShowLines")]
+        ShowLines = ShowHorizontalLines | ShowVerticalLines,
+        [EnumMember(Value = "SnapToLines")]
+        SnapToLines = SnapToHorizontalLines | SnapToVerticalLines,
+        [EnumMember(Value = "All")]
+        All = ShowLines | SnapToLines | SnapToObject,
+    }
+
+    /// <summary>
+    /// Specifies which thumbs the selector shows.
+    /// </summary>
+    [Flags]
+    public enum SelectorConstraints
+    {
+        [EnumMember(Value = "None")]
+        None = 1,
+        [EnumMember(Value = "ConnectorSourceThumb")]
+        ConnectorSourceThumb = 2,
+        [EnumMember(Value = "ConnectorTargetThumb")]
+        ConnectorTargetThumb = 4,
+        [EnumMember(Value = "ResizeSouthEast")]
+        ResizeSouthEast = 8,
+        [EnumMember(Value = "ResizeSouthWest")]
+        ResizeSouthWest = 16,
+        [EnumMember(Value = "ResizeNorthEast")]
+        ResizeNorthEast = 32,
+        [EnumMember(Value = "ResizeNorthWest")]
+        ResizeNorthWest = 64,
+        [EnumMember(Value = "ResizeEast")]
+        ResizeEast = 128,
+        [EnumMember(Value = "ResizeWest")]
+        ResizeWest = 256,
+        [EnumMember(Value = "ResizeSouth")]
+        ResizeSouth = 512,
+        [EnumMember(Value = "ResizeNorth")]
+        ResizeNorth = 1024,
+        [EnumMember(Value = "Rotate")]
+        Rotate = 2048,
+        [EnumMember(Value = "UserHandle")]
+        UserHandle = 4096,
+        [EnumMember(Value = "ToolTip")]
+        ToolTip = 8192,
+        [EnumMember(Value = "ResizeAll")]
+        ResizeAll = ResizeSouthEast | ResizeSouthWest | ResizeNorthEast | ResizeNorthWest | ResizeEast | ResizeWest | ResizeSouth | ResizeNorth,
+        [EnumMember(Value = "All")]
+        All = ConnectorSourceThumb | ConnectorTargetThumb | ResizeAll | Rotate | UserHandle | ToolTip,
+    }
+
+    /// <summary>
+    /// Specifies when a port is visible.
+    /// </summary>
+    [Flags]
+    public enum PortVisibility
+    {
+        [EnumMember(Value = "Visible")]
+        Visible = 1,
+        [EnumMember(Value = "Hidden")]
+        Hidden = 2,
+        [EnumMember(Value = "Hover")]
+        Hover = 4,
+        [EnumMember(Value = "Connect")]
+        Connect = 8,
+    }
+
+    /// <summary>
+    /// Specifies the modifier keys of a key gesture.
+    /// </summary>
+    [Flags]
+    public enum KeyModifiers
+    {
+        [EnumMember(Value = "None")]
+        None = 0,
+        [EnumMember(Value = "Control")]
+        Control = 1,
+        [EnumMember(Value = "Meta")]
+        Meta = 2,
+        [EnumMember(Value = "Alt")]
+        Alt = 4,
+        [EnumMember(Value = "Shift")]
+        Shift = 8,
+    }
 }

@@ -183,17 +183,20 @@
             return null;
         },
         destroy: function (id) {
-            var inst = instances[id];
-            if (inst && inst.summary && inst.summary.parentNode) {
-                inst.summary.parentNode.removeChild(inst.summary);
-            }
-            delete instances[id];
+            // Also the controls nested under the same element id.
+            Object.keys(instances).filter(function (key) { return key === id || key.indexOf(id + ' ') === 0; }).forEach(function (key) {
+                var inst = instances[key];
+                if (inst.summary && inst.summary.parentNode) {
+                    inst.summary.parentNode.removeChild(inst.summary);
+                }
+                delete instances[key];
+            });
             return null;
         },
-        // action: "Create", "Show", "Hide" or "Set"; target: a selector (or an element id).
         animate: function () {
             return null;
         },
+        // action: "Create", "Show", "Hide" or "Set"; target: a selector (or an element id).
         spinnerUtility: function (action, options, target, type) {
             if (!target) {
                 return null;
@@ -219,7 +222,13 @@
             }
             return null;
         },
-        callDiagramMethod: function () {
+        callDiagramMethod: function (options, id) {
+            // The diagram sends its calls as an options object naming the method; one line a call.
+            var inst = instances[id];
+            if (inst && options) {
+                inst.lines.push(options.methodName + '(' + JSON.stringify(options) + ')');
+                draw(id);
+            }
             return null;
         }
     };
