@@ -497,7 +497,7 @@ namespace Syncfusion.WELBETOR.Blazor.DocumentEditor
 		{
 			// The optional enum is converted through EjsBase.GetEnumValue and sent as a string,
 			// not as the enum value. The same conversion is used for every enum argument below.
-			string pageFitType1 = EjsBase.GetEnumValue<PageFitType>(pageFitType);
+			string pageFitType1 = EjsBase.GetEnumValue<PageFitType?>(pageFitType);
 			await InvokeMethod("fitPage", null, pageFitType1);
 		}
 
@@ -519,14 +519,14 @@ namespace Syncfusion.WELBETOR.Blazor.DocumentEditor
         /// <inheritdoc />
         public async Task<List<string>> GetStyleNames(StyleType? styleType = null)
 		{
-			string styleType1 = EjsBase.GetEnumValue<StyleType>(styleType);
+			string styleType1 = EjsBase.GetEnumValue<StyleType?>(styleType);
 			return await InvokeMethod<List<string>>("getStyleNames", true, null, styleType1);
 		}
 
         /// <inheritdoc />
         public async Task<List<object>> GetStyles(StyleType? styleType = null)
 		{
-			string styleType1 = EjsBase.GetEnumValue<StyleType>(styleType);
+			string styleType1 = EjsBase.GetEnumValue<StyleType?>(styleType);
 			return await InvokeMethod<List<object>>("getStyles", true, null, styleType1);
 		}
 
@@ -563,14 +563,14 @@ namespace Syncfusion.WELBETOR.Blazor.DocumentEditor
 		{
 			// The file name is sent first and the format second. This order must match the
 			// script-side save signature.
-			string formatType1 = EjsBase.GetEnumValue<FormatType>(formatType);
+			string formatType1 = EjsBase.GetEnumValue<FormatType?>(formatType);
 			await InvokeMethod("save", null, fileName, formatType1);
 		}
 
         /// <inheritdoc />
         public async Task<object> SaveAsBlob(FormatType? formatType = null)
 		{
-			string formatType1 = EjsBase.GetEnumValue<FormatType>(formatType);
+			string formatType1 = EjsBase.GetEnumValue<FormatType?>(formatType);
 			return await InvokeMethod<object>("saveAsBlob", true, null, formatType1);
 		}
 
@@ -714,6 +714,23 @@ namespace Syncfusion.WELBETOR.Blazor.DocumentEditor
         }
 
         //#endregion JSInterop methods
+
+        /// <summary>
+        /// Renders the host element the script attaches to by ID and cascades this editor to its
+        /// child tags, such as its events tag.
+        /// </summary>
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
+        {
+            builder.OpenComponent<Syncfusion.WELBETOR.Blazor.Internal.SyncfusionLicense>(0);
+            builder.CloseComponent();
+            builder.OpenElement(1, "div");
+            builder.AddAttribute(2, "id", this.ID);
+            builder.CloseElement();
+            builder.OpenComponent<CascadingValue<DocumentEditorBase>>(3);
+            builder.AddAttribute(4, "Value", this);
+            builder.AddAttribute(5, "ChildContent", this.ChildContent);
+            builder.CloseComponent();
+        }
 
         //#region Lifecycle events
 		/// <summary>

@@ -596,7 +596,7 @@ public class DocumentEditorModule : DocumentEditorBase
     {
         // A null pageFitType is still converted and forwarded, leaving the choice of fit to the
         // browser side.
-        string pageFitTypeValue = EjsBase.GetEnumValue<PageFitType>(pageFitType);
+        string pageFitTypeValue = EjsBase.GetEnumValue<PageFitType?>(pageFitType);
         await this.DocumentEditorComponent.InvokeMethod("fitPage", "documentEditor", pageFitTypeValue);
     }
 
@@ -614,7 +614,7 @@ public class DocumentEditorModule : DocumentEditorBase
 
     public async Task<List<string>> GetStyleNames(StyleType? styleType = null)
     {
-        string styleTypeValue = EjsBase.GetEnumValue<StyleType>(styleType);
+        string styleTypeValue = EjsBase.GetEnumValue<StyleType?>(styleType);
         // A null styleType is forwarded as converted, so the browser side decides which styles are
         // listed.
         return await this.DocumentEditorComponent.InvokeMethod<List<string>>("getStyleNames", true, "documentEditor", styleTypeValue);
@@ -622,7 +622,7 @@ public class DocumentEditorModule : DocumentEditorBase
 
     public async Task<List<object>> GetStyles(StyleType? styleType = null)
     {
-        string styleTypeValue = EjsBase.GetEnumValue<StyleType>(styleType);
+        string styleTypeValue = EjsBase.GetEnumValue<StyleType?>(styleType);
         return await this.DocumentEditorComponent.InvokeMethod<List<object>>("getStyles", true, "documentEditor", styleTypeValue);
     }
 
@@ -653,7 +653,7 @@ public class DocumentEditorModule : DocumentEditorBase
 
     public async Task Save(string fileName, FormatType? formatType = null)
     {
-        string formatTypeValue = EjsBase.GetEnumValue<FormatType>(formatType);
+        string formatTypeValue = EjsBase.GetEnumValue<FormatType?>(formatType);
         // fileName and the format string go as separate arguments in this order; swapping them
         // changes what the browser method receives.
         await this.DocumentEditorComponent.InvokeMethod("save", "documentEditor", fileName, formatTypeValue);
@@ -661,7 +661,7 @@ public class DocumentEditorModule : DocumentEditorBase
 
     public async Task<object> SaveAsBlob(FormatType? formatType = null)
     {
-        string formatTypeValue = EjsBase.GetEnumValue<FormatType>(formatType);
+        string formatTypeValue = EjsBase.GetEnumValue<FormatType?>(formatType);
         // The result comes back as a plain object because the blob shape is not modelled in C#.
         return await this.DocumentEditorComponent.InvokeMethod<object>("saveAsBlob", true, "documentEditor", formatTypeValue);
     }

@@ -6,7 +6,6 @@ using Microsoft.AspNetCore.Components;
 using Syncfusion.WELBETOR.Blazor;
 using System.ComponentModel;
 using Newtonsoft.Json;
-using Syncfusion.WELBETOR.Blazor.EInterfaces;
 using System;
 using System.Dynamic;
 using System.Text.Json.Serialization;
@@ -75,7 +74,7 @@ public class EditorModule
     {
         // A null pattern converts and is forwarded, leaving the default pattern to the browser
         // side.
-        string listLevelPatternValue = EjsBase.GetEnumValue<ListLevelPattern>(listLevelPattern);
+        string listLevelPatternValue = EjsBase.GetEnumValue<ListLevelPattern?>(listLevelPattern);
         await this.DocumentEditorComponent.InvokeMethod("applyNumbering", "editor", numberFormat, listLevelPatternValue);
     }
 
@@ -519,7 +518,7 @@ public class EditorModule
     ///<param name='defaultPasteOption'> - Gets the paste option.</param>
     public async Task Paste(string sfdt = null, PasteOptions? defaultPasteOption = null)
     {
-        string defaultPasteOptionValue = EjsBase.GetEnumValue<PasteOptions>(defaultPasteOption);
+        string defaultPasteOptionValue = EjsBase.GetEnumValue<PasteOptions?>(defaultPasteOption);
         // Both arguments may be null; a null sfdt is forwarded as is, and the browser side decides
         // what is pasted.
         await this.DocumentEditorComponent.InvokeMethod("paste", "editor", sfdt, defaultPasteOptionValue);
@@ -613,7 +612,7 @@ public class EditorModule
     public async Task ToggleHighlightColor(HighlightColor? highlightColor = null)
     {
         // A null colour converts and is forwarded, leaving the colour choice to the browser.
-        string highlightColorValue = EjsBase.GetEnumValue<HighlightColor>(highlightColor);
+        string highlightColorValue = EjsBase.GetEnumValue<HighlightColor?>(highlightColor);
         await this.DocumentEditorComponent.InvokeMethod("toggleHighlightColor", "editor", highlightColorValue);
     }
 
@@ -635,7 +634,7 @@ public class EditorModule
     {
         // A null value is forwarded after conversion for the browser to choose the strikethrough
         // kind.
-        string strikethroughValue = EjsBase.GetEnumValue<Strikethrough>(strikethrough);
+        string strikethroughValue = EjsBase.GetEnumValue<Strikethrough?>(strikethrough);
         await this.DocumentEditorComponent.InvokeMethod("toggleStrikethrough", "editor", strikethroughValue);
     }
 
@@ -678,7 +677,7 @@ public class EditorModule
     ///<param name='underline'> - Gets the underline.</param>
     public async Task ToggleUnderline(Underline? underline = null)
     {
-        string underlineValue = EjsBase.GetEnumValue<Underline>(underline);
+        string underlineValue = EjsBase.GetEnumValue<Underline?>(underline);
         // A null underline is forwarded after conversion for the browser to choose the underline
         // kind.
         await this.DocumentEditorComponent.InvokeMethod("toggleUnderline", "editor", underlineValue);

@@ -32,7 +32,7 @@ namespace Syncfusion.WELBETOR.Blazor.DocumentEditor
         {
             // A null findOptions is passed on to GetEnumValue as is. What reaches the client is
             // whatever that helper returns for null.
-            var findOption = EjsBase.GetEnumValue<FindOption>(findOptions);
+            var findOption = EjsBase.GetEnumValue<FindOption?>(findOptions);
             // This replaces any earlier search; the matches are read back through
             // GetSearchResults.
             await this.DocumentEditorComponent.InvokeMethod("findAll", "search", text, findOption);

@@ -363,6 +363,23 @@ namespace Syncfusion.WELBETOR.Blazor.DocumentEditorContainer
 
         protected override string jsProperty { get; set; } = string.Empty;
 
+        /// <summary>
+        /// Renders the host element the script attaches to by ID and cascades this container to
+        /// its child tags, such as its events tag.
+        /// </summary>
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
+        {
+            builder.OpenComponent<Syncfusion.WELBETOR.Blazor.Internal.SyncfusionLicense>(0);
+            builder.CloseComponent();
+            builder.OpenElement(1, "div");
+            builder.AddAttribute(2, "id", this.ID);
+            builder.CloseElement();
+            builder.OpenComponent<CascadingValue<DocumentEditorContainerBase>>(3);
+            builder.AddAttribute(4, "Value", this);
+            builder.AddAttribute(5, "ChildContent", this.ChildContent);
+            builder.CloseComponent();
+        }
+
         protected override async Task OnInitializedAsync()
         {
             await base.OnInitializedAsync();

@@ -49,7 +49,7 @@ namespace Syncfusion.WELBETOR.Blazor.Gantt
 		/// <summary>
 		/// Gets the event arguments when performing custom toolbar action.
 		/// 
-		/// Type: Syncfusion.WELBETOR.Blazor.Gantt.DOM
+		/// Type: Syncfusion.WELBETOR.Blazor.DOM
 		/// </summary>
 		[JsonProperty("element")]
 		public  DOM Element { get; set; }

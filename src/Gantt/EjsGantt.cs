@@ -1077,7 +1077,7 @@ namespace Syncfusion.WELBETOR.Blazor.Gantt
         {
             // Turns the nullable enum into the string form the widget expects. Passing null for
             // rowPosition or rowIndex leaves the widget to use its own defaults.
-            string tempRowPosition = EjsBase.GetEnumValue<RowPosition>(rowPosition);
+            string tempRowPosition = EjsBase.GetEnumValue<RowPosition?>(rowPosition);
             await InvokeMethod("addRecord", null, new object[] { data, tempRowPosition, rowIndex });
         }
 

@@ -8,14 +8,10 @@ namespace Syncfusion.WELBETOR.Blazor.Gantt
     using Microsoft.JSInterop;
     using System.Collections.Generic;
     using Syncfusion.WELBETOR.Blazor.Popups;
-    using Syncfusion.WELBETOR.Blazor.Tooltip;
-    using Syncfusion.WELBETOR.Blazor.Dialogs;
     using Syncfusion.WELBETOR.Blazor.Navigations;
     using Syncfusion.WELBETOR.Blazor.SplitButtons;
     using Syncfusion.WELBETOR.Blazor.DropDowns;
     using Syncfusion.WELBETOR.Blazor.Inputs;
-    using static Syncfusion.WELBETOR.Blazor.Enums;
-    using static Syncfusion.WELBETOR.Blazor.Gantt.Enums;
     using Newtonsoft.Json;
     using System.ComponentModel;
     using Syncfusion.WELBETOR.Blazor.Calendars;
@@ -322,7 +318,7 @@ namespace Syncfusion.WELBETOR.Blazor.Gantt
         /// Define the value
         /// </summary>
         [JsonProperty("event")]
-        public EventArgs Event { get; set; }
+        public System.EventArgs Event { get; set; }
 
         /// <summary>
         /// Define the value
@@ -439,7 +435,7 @@ namespace Syncfusion.WELBETOR.Blazor.Gantt
         /// Define the value
         /// </summary>
         [JsonProperty("event")]
-        public EventArgs Event { get; set; }
+        public System.EventArgs Event { get; set; }
 
         /// <summary>
         /// Define the value
@@ -1122,7 +1118,7 @@ namespace Syncfusion.WELBETOR.Blazor.Gantt
         /// Define the value
         /// </summary>
         [JsonProperty("keyEvent")]
-        public EventArgs KeyEvent { get; set; }
+        public System.EventArgs KeyEvent { get; set; }
 
         /// <summary>
         /// Define the value

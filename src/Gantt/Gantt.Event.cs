@@ -6,10 +6,8 @@ using Microsoft.AspNetCore.Components.Web;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Threading.Tasks;
-using Syncfusion.WELBETOR.Gantt;
 using Syncfusion.WELBETOR.Blazor.Grids;
 using Syncfusion.WELBETOR.Blazor;
-using Syncfusion.WELBETOR.Blazor.Interfaces;
 using Syncfusion.WELBETOR.Blazor.Internal;
 using Syncfusion.WELBETOR.Blazor.Navigations;
 using Syncfusion.WELBETOR.Blazor.Layouts;
@@ -28,7 +26,9 @@ namespace Syncfusion.WELBETOR.Blazor.Gantt
         /// </summary>
         protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
-            __Blazor.Syncfusion.WELBETOR.Blazor.Gantt.GanttEvents.TypeInference.CreateCascadingValue_0<GanttEvents<TValue>>(__builder, 0, 1, this);
+            __builder.OpenComponent<CascadingValue<GanttEvents<TValue>>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.CloseComponent();
         }
 #pragma warning disable 1591
 
@@ -414,10 +414,10 @@ namespace Syncfusion.WELBETOR.Blazor.Gantt
         /// <!-- tag:splitterResized -->
         [Parameter]
         [Newtonsoft.Json.JsonIgnore()]
-        public EventCallback<Syncfusion.WELBETOR.Blazor.Layouts.ISplitterResizedEventArgs> SplitterResized
+        public EventCallback<Syncfusion.WELBETOR.Blazor.Gantt.ISplitterResizedEventArgs> SplitterResized
         {
-            get { return (EventCallback<Syncfusion.WELBETOR.Blazor.Layouts.ISplitterResizedEventArgs>)GetEvent("splitterResized"); }
-            set { this.SetEvent<Syncfusion.WELBETOR.Blazor.Layouts.ISplitterResizedEventArgs>("splitterResized", value, null); }
+            get { return (EventCallback<Syncfusion.WELBETOR.Blazor.Gantt.ISplitterResizedEventArgs>)GetEvent("splitterResized"); }
+            set { this.SetEvent<Syncfusion.WELBETOR.Blazor.Gantt.ISplitterResizedEventArgs>("splitterResized", value, null); }
         }
 
         /// <summary>

@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using System.ComponentModel;
 using Newtonsoft.Json;
 using Microsoft.AspNetCore.Components.Rendering;
-using static Syncfusion.WELBETOR.Blazor.ComponentBase;
 using System.Runtime.CompilerServices;
  
 namespace Syncfusion.WELBETOR.Blazor.Gantt

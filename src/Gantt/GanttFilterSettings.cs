@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using Microsoft.AspNetCore.Components;
 using System.Threading.Tasks;
-using Syncfusion.WELBETOR.Gantt;
 using Microsoft.AspNetCore.Components.Web;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
@@ -21,12 +20,14 @@ namespace Syncfusion.WELBETOR.Blazor.Gantt
 		/// </summary>
 		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
-            __Blazor.Syncfusion.WELBETOR.Blazor.Gantt.GanttFilterSettings.TypeInference.CreateCascadingValue_0<GanttFilterSettings>(__builder, 0, 1, this, 2, (__builder2) => {
+            __builder.OpenComponent<CascadingValue<GanttFilterSettings>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.AddAttribute(2, "ChildContent", (RenderFragment)((__builder2) => {
                 __builder2.AddMarkupContent(3, "\r\n    ");
                 __builder2.AddContent(4, ChildContent);
                 __builder2.AddMarkupContent(5, "\r\n");
-            }
-            );
+            }));
+            __builder.CloseComponent();
         }
         #pragma warning disable 1591
 

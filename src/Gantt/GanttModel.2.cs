@@ -698,7 +698,7 @@ public class ContextMenuClickEventArgs
         /// Touch or click on any options in the context menu would sets the event object. 
         /// </summary> 
         [JsonProperty("event")]
-        public EventArgs Event { get; set;}
+        public System.EventArgs Event { get; set;}
         /// <summary> 
         /// Defines the context menu item object which is clicked. 
         /// </summary> 
@@ -788,7 +788,7 @@ public class ContextMenuOpenEventArgs
         /// Touch or click on any options in the context menu would sets the event object. 
         /// </summary> 
         [JsonProperty("event")]
-        public EventArgs Event { get; set;}
+        public System.EventArgs Event { get; set;}
         /// <summary> 
         /// Specifies the grid row element of the Gantt treegrid on which right click action has been made. 
         /// </summary> 

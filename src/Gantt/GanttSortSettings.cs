@@ -116,7 +116,7 @@ namespace Syncfusion.WELBETOR.Blazor.Gantt
             await base.OnInitializedAsync();
             // The base component reports through mainParent, so it has to be set before any
             // updateProperty call.
-            this.mainParent = this.baseParent;
+            this.mainParent = (BaseComponent)this.baseParent;
             this.parent.updateChildProperties("sortSettings", this);
             this.jsProperty = GetJSNamespace();
             this._allowUnsort = AllowUnsort;

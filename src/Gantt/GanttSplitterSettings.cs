@@ -104,7 +104,7 @@ namespace Syncfusion.WELBETOR.Blazor.Gantt
         protected override async Task OnInitializedAsync()
         {
             await base.OnInitializedAsync();
-            this.mainParent = this.baseParent;
+            this.mainParent = (BaseComponent)this.baseParent;
             // Hands this instance to the parent under the "splitterSettings" key.
             this.parent.updateChildProperties("splitterSettings", this);
             this.jsProperty = GetJSNamespace();

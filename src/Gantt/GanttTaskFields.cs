@@ -223,7 +223,7 @@ namespace Syncfusion.WELBETOR.Blazor.Gantt
         {
             await base.OnInitializedAsync();
             // mainParent has to be set before updateProperty runs in OnParametersSetAsync.
-            this.mainParent = this.baseParent;
+            this.mainParent = (BaseComponent)this.baseParent;
             // Hands this instance to the parent under the "taskFields" key.
             this.parent.updateChildProperties("taskFields", this);
             this.jsProperty = GetJSNamespace();

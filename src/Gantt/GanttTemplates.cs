@@ -176,19 +176,19 @@ namespace Syncfusion.WELBETOR.Blazor.Gantt
             if(this.ParentTaskbarTemplate != null)
             {
                 this.templateParent.updateChildProperties("parentTaskbarTemplate", "<div>Blazor ParentTaskbarTemplate</div>");
-                this.InitTemplates("ParentTaskbarTemplate",templateParent);
+                this.InitTemplates("ParentTaskbarTemplate",(BaseComponent)templateParent);
             }
 
             if(this.MilestoneTemplate != null)
             {
                 this.templateParent.updateChildProperties("milestoneTemplate", "<div>Blazor MilestoneTemplate</div>");
-                this.InitTemplates("MilestoneTemplate",templateParent);
+                this.InitTemplates("MilestoneTemplate",(BaseComponent)templateParent);
             }
 
             if(this.TaskbarTemplate != null)
             {
                 this.templateParent.updateChildProperties("taskbarTemplate", "<div>Blazor TaskbarTemplate</div>");
-                this.InitTemplates("TaskbarTemplate",templateParent);
+                this.InitTemplates("TaskbarTemplate",(BaseComponent)templateParent);
             }
             // Uses the parent's hash table only when this component has no entries of its own.
             if (this.DataHashTable.Count == 0)

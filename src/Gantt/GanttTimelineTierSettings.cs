@@ -3,7 +3,6 @@ using Microsoft.JSInterop;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.Threading.Tasks;
-using Syncfusion.WELBETOR.Blazor.Base;
 using System.ComponentModel;
 
 namespace Syncfusion.WELBETOR.Blazor.Gantt

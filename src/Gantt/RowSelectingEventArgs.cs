@@ -52,7 +52,7 @@ namespace Syncfusion.WELBETOR.Blazor.Gantt
 		/// Defines the previously selected row element.
         ///</summary>
         [JsonProperty("previousRow")]
-        public Syncfusion.WELBETOR.Blazor.Gantt.DOM PreviousRow { get; set; }
+        public Syncfusion.WELBETOR.Blazor.DOM PreviousRow { get; set; }
 
         /// <summary>
 		/// Defines the index of the previously selected row.
@@ -64,7 +64,7 @@ namespace Syncfusion.WELBETOR.Blazor.Gantt
 		/// Defines the selected row element.
         ///</summary>
         [JsonProperty("row")]
-        public Syncfusion.WELBETOR.Blazor.Gantt.DOM Row { get; set; }
+        public Syncfusion.WELBETOR.Blazor.DOM Row { get; set; }
 
         /// <summary>
 		/// Defines the index of the selected row.
@@ -76,7 +76,7 @@ namespace Syncfusion.WELBETOR.Blazor.Gantt
 		/// Defines the target element of the row selection.
         ///</summary>
         [JsonProperty("target")]
-        public Syncfusion.WELBETOR.Blazor.Gantt.DOM Target { get; set; }
+        public Syncfusion.WELBETOR.Blazor.DOM Target { get; set; }
 
         /// <summary>
         /// Kept out of the JSON payload so only the selecting-event data goes to or comes from the

@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using Syncfusion.WELBETOR.Blazor.Base;
 using Syncfusion.WELBETOR.Blazor.Gantt;
 using System;
 using Microsoft.JSInterop;

@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.Runtime.Serialization;
-using Syncfusion.WELBETOR.Blazor.Base;
 using Syncfusion.WELBETOR.Blazor.Gantt;
 using System;
 using Microsoft.JSInterop;
