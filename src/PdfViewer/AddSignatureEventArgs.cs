@@ -1,4 +1,3 @@
-using Syncfusion.WELBETOR.Base;
 using System;
 #nullable enable
 

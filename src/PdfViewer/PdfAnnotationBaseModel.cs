@@ -1,4 +1,3 @@
-using Syncfusion.WELBETOR.Base;
 using System;
 using System.ComponentModel;
 #nullable enable

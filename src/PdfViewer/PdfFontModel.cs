@@ -1,5 +1,4 @@
 using System;
-using Syncfusion.WELBETOR.Base;
 #nullable enable
 
 namespace Syncfusion.WELBETOR.Blazor.PdfViewer

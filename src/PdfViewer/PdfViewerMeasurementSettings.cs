@@ -15,14 +15,15 @@ namespace Syncfusion.WELBETOR.Blazor.PdfViewer
     {
         	protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         	{
-        		__Blazor.Syncfusion.WELBETOR.Blazor.PdfViewer.PdfViewerMeasurementSettings.TypeInference.CreateCascadingValue_0(__builder, 0, 1, 
-        this, 2, 
-        (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
+        		__builder.OpenComponent<CascadingValue<PdfViewerMeasurementSettings>>(0);
+        		__builder.AddAttribute(1, "Value", this);
+        		__builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
             __builder2.AddMarkupContent(3, "\r\n    ");
             __builder2.AddContent(4, ChildContent);
             __builder2.AddMarkupContent(5, "\r\n");
         }
         ));
+        		__builder.CloseComponent();
         	}
         #pragma warning disable 1998
         /// <summary>

@@ -1,18 +1,14 @@
 using Microsoft.AspNetCore.Components;
 using Microsoft.JSInterop;
 using System;
-using Syncfusion.WELBETOR.Blazor.Documenteditor;
 using System.Diagnostics.CodeAnalysis;
 using Microsoft.AspNetCore.Components.Rendering;
 using Newtonsoft.Json;
 using System.Threading.Tasks;
 using System.ComponentModel;
-using Syncfusion.WELBETOR.Blazor.Diagram;
 using Syncfusion.WELBETOR.Blazor.Kanban;
-using Syncfusion.WELBETOR.Blazor.Gantt;
 using Syncfusion.WELBETOR.Blazor.Buttons;
 using Syncfusion.WELBETOR.Blazor.Inputs;
-using Syncfusion.WELBETOR.Blazor.ComboBoxes;
 
 namespace Syncfusion.WELBETOR.Blazor.PdfViewer
 {
@@ -26,12 +22,15 @@ namespace Syncfusion.WELBETOR.Blazor.PdfViewer
         protected override void BuildRenderTree(RenderTreeBuilder __builder)
         {
             // Cascades this instance to its child content.
-            __Blazor.Syncfusion.WELBETOR.Blazor.PdfViewer.PdfViewerUnderlineSettings.TypeInference.CreateCascadingValue_0<PdfViewerUnderlineSettings>(__builder, 0, 1, this, 2, (RenderFragment)((__builder2) => {
+            __builder.OpenComponent<CascadingValue<PdfViewerUnderlineSettings>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.AddAttribute(2, "ChildContent", (RenderFragment)((__builder2) => {
                 __builder2.AddMarkupContent(3, "\r\n    ");
                 __builder2.AddContent(4, ChildContent);
                 __builder2.AddMarkupContent(5, "\r\n");
             }
             ));
+            __builder.CloseComponent();
         }
         
         #pragma warning disable 1591

@@ -1,4 +1,3 @@
-using Syncfusion.WELBETOR.Base;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -6,7 +6,6 @@ namespace Syncfusion.WELBETOR.Blazor.PdfViewer
     using Microsoft.AspNetCore.Components;
     using System.Text.Json;
     using Newtonsoft.Json;
-    using Syncfusion.Blazor;
     using System.Threading.Tasks;
     /// <summary>
     /// Specifies default properties for the shape label.

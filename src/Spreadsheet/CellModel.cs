@@ -4,7 +4,6 @@ using Newtonsoft.Json.Converters;
 using Microsoft.AspNetCore.Components;
 using Microsoft.JSInterop;
 using Syncfusion.WELBETOR.Blazor;
-using Syncfusion.WELBETOR.Blazor.Filters;
 using Syncfusion.WELBETOR.Blazor.Buttons;
 using System.Collections.Generic;
 using System.ComponentModel;

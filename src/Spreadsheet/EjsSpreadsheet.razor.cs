@@ -290,7 +290,7 @@ namespace Syncfusion.WELBETOR.Blazor.Spreadsheet
         {
             // The nullable enum is turned into its string value here, so the argument array is a
             // plain string[] of address and paste type.
-            string typeEnumValue = EjsBase.GetEnumValue<PasteSpecialType>(type);
+            string typeEnumValue = EjsBase.GetEnumValue<PasteSpecialType?>(type);
             await this.InvokeMethod("paste", null, new[] { address, typeEnumValue });
         }
         /// <summary>

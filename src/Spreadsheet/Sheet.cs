@@ -6,7 +6,6 @@ using Microsoft.JSInterop;
 using Syncfusion.WELBETOR.Blazor;
 using System.ComponentModel;
 using System.Text.Json.Serialization;
-using Syncfusion.WELBETOR.Blazor.Spreadsheet.Internal;
 using System.Linq;
 
 namespace Syncfusion.WELBETOR.Blazor.Spreadsheet

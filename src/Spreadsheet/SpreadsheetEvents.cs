@@ -1,5 +1,4 @@
 using System;
-using Syncfusion.WELBETOR.Blazor.Base;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
