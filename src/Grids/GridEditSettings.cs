@@ -99,6 +99,14 @@ namespace Syncfusion.WELBETOR.Blazor.Grids
 
         private NewRowPosition _newRowPosition { get; set; }
 
+        /// <summary>
+        /// Template of the edit form in normal edit mode.
+        /// </summary>
+        [Parameter]
+        [JsonProperty("template")]
+        [JsonConverter(typeof(TemplateConverter))]
+        public RenderFragment<object> Template { get; set; }
+
         [Parameter]
         [DefaultValue(true)]
         [JsonProperty("showConfirmDialog")]

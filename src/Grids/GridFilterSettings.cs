@@ -58,9 +58,9 @@ namespace Syncfusion.WELBETOR.Blazor.Grids
         [Parameter]
         [DefaultValue(1500)]
         [JsonProperty("immediateModeDelay")]
-        public int ImmediateModeDelay { get; set; } = 1500;
+        public double ImmediateModeDelay { get; set; } = 1500;
 
-        private int _immediateModeDelay { get; set; }
+        private double _immediateModeDelay { get; set; }
 
         [Parameter]
         [DefaultValue(FilterBarMode.OnEnter)]

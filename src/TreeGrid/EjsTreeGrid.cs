@@ -672,7 +672,7 @@ namespace Syncfusion.WELBETOR.Blazor.TreeGrid
         public async System.Threading.Tasks.Task AddRecord(object data = null, double? index = null, RowPosition? position = null)
         {
             // The nullable enum is turned into the string the script expects before the call.
-            string temp0 = EjsBase.GetEnumValue<RowPosition>(position);
+            string temp0 = EjsBase.GetEnumValue<RowPosition?>(position);
             await this.InvokeMethod("addRecord", null, new object[] { data, index, temp0 });
         }
 
@@ -2069,7 +2069,9 @@ namespace Syncfusion.WELBETOR.Blazor.TreeGrid
         __builder.AddMarkupContent(5, "\r\n        ");
         // The component cascades itself so child content and GridInitializer can reach it. The div
         // keeps ID so the script can find it, and it stays hidden through its class.
-        __Blazor.Syncfusion.WELBETOR.Blazor.TreeGrid.EjsTreeGrid.TypeInference.CreateCascadingValue_0<EjsTreeGrid<TValue>>(__builder, 6, 7, this, 8, new RenderFragment((__builder2) => {
+        __builder.OpenComponent<CascadingValue<EjsTreeGrid<TValue>>>(6);
+        __builder.AddAttribute(7, "Value", this);
+        __builder.AddAttribute(8, "ChildContent", new RenderFragment((__builder2) => {
             __builder2.AddMarkupContent(9, "\r\n            ");
             __builder2.AddContent(10, ChildContent);
             __builder2.AddMarkupContent(11, "\r\n            ");
@@ -2078,6 +2080,7 @@ namespace Syncfusion.WELBETOR.Blazor.TreeGrid
             __builder2.AddMarkupContent(13, "\r\n        ");
         }
         ));
+        __builder.CloseComponent();
         __builder.AddMarkupContent(14, "\r\n    ");
         __builder.CloseElement();
     }

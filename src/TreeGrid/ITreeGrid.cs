@@ -11,8 +11,10 @@ namespace Syncfusion.WELBETOR.Blazor.TreeGrid
 	/// <summary>
 	/// Interface for ITreeGrid extend
 	/// </summary>
-	public interface ITreeGrid : IBaseComponent
+	public interface ITreeGrid : IBaseComponent, ICircularComponent
 	{
+        new string GetJSNamespace();
+
         /// <summary>
         /// Gets or sets the list of aggregate rows for the TreeGrid.
         /// </summary>

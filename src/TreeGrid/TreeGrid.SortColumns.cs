@@ -26,13 +26,15 @@ namespace Syncfusion.WELBETOR.Blazor.TreeGrid
 		/// </summary>
 		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
 		{
-__Blazor.Syncfusion.WELBETOR.Blazor.TreeGrid.TreeGridSortColumns.TypeInference.CreateCascadingValue_0(__builder, 0, 1, 
-this, 2, (__builder2) => {
+__builder.OpenComponent<CascadingValue<TreeGridSortColumns>>(0);
+__builder.AddAttribute(1, "Value", this);
+__builder.AddAttribute(2, "ChildContent", (RenderFragment)((__builder2) => {
 __builder2.AddMarkupContent(3, "\r\n    ");
 __builder2.AddContent(4, ChildContent);
 __builder2.AddMarkupContent(5, "\r\n");
 }
-);
+));
+__builder.CloseComponent();
 }
 		protected override BaseComponent mainParent { get; set; }
 		[CascadingParameter] internal TreeGridSortSettings parent {get;set;} 

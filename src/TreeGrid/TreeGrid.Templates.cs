@@ -176,19 +176,19 @@ __builder.AddMarkupContent(49, "\r\n");
                 // The grid receives placeholder markup for the row template, and the real content
                 // is rendered by this component.
                 templateParent.updateChildProperties("rowTemplate", "<div>Blazor RowTemplate</div>");
-                InitTemplates("RowTemplate", templateParent);
+                InitTemplates("RowTemplate", (BaseComponent)templateParent);
             }
             if (DetailTemplate != null)
             {
                 templateParent.updateChildProperties("detailTemplate", "<div>Blazor DetailTemplate</div>");
-                InitTemplates("DetailTemplate", templateParent);
+                InitTemplates("DetailTemplate", (BaseComponent)templateParent);
             }
             if (ToolbarTemplate != null)
             {
                 // The toolbar template is registered under the "toolbar" key rather than
                 // "toolbarTemplate".
                 templateParent.updateChildProperties("toolbar", "<div>Blazor ToolbarTemplate</div>");
-                InitTemplates("ToolbarTemplate", templateParent);
+                InitTemplates("ToolbarTemplate", (BaseComponent)templateParent);
             }
             // Borrows the grid's table only when this component has none of its own.
             if (this.DataHashTable.Count == 0)

@@ -27,10 +27,11 @@ namespace Syncfusion.WELBETOR.Blazor.TreeGrid
         /// </summary>
         protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
-            // The generated helper infers the generic argument for the cascading value. Sequence
-            // numbers 0 and 1 must stay constant across renders so that the renderer can diff the
-            // tree.
-            __Blazor.Syncfusion.WELBETOR.Blazor.TreeGrid.TreeGridEvents.TypeInference.CreateCascadingValue_0<TreeGridEvents<TValue>>(__builder, 0, 1, this);
+            // Sequence numbers 0 and 1 must stay constant across renders so that the renderer can
+            // diff the tree.
+            __builder.OpenComponent<CascadingValue<TreeGridEvents<TValue>>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.CloseComponent();
         }
 
     /// <summary>
@@ -66,7 +67,7 @@ namespace Syncfusion.WELBETOR.Blazor.TreeGrid
 
     [Parameter]
     [JsonIgnore]
-    public EventCallback<FailureEventArgs> OnActionFailure { get { return (EventCallback<FailureEventArgs>)GetEvent("actionFailure"); } set { SetEvent<FailureEventArgs>("actionFailure", value);} }
+    public EventCallback<Grids.FailureEventArgs> OnActionFailure { get { return (EventCallback<Grids.FailureEventArgs>)GetEvent("actionFailure"); } set { SetEvent<Grids.FailureEventArgs>("actionFailure", value);} }
 /// <summary>
 /// It is triggered before rendering Grid records
 /// <b>BeforeDataBoundArgs :-</b> It defines the event data for the beforeDataBound event.</br>

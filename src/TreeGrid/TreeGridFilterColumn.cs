@@ -9,7 +9,6 @@ using System.ComponentModel;
 using Syncfusion.WELBETOR.Blazor.Popups;
 using Syncfusion.WELBETOR.Blazor.DropDowns;
 using System.Text.Json;
-using Syncfusion.WELBETOR.Blazor.Heatmap.Internal;
 using Newtonsoft.Json;
 
 namespace Syncfusion.WELBETOR.Blazor.TreeGrid
@@ -25,12 +24,15 @@ namespace Syncfusion.WELBETOR.Blazor.TreeGrid
         /// </summary>
         protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
-            __Blazor.Syncfusion.WELBETOR.Blazor.TreeGrid.TreeGridFilterColumn.TypeInference.CreateCascadingValue_0<TreeGridFilterColumn>(__builder, 0, 1, this, 2, (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
+            __builder.OpenComponent<CascadingValue<TreeGridFilterColumn>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
        __builder2.AddMarkupContent(3, "\r\n    ");
        __builder2.AddContent(4, this.ChildContent);
        __builder2.AddMarkupContent(5, "\r\n");
             }
             ));
+            __builder.CloseComponent();
         }
 
     /// <summary>

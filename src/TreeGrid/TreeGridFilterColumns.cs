@@ -10,7 +10,6 @@ using System.ComponentModel;
 using Syncfusion.WELBETOR.Blazor.Popups;
 using Syncfusion.WELBETOR.Blazor.DropDowns;
 using System.Text.Json;
-using Syncfusion.WELBETOR.Blazor.Heatmap.Internal;
 using Newtonsoft.Json;
 
 namespace Syncfusion.WELBETOR.Blazor.TreeGrid
@@ -26,12 +25,15 @@ namespace Syncfusion.WELBETOR.Blazor.TreeGrid
         /// </summary>
         protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
-            __Blazor.Syncfusion.WELBETOR.Blazor.TreeGrid.TreeGridFilterColumns.TypeInference.CreateCascadingValue_0<TreeGridFilterColumns>(__builder, 0, 1, this, 2, (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
+            __builder.OpenComponent<CascadingValue<TreeGridFilterColumns>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
        __builder2.AddMarkupContent(3, "\r\n    ");
        __builder2.AddContent(4, this.ChildContent);
        __builder2.AddMarkupContent(5, "\r\n");
             }
             ));
+            __builder.CloseComponent();
         }
 
     /// <summary>

@@ -40,6 +40,21 @@ namespace Components.Tests
         }
 
         [Fact]
+        public async Task DisposingTheCheckBoxDestroysItsScriptControl()
+        {
+            Render(builder =>
+            {
+                builder.OpenComponent<EjsCheckBox>(0);
+                builder.AddAttribute(1, "ID", "c1");
+                builder.CloseComponent();
+            });
+
+            await DisposeComponentsAsync();
+
+            Assert.Equal("c1", Single("ejsInterop.destroy").Arguments[0]);
+        }
+
+        [Fact]
         public void ChipTagsReachTheOptionsAsChipsArray()
         {
             Render<EjsChipList>(builder =>

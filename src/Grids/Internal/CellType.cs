@@ -47,6 +47,10 @@ namespace Syncfusion.WELBETOR.Blazor.Grids.Internal
          /// <summary>
          /// Render the cell which contains the command button.
          /// </summary>
-         CommandColumn
+         CommandColumn,
+         /// <summary>
+         /// Render the cell of an expanded detail row.
+         /// </summary>
+         DetailExpand
      }
 }

@@ -64,7 +64,7 @@ namespace Syncfusion.WELBETOR.Blazor.Grids.Internal
                     IsFrozen = column.IsFrozen || colIndex < this.Parent.FrozenColumns,
                     IsForeignKey = column.IsForeignColumn(),
                     RowID = row.Uid,
-                    Index = index,
+                    Index = colIndex,
                     ColIndex = colIndex++
                 });
             }

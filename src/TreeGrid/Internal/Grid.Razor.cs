@@ -25,6 +25,8 @@ namespace Syncfusion.WELBETOR.Blazor.TreeGrid.Internal
 
         private IGrid GridParent { get; set; }
 
+        private DataManager DataManager { get; set; }
+
         private string GridID { get; set; }
 
         private Query queryData { get; set; }
@@ -429,8 +431,13 @@ namespace Syncfusion.WELBETOR.Blazor.TreeGrid.Internal
             // The suffix keeps the inner grid's element id apart from the tree grid's own id.
             GridID = Parent.ID + "_gridcontrol";
             // Starting from root rows only, meaning rows whose parent id equals null. Children are
-            // added through the tree logic rather than by this query.
-            queryData = new Query().Where(new WhereFilter { Field = Parent.ParentIdMapping, value = null, Operator = "equal" });
+            // added through the tree logic rather than by this query. As in ClientModelUpdate, a
+            // filter or search drops that condition so matching child rows are not hidden.
+            queryData = new Query();
+            if (!(Parent.FilterSettings?.Columns?.Count > 0) && string.IsNullOrEmpty(Parent.SearchSettings?.Key))
+            {
+                queryData.Where(new WhereFilter { Field = Parent.ParentIdMapping, value = null, Operator = "equal" });
+            }
             if (Parent.DataSource != null)
             {
                 // Copies the source into a new list, so later changes to the bound collection do

@@ -2,51 +2,53 @@ namespace Syncfusion.WELBETOR.Blazor.TreeGrid.Internal
 {
     using System;
     using Microsoft.AspNetCore.Components;
+    using Syncfusion.WELBETOR.Blazor.Grids;
     using Syncfusion.WELBETOR.Blazor.Grids.Internal;
     using Syncfusion.WELBETOR.Blazor.Popups;
 
-    public partial class GridRenderer<TValue> : Syncfusion.WELBETOR.Blazor.TreeGrid.EjsTreeGrid<TValue>
+    public partial class GridRenderer<TValue> : ComponentBase
     {
         protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
-            __Blazor.Syncfusion.WELBETOR.Blazor.TreeGrid.Internal.GridRenderer.TypeInference.CreateEjsGrid_0<object>(__builder, 0, 1, GridID,
-                2, treeData,
-                3, Parent.Height,
-                4, Parent.Width,
-                5, Parent.ShowColumnMenu,
-                6, Parent.GridLines,
-                7, Parent.AllowPaging,
-                8, Parent.AllowSelection,
-                9, Parent.AllowSorting,
-                10, Parent.AllowFiltering,
-                11, Parent.AllowMultiSorting,
-                12, Parent.AllowReordering,
-                13, Parent.AllowResizing,
-                14, Parent.AllowRowDragAndDrop,
-                15, Parent.AllowTextWrap,
-                16, Parent.AllowExcelExport,
-                17, Parent.AllowPdfExport,
-                18, queryData,
-                19, gridAggregates,
-                20, Parent.Toolbar,
-                21, gridColumns,
-                22, Parent.ContextMenuItems,
-                23, Parent.FrozenColumns,
-                24, Parent.FrozenRows,
-                25, Parent.EnableAltRow,
-                26, Parent.EnableHover,
-                27, Parent.EnableAutoFill,
-                28, Parent.ColumnMenuItems,
-                29, Parent.EnablePersistence,
-                30, Parent.EnableRtl,
-                31, Parent.htmlAttributes,
-                32, Parent.Locale,
-                33, Parent.PrintMode,
-                34, Parent.RowHeight,
-                35, Parent.SelectedRowIndex,
-                36, detailTemplate,
-                37, rowTemplate,
-                38, (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
+            __builder.OpenComponent<EjsGrid<object>>(0);
+            __builder.AddAttribute(1, "ID", GridID);
+            __builder.AddAttribute(2, "DataSource", treeData);
+            __builder.AddAttribute(3, "Height", Parent.Height);
+            __builder.AddAttribute(4, "Width", Parent.Width);
+            __builder.AddAttribute(5, "ShowColumnMenu", Parent.ShowColumnMenu);
+            __builder.AddAttribute(6, "GridLines", Parent.GridLines);
+            __builder.AddAttribute(7, "AllowPaging", Parent.AllowPaging);
+            __builder.AddAttribute(8, "AllowSelection", Parent.AllowSelection);
+            __builder.AddAttribute(9, "AllowSorting", Parent.AllowSorting);
+            __builder.AddAttribute(10, "AllowFiltering", Parent.AllowFiltering);
+            __builder.AddAttribute(11, "AllowMultiSorting", Parent.AllowMultiSorting);
+            __builder.AddAttribute(12, "AllowReordering", Parent.AllowReordering);
+            __builder.AddAttribute(13, "AllowResizing", Parent.AllowResizing);
+            __builder.AddAttribute(14, "AllowRowDragAndDrop", Parent.AllowRowDragAndDrop);
+            __builder.AddAttribute(15, "AllowTextWrap", Parent.AllowTextWrap);
+            __builder.AddAttribute(16, "AllowExcelExport", Parent.AllowExcelExport);
+            __builder.AddAttribute(17, "AllowPdfExport", Parent.AllowPdfExport);
+            __builder.AddAttribute(18, "Query", queryData);
+            __builder.AddAttribute(19, "Aggregates", gridAggregates);
+            __builder.AddAttribute(20, "Toolbar", Parent.Toolbar);
+            __builder.AddAttribute(21, "Columns", gridColumns);
+            __builder.AddAttribute(22, "ContextMenuItems", Parent.ContextMenuItems);
+            __builder.AddAttribute(23, "FrozenColumns", Parent.FrozenColumns);
+            __builder.AddAttribute(24, "FrozenRows", Parent.FrozenRows);
+            __builder.AddAttribute(25, "EnableAltRow", Parent.EnableAltRow);
+            __builder.AddAttribute(26, "EnableHover", Parent.EnableHover);
+            __builder.AddAttribute(27, "EnableAutoFill", Parent.EnableAutoFill);
+            __builder.AddAttribute(28, "ColumnMenuItems", Parent.ColumnMenuItems);
+            __builder.AddAttribute(29, "EnablePersistence", Parent.EnablePersistence);
+            __builder.AddAttribute(30, "EnableRtl", Parent.EnableRtl);
+            __builder.AddMultipleAttributes(31, Parent.htmlAttributes);
+            __builder.AddAttribute(32, "Locale", Parent.Locale);
+            __builder.AddAttribute(33, "PrintMode", Parent.PrintMode);
+            __builder.AddAttribute(34, "RowHeight", Parent.RowHeight);
+            __builder.AddAttribute(35, "SelectedRowIndex", Parent.SelectedRowIndex);
+            __builder.AddAttribute(36, "DetailTemplate", detailTemplate);
+            __builder.AddAttribute(37, "RowTemplate", rowTemplate);
+            __builder.AddAttribute(38, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
                 __builder2.AddMarkupContent(39, "\r\n    ");
                 __builder2.OpenComponent<Syncfusion.WELBETOR.Blazor.Grids.GridPageSettings>(40);
                 __builder2.AddAttribute(41, "CurrentPage", currentPage);
@@ -115,7 +117,7 @@ namespace Syncfusion.WELBETOR.Blazor.TreeGrid.Internal
                 __builder4.AddMarkupContent(97, "\r\n");
                     var context = __cellContext as CellContext<object>;
                 __builder4.AddContent(98, "            ");
-                __builder4.OpenComponent<Syncfusion.WELBETOR.Blazor.TreeGrid.TreeCell<object>>(99);
+                __builder4.OpenComponent<Syncfusion.WELBETOR.Blazor.TreeGrid.Internal.TreeCell<object>>(99);
                 __builder4.AddAttribute(100, "Row", context.Row);
                 __builder4.AddAttribute(101, "Cell", context.Cell);
                 __builder4.CloseComponent();
@@ -130,7 +132,7 @@ namespace Syncfusion.WELBETOR.Blazor.TreeGrid.Internal
                 __builder4.AddMarkupContent(107, "\r\n");
                     var context = __cellContext as CellContext<object>;
                 __builder4.AddContent(108, "            ");
-                __builder4.OpenComponent<Syncfusion.WELBETOR.Blazor.TreeGrid.TemplateCell<object>>(109);
+                __builder4.OpenComponent<Syncfusion.WELBETOR.Blazor.TreeGrid.Internal.TemplateCell<object>>(109);
                 __builder4.AddAttribute(110, "Row", context.Row);
                 __builder4.AddAttribute(111, "Cell", context.Cell);
                 __builder4.CloseComponent();
@@ -145,7 +147,7 @@ namespace Syncfusion.WELBETOR.Blazor.TreeGrid.Internal
                 __builder4.AddMarkupContent(117, "\r\n");
                     var context = __cellContext as CellContext<object>;
                 __builder4.AddContent(118, "            ");
-                __builder4.OpenComponent<Syncfusion.WELBETOR.Blazor.TreeGrid.DetailTemplateCell<object>>(119);
+                __builder4.OpenComponent<Syncfusion.WELBETOR.Blazor.TreeGrid.Internal.DetailTemplateCell<object>>(119);
                 __builder4.AddAttribute(120, "Row", context.Row);
                 __builder4.AddAttribute(121, "Cell", context.Cell);
                 __builder4.CloseComponent();
@@ -188,6 +190,7 @@ namespace Syncfusion.WELBETOR.Blazor.TreeGrid.Internal
                 __builder2.AddMarkupContent(147, "\r\n");
             }
             ));
+            __builder.CloseComponent();
         }
     }
 }

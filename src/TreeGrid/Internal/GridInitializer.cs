@@ -8,7 +8,7 @@ namespace Syncfusion.WELBETOR.Blazor.TreeGrid.Internal
     /// <summary>
     /// grid renderer
     /// </summary>
-    public class GridInitializer<TValue> : EjsTreeGrid<TValue>
+    public class GridInitializer<TValue> : ComponentBase
     {
         /// <summary>
         /// The tree grid that holds the settings and the RenderGrid flag; it is cascaded again to

@@ -160,9 +160,8 @@ namespace Syncfusion.WELBETOR.Blazor.TreeGrid.Internal
             Grids.EditMode editMode = Grids.EditMode.Normal;
             switch (TreeMode)
             {
-                // Inline and Cell both map to Normal; any other name must exist in Grids.EditMode
-                // or Enum.Parse throws.
-                case EditMode.Inline:
+                // Row and Cell both map to Normal; Dialog and Batch keep their names in Grids.EditMode.
+                case EditMode.Row:
                 case EditMode.Cell:
                     editMode = Grids.EditMode.Normal;
                     break;
