@@ -1,6 +1,5 @@
 using System;
 using Microsoft.AspNetCore.Components;
-using Syncfusion.WELBETOR.Blazor.SvgBase;
 using Syncfusion.WELBETOR.Blazor.PivotView;
 using Microsoft.JSInterop;
 using Microsoft.AspNetCore.Components.Rendering;

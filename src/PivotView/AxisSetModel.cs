@@ -89,7 +89,7 @@ public class AxisSetModel : IEquatable<AxisSetModel>
        { 
          // Equality is delegated to EjsBase.Equals. The properties carry no DefaultValue
          // attributes, so none are declared as defaults.
-         return Internal.EjsBase.Equals<AxisSetModel>(this, axisSetModel); 
+         return EjsBase.Equals<AxisSetModel>(this, axisSetModel); 
        } 
 
 }

@@ -7,7 +7,6 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
     using Newtonsoft.Json.Converters;
     using System.ComponentModel;
     using Syncfusion.WELBETOR.Blazor;
-    using Syncfusion.WELBETOR.Blazor.PdfExport;
 
     /// <summary>
     /// Configures the conditional formatting in the PivotView.

@@ -276,7 +276,7 @@ public class DataSourceSettingsModel<T> : IEquatable<DataSourceSettingsModel<T>>
          // no initializer, so its starting value is the first member of the enum, not necessarily
          // the Relational named in its attribute. LocaleIdentifier is a double to match the script
          // side's number type, and 1033 is kept as a whole number.
-         return Internal.EjsBase.Equals<DataSourceSettingsModel<T>>(this, dataSourceSettingsModel); 
+         return EjsBase.Equals<DataSourceSettingsModel<T>>(this, dataSourceSettingsModel); 
        } 
 
 }

@@ -49,7 +49,7 @@ public class DrillOptionsModel : IEquatable<DrillOptionsModel>
        { 
          // Equality is decided by EjsBase.Equals, not by reference or by a hand-written member
          // check here.
-         return Internal.EjsBase.Equals<DrillOptionsModel>(this, drillOptionsModel); 
+         return EjsBase.Equals<DrillOptionsModel>(this, drillOptionsModel); 
        } 
 
 }

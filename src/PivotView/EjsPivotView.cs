@@ -1,7 +1,6 @@
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
 using Syncfusion.WELBETOR.Blazor.Internal;
-using Syncfusion.WELBETOR.Blazor.GridCommon;
 using System;
 using System.Text.Json;
 using System.ComponentModel.DataAnnotations;

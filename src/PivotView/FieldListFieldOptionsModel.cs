@@ -99,7 +99,7 @@ public class FieldListFieldOptionsModel : IEquatable<FieldListFieldOptionsModel>
          // Sum comes first. ShowSubTotals starts true, so omitting it keeps per-field subtotals
          // switched on. IsCalculatedField and IsNamedSet default to false and are sent as plain
          // booleans. JsRuntime is excluded from serialization and is an internal hook only.
-         return Internal.EjsBase.Equals<FieldListFieldOptionsModel>(this, fieldListFieldOptionsModel); 
+         return EjsBase.Equals<FieldListFieldOptionsModel>(this, fieldListFieldOptionsModel); 
        } 
 
 }

@@ -96,7 +96,7 @@ public class FieldOptionsModel : IEquatable<FieldOptionsModel>
          // value is the enum's first member. ShowSubTotals starts true, while IsCalculatedField,
          // IsNamedSet and ShowNoDataItems start false. Any property added here also changes the
          // JSON of all four axis lists.
-         return Internal.EjsBase.Equals<FieldOptionsModel>(this, fieldOptionsModel); 
+         return EjsBase.Equals<FieldOptionsModel>(this, fieldOptionsModel); 
        } 
 
 }

@@ -88,7 +88,7 @@ public class FilterModel : IEquatable<FilterModel>
          // that numbers, strings or dates pass through unchanged. Value2 is read together with
          // Value1 only for range conditions such as Between. Equality is delegated to the EjsBase
          // helper.
-         return Internal.EjsBase.Equals<FilterModel>(this, filterModel); 
+         return EjsBase.Equals<FilterModel>(this, filterModel); 
        } 
 
 }

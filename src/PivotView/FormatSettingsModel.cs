@@ -96,7 +96,7 @@ public class FormatSettingsModel : IEquatable<FormatSettingsModel>
          // are free strings that are not checked here. UseGrouping starts true. Currency is
          // relevant only for currency formats. Name ties the format to a value field. Comparison
          // uses EjsBase.Equals.
-         return Internal.EjsBase.Equals<FormatSettingsModel>(this, formatSettingsModel); 
+         return EjsBase.Equals<FormatSettingsModel>(this, formatSettingsModel); 
        } 
 
 }

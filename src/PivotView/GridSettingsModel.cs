@@ -135,7 +135,7 @@ public class GridSettingsModel : IEquatable<GridSettingsModel>
          // typed as object so that either a number or a string can be sent. SelectionSettings and
          // TextWrapSettings are untyped objects that are serialized as given. Equality is
          // delegated to EjsBase.
-         return Internal.EjsBase.Equals<GridSettingsModel>(this, gridSettingsModel); 
+         return EjsBase.Equals<GridSettingsModel>(this, gridSettingsModel); 
        } 
 
 }

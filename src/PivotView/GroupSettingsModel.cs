@@ -80,7 +80,7 @@ public class GroupSettingsModel : IEquatable<GroupSettingsModel>
          // GroupInterval and CustomGroups are null until set. Type has a DefaultValue of Date but
          // no initializer, so it starts at the enum's first member. Equality is delegated to
          // EjsBase.
-         return Internal.EjsBase.Equals<GroupSettingsModel>(this, groupSettingsModel); 
+         return EjsBase.Equals<GroupSettingsModel>(this, groupSettingsModel); 
        } 
 
 }

@@ -6,7 +6,6 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
     using Newtonsoft.Json;
     using System.ComponentModel;
     using Syncfusion.WELBETOR.Blazor;
-    using Syncfusion.WELBETOR.Blazor.PdfExport;
 
     /// <summary>
     /// New report arguments for new report event

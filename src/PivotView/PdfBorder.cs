@@ -7,7 +7,6 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
     using Newtonsoft.Json.Converters;
     using System.ComponentModel;
     using Syncfusion.WELBETOR.Blazor;
-    using Syncfusion.WELBETOR.Blazor.PdfExport;
 
     /// <summary>
     /// Represents the PDF export border settings.</br></br><b>Module :</b> PDF Export</br></br><b>File :</b> pdf.base.js

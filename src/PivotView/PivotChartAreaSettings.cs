@@ -6,7 +6,6 @@ using Microsoft.JSInterop;
 using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.AspNetCore.Components;
 using Newtonsoft.Json;
-using Syncfusion.WELBETOR.Base;
 namespace Syncfusion.WELBETOR.Blazor.PivotView
 {
     /// <summary>

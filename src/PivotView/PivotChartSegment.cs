@@ -6,7 +6,6 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
     using Syncfusion.WELBETOR.Blazor.Popups;
     using Syncfusion.WELBETOR.Blazor.Navigations;
     using Syncfusion.WELBETOR.Blazor.Navigations.Internal;
-    using Syncfusion.WELBETOR.Blazor.Splitter;
     using Microsoft.AspNetCore.Components.Rendering;
     using System.Threading.Tasks;
     using System;
@@ -22,13 +21,14 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
     { 
         protected override void BuildRenderTree(RenderTreeBuilder __builder)
         {
-            __Blazor.Syncfusion.WELBETOR.Blazor.PivotView.PivotChartSegment.TypeInference.CreateCascadingValue_0<PivotChartSegment>(__builder, 0, 1, this, 2, (__builder2) => {
+            __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<PivotChartSegment>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
                 __builder2.AddMarkupContent(3, "\r\n    ");
                 __builder2.AddContent(4, ChildContent);
                 __builder2.AddMarkupContent(5, "\r\n");
-            }
-
-            );
+            }));
+            __builder.CloseComponent();
         }
         /* Razor compiled property */ 
         protected override BaseComponent mainParent { get; set; }
@@ -141,13 +141,14 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
     {
         protected override void BuildRenderTree(RenderTreeBuilder __builder)
         {
-            __Blazor.Syncfusion.WELBETOR.Blazor.PivotView.PivotChartSegments.TypeInference.CreateCascadingValue_0<PivotChartSegments>(__builder, 0, 1, this, 2, (__builder2) => {
+            __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<PivotChartSegments>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
                 __builder2.AddMarkupContent(3, "\r\n    ");
                 __builder2.AddContent(4, ChildContent);
                 __builder2.AddMarkupContent(5, "\r\n");
-            }
-
-            );
+            }));
+            __builder.CloseComponent();
         }
         /* Razor compiled property */ 
         private string _jsNamespace = "segments";

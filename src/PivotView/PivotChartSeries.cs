@@ -162,13 +162,13 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
         [Parameter]
         [DefaultValue(null)]
         [JsonProperty("drawType")]
-        public PivotChartDrawType DrawType { get; set; } = null;
+        public PivotChartDrawType? DrawType { get; set; } = null;
 
         /// <summary>
         /// Defines the property
         /// <see cref="PivotChartDrawType"/> of the <see cref="DrawType PivotChartSeries"/>
         /// </summary>
-        private PivotChartDrawType _drawType { get; set; }
+        private PivotChartDrawType? _drawType { get; set; }
 
         /// <summary>
         /// Defines the behavior of empty points in the chart data source.
@@ -246,13 +246,13 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
         [Parameter]
         [DefaultValue(null)]
         [JsonProperty("legendShape")]
-        public PivotChartLegendShape LegendShape { get; set; } = null;
+        public PivotChartLegendShape? LegendShape { get; set; } = null;
 
         /// <summary>
         /// Defines the property
         /// <see cref="PivotChartLegendShape"/> of the <see cref="LegendShape PivotChartSeries"/>
         /// </summary>
-        private PivotChartLegendShape _legendShape { get; set; }
+        private PivotChartLegendShape? _legendShape { get; set; }
 
         /// <summary>
         /// Options for displaying and customizing the markers of the series points.
@@ -642,7 +642,7 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
             this.DashArray = strdash;
             _dashArray  = strdash;
 
-            var drtyp = await updateProperty<PivotChartDrawType>("drawType", DrawType, _drawType);
+            var drtyp = await updateProperty<PivotChartDrawType?>("drawType", DrawType, _drawType);
             this.DrawType = _drawType = drtyp;
 
             var empoin = await updateProperty<PivotChartEmptyPointSettings>("emptyPointSettings", EmptyPointSettings, _emptyPointSettings);
@@ -663,7 +663,7 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
             this._isClosed = entoo;
             IsClosed = entoo;
 
-            var legsha = await updateProperty<PivotChartLegendShape>("legendShape", LegendShape, _legendShape);
+            var legsha = await updateProperty<PivotChartLegendShape?>("legendShape", LegendShape, _legendShape);
             this.LegendShape = _legendShape = legsha;
 
             var marrk = await updateProperty<PivotChartMarkerSettings>("marker", Marker, _marker);

@@ -451,7 +451,7 @@ public class PivotChartSettings : BaseComponent
         _subTitleStyle = SubTitleStyle = await this.updateProperty<PivotChartSubTitleStyle>("subTitleStyle", SubTitleStyle, _subTitleStyle);
         // TabIndex is a double. With its DefaultValue of 1, the value 1 is not written to JSON.
         _tabIndex = TabIndex = await this.updateProperty<double>("tabIndex", TabIndex, _tabIndex);
-        _theme = Theme = await this.updateProperty<PivotChartTheme>("theme", Theme, _theme);
+        _theme = Theme = await this.updateProperty<PivotChartTheme?>("theme", Theme, _theme);
         _title = Title = await this.updateProperty<string>("title", Title, _title);
         _titleStyle = TitleStyle = await this.updateProperty<PivotChartTitleStyle>("titleStyle", TitleStyle, _titleStyle);
         _tooltip = Tooltip = await this.updateProperty<PivotChartTooltipSettings>("tooltip", Tooltip, _tooltip);

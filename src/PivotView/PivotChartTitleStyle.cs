@@ -13,7 +13,6 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
     using Newtonsoft.Json;
     using Syncfusion.WELBETOR.Blazor.Charts;
     using Syncfusion.WELBETOR.Blazor.Grids;
-    using PivotTableAggregateType = Syncfusion.WELBETOR.Blazor.PivotView.AggregateTypes;
     
     /// <summary>
     /// Represents the style for title of charts.

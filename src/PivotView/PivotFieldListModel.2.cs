@@ -7,7 +7,6 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
     using Newtonsoft.Json.Converters;
     using Syncfusion.WELBETOR.Blazor;
     using Syncfusion.WELBETOR.Blazor.RichTextEditor;
-    using Syncfusion.WELBETOR.Blazor.Base;
     using Syncfusion.WELBETOR.Blazor.SplitButtons;
     using Syncfusion.WELBETOR.Blazor.Navigations;
     using Syncfusion.WELBETOR.Blazor.InPlaceEditor;

@@ -10,7 +10,6 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
     using Microsoft.AspNetCore.Components;
     using Microsoft.AspNetCore.Components.Rendering;
     using Syncfusion.WELBETOR.Blazor;
-    using Syncfusion.WELBETOR.Blazor.PdfExport;
 
     /// <summary>
     /// Represents the Pivot Field list

@@ -81,7 +81,7 @@ public class PivotSelectionSettingsModel : IEquatable<PivotSelectionSettingsMode
          // enum's first member. CheckboxMode and Type likewise start at their enums' first
          // members. Mode is explicitly initialized to Row. PersistSelection, CheckboxOnly and
          // EnableSimpleMultiRowSelection all start false. Comparison uses EjsBase.Equals.
-         return Internal.EjsBase.Equals<PivotSelectionSettingsModel>(this, pivotSelectionSettingsModel); 
+         return EjsBase.Equals<PivotSelectionSettingsModel>(this, pivotSelectionSettingsModel); 
        } 
 
 }

@@ -20,7 +20,7 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
         /// </summary>
         protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
-            __builder.OpenComponent<Syncfusion.WELBETOR.Blazor.CascadingValue<Syncfusion.WELBETOR.Blazor.PivotView.PivotChartTooltipTextStyle>>(0);
+            __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.WELBETOR.Blazor.PivotView.PivotChartTooltipTextStyle>>(0);
             __builder.AddAttribute(1, "Value", this);
             __builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
                 __builder2.AddMarkupContent(3, "\r\n    ");
@@ -266,7 +266,7 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
     {
         protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
-            __builder.OpenComponent<Syncfusion.WELBETOR.Blazor.CascadingValue<Syncfusion.WELBETOR.Blazor.PivotView.PivotChartTrendline>>(0);
+            __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.WELBETOR.Blazor.PivotView.PivotChartTrendline>>(0);
             __builder.AddAttribute(1, "Value", this);
             __builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
                 __builder2.AddMarkupContent(3, "\r\n    ");
@@ -581,7 +581,7 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
     {
         protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
-            __builder.OpenComponent<Syncfusion.WELBETOR.Blazor.CascadingValue<Syncfusion.WELBETOR.Blazor.PivotView.PivotChartTrendlines>>(0);
+            __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.WELBETOR.Blazor.PivotView.PivotChartTrendlines>>(0);
             __builder.AddAttribute(1, "Value", this);
             __builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
                 __builder2.AddMarkupContent(3, "\r\n    ");
@@ -672,7 +672,7 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
         /// </summary>
         protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
-            __builder.OpenComponent<Syncfusion.WELBETOR.Blazor.CascadingValue<Syncfusion.WELBETOR.Blazor.PivotView.PivotChartZoomSettings>>(0);
+            __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.WELBETOR.Blazor.PivotView.PivotChartZoomSettings>>(0);
             __builder.AddAttribute(1, "Value", this);
             __builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
                 __builder2.AddMarkupContent(3, "\r\n    ");
@@ -918,7 +918,7 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
         /// </summary>
         protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
-            __builder.OpenComponent<Syncfusion.WELBETOR.Blazor.CascadingValue<Syncfusion.WELBETOR.Blazor.PivotView.PivotFieldListCalculatedFieldSetting>>(0);
+            __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.WELBETOR.Blazor.PivotView.PivotFieldListCalculatedFieldSetting>>(0);
             __builder.AddAttribute(1, "Value", this);
             __builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
                 __builder2.AddMarkupContent(3, "\r\n    ");

@@ -55,12 +55,14 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
         {
             // Cascades this collection so each nested PivotViewConditionalFormatSetting receives
             // it as its parent.
-            __Blazor.Syncfusion.WELBETOR.Blazor.PivotView.PivotViewConditionalFormatSettings.TypeInference.CreateCascadingValue_0(__builder, 0, 1, this, 2, (__builder2) => {
+            __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<PivotViewConditionalFormatSettings>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
                 __builder2.AddMarkupContent(3, "\r\n    ");
                 __builder2.AddContent(4, ChildContent);
                 __builder2.AddMarkupContent(5, "\r\n");
-            }
-            );
+            }));
+            __builder.CloseComponent();
         }
         #region Properties
 

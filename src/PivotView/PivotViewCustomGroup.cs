@@ -55,12 +55,14 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
         protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
             // Cascades this group so nested components receive it.
-            __Blazor.Syncfusion.WELBETOR.Blazor.PivotView.PivotViewCustomGroup.TypeInference.CreateCascadingValue_0(__builder, 0, 1, this, 2, (__builder2) => {
+            __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<PivotViewCustomGroup>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
                 __builder2.AddMarkupContent(3, "\r\n    ");
                 __builder2.AddContent(4, ChildContent);
                 __builder2.AddMarkupContent(5, "\r\n");
-            }
-            );
+            }));
+            __builder.CloseComponent();
         }
         #region Properties
 

@@ -30,12 +30,14 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
             // Cascades this instance to the child content, so components nested inside can find it
             // as their parent; the sequence numbers 0 to 5 must stay fixed for the render tree
             // diff.
-            __Blazor.Syncfusion.WELBETOR.Blazor.PivotView.PivotViewHyperlinkSettings.TypeInference.CreateCascadingValue_0(__builder, 0, 1, this, 2, (__builder2) => {
+            __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<PivotViewHyperlinkSettings>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
                 __builder2.AddMarkupContent(3, "\r\n    ");
                 __builder2.AddContent(4, ChildContent);
                 __builder2.AddMarkupContent(5, "\r\n");
-            }
-            );
+            }));
+            __builder.CloseComponent();
         }
 
         ///<summary>

@@ -24,12 +24,14 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
         {
             // Cascades this sort entry to its child content; the sequence numbers 0 to 5 must stay
             // fixed for the render tree diff.
-            __Blazor.Syncfusion.WELBETOR.Blazor.PivotView.PivotViewSortSetting.TypeInference.CreateCascadingValue_0(__builder, 0, 1, this, 2, (__builder2) => {
+            __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<PivotViewSortSetting>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
                 __builder2.AddMarkupContent(3, "\r\n    ");
                 __builder2.AddContent(4, ChildContent);
                 __builder2.AddMarkupContent(5, "\r\n");
-            }
-            );
+            }));
+            __builder.CloseComponent();
         }
 
         ///<summary>

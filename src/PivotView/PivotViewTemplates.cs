@@ -30,7 +30,7 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
                 // The control receives a fixed placeholder string for cellTemplate; the actual
                 // content is rendered by BuildRenderTree.
                 templateParent.updateChildProperties("cellTemplate", "<div>Blazor CellTemplate</div>");
-                InitTemplates("CellTemplate", templateParent);
+                InitTemplates("CellTemplate", (BaseComponent)templateParent);
             }
             // Shares the root control's DataHashTable only when this instance has none of its own
             // yet.

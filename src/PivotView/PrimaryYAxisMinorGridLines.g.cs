@@ -17,14 +17,15 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
         /// <inheritdoc />
         protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
-__Blazor.Syncfusion.WELBETOR.Blazor.PivotView.PivotChartPrimaryXAxisMinorGridLines.TypeInference.CreateCascadingValue_0(__builder, 0, 1, 
-this, 2, 
-(Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
+            __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<PivotChartPrimaryXAxisMinorGridLines>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
                 __builder2.AddMarkupContent(3, "\r\n    ");
                 __builder2.AddContent(4, ChildContent );
                 __builder2.AddMarkupContent(5, "\r\n");
             }
             ));
+            __builder.CloseComponent();
         }
         [CascadingParameter]
         internal object dynamicParent { get; set; }

@@ -40,7 +40,7 @@ public class SortModel : IEquatable<SortModel>
          // Order has a DefaultValue of Ascending but no initializer, so a new instance holds the
          // first member of the Sorting enum. Name selects the field to sort. Equality is decided
          // by the EjsBase helper.
-         return Internal.EjsBase.Equals<SortModel>(this, sortModel); 
+         return EjsBase.Equals<SortModel>(this, sortModel); 
        } 
 
 }

@@ -51,7 +51,7 @@ public class StyleModel : IEquatable<StyleModel>
          // here. Each starts as null and is written as JSON null unless set. For the colors, a hex
          // hash, rgb, rgba or hsl value is passed through unchanged to the script. Equality is
          // delegated to the shared EjsBase helper.
-         return Internal.EjsBase.Equals<StyleModel>(this, styleModel); 
+         return EjsBase.Equals<StyleModel>(this, styleModel); 
        } 
 
 }

@@ -54,7 +54,7 @@ public class ValueSortSettingsModel : IEquatable<ValueSortSettingsModel>
          // Changing the delimiter without changing HeaderText breaks that match. SortOrder starts
          // at None, so value sorting stays off until a direction is set. Comparison uses
          // EjsBase.Equals.
-         return Internal.EjsBase.Equals<ValueSortSettingsModel>(this, valueSortSettingsModel); 
+         return EjsBase.Equals<ValueSortSettingsModel>(this, valueSortSettingsModel); 
        } 
 
 }

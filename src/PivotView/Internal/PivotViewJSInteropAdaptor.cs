@@ -179,7 +179,7 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView.Internal
                     {
                         // The raw data is converted to a list again for every entry, so this costs
                         // one full copy per matching record.
-                        rawData.Add(_parent.RawData.ToList()[item.Value]);
+                        rawData.Add(((IEnumerable<T>)_parent.RawData).ToList()[item.Value]);
                     }
                     break;
 

@@ -1,0 +1,198 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Bunit;
+using Microsoft.AspNetCore.Components;
+using Microsoft.JSInterop;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Syncfusion.WELBETOR.Blazor.PivotView;
+using Syncfusion.WELBETOR.Blazor.PivotView.Internal;
+using Xunit;
+
+namespace Components.Tests
+{
+    public class PivotSale
+    {
+        public string Country { get; set; }
+
+        public string Year { get; set; }
+
+        public double Amount { get; set; }
+    }
+
+    public class PivotViewTests : TestHost
+    {
+        private static readonly List<PivotSale> Sales = new List<PivotSale>()
+        {
+            new PivotSale() { Country = "France", Year = "2020", Amount = 10 },
+            new PivotSale() { Country = "France", Year = "2021", Amount = 30 },
+            new PivotSale() { Country = "Spain", Year = "2020", Amount = 5 },
+            new PivotSale() { Country = "Spain", Year = "2020", Amount = 7 },
+            new PivotSale() { Country = "Spain", Year = "2021", Amount = 1 }
+        };
+
+        private static RenderFragment Tag<T>(RenderFragment child, params (string, object)[] attributes) where T : IComponent
+        {
+            return builder =>
+            {
+                builder.OpenComponent<T>(0);
+                foreach ((string name, object value) in attributes)
+                {
+                    builder.AddAttribute(1, name, value);
+                }
+                if (child != null)
+                {
+                    builder.AddAttribute(2, "ChildContent", child);
+                }
+                builder.CloseComponent();
+            };
+        }
+
+        private static RenderFragment Many(params RenderFragment[] parts)
+        {
+            return builder =>
+            {
+                foreach (RenderFragment part in parts)
+                {
+                    builder.AddContent(0, part);
+                }
+            };
+        }
+
+        private IRenderedComponent<EjsPivotView<PivotSale>> RenderPivot(RenderFragment extra = null)
+        {
+            RenderFragment settings = Tag<PivotViewDataSourceSettings<PivotSale>>(Many(
+                Tag<PivotViewRows>(Tag<PivotViewRow>(null, ("Name", "Country"))),
+                Tag<PivotViewColumns>(Tag<PivotViewColumn>(null, ("Name", "Year"))),
+                Tag<PivotViewValues>(Tag<PivotViewValue>(null, ("Name", "Amount"), ("Caption", "Sold")))),
+                ("DataSource", (IEnumerable<PivotSale>)Sales));
+            return Render<EjsPivotView<PivotSale>>(p => p.Add(c => c.ID, "pv1").Add(c => c.EnableVirtualization, true)
+                .Add(c => c.ChildContent, Many(settings, extra ?? Many())));
+        }
+
+        private static JObject Options(JSRuntimeInvocation init)
+        {
+            return JObject.Parse((string)init.Arguments[2]);
+        }
+
+        // Renders the pivot view as the host does, then drives its engine through the adaptor that
+        // the component hands to the script: renderEngine first, then the optional operation.
+        private Dictionary<string, object> Engine(string fields, string key = null, string args = null)
+        {
+            RenderPivot();
+            JSRuntimeInvocation init = JSInterop.Invocations["ejsInterop.initialize"].First();
+            var adaptor = (PivotViewJSInteropAdaptor<PivotSale>)((DotNetObjectReference<object>)init.Arguments[5]).Value;
+            string settings = "{\"dataSourceSettings\":{\"enableSorting\":true,\"showSubTotals\":true,\"showRowSubTotals\":true,\"showColumnSubTotals\":true,"
+                + "\"showGrandTotals\":true,\"showRowGrandTotals\":true,\"showColumnGrandTotals\":true," + fields + "}}";
+            Dictionary<string, object> result = (Dictionary<string, object>)adaptor.PivotInteropMethod("renderEngine", settings).Result;
+            return key == null ? result : (Dictionary<string, object>)adaptor.PivotInteropMethod(key, args).Result;
+        }
+
+        // The pivot values as text rows: header cells by their text, value cells by their value.
+        private static string[] Table(Dictionary<string, object> result)
+        {
+            return JsonConvert.DeserializeObject<string[]>((string)result["pivotValue"]).Where(r => r != null)
+                .Select(r => string.Join("|", JArray.Parse(r).Select(c => c.Type == JTokenType.Null ? ""
+                    : (string)c["axis"] == "value" ? (string)c["value"] : (string)c["formattedText"]))).ToArray();
+        }
+
+        private const string Nested = "\"rows\":[{\"name\":\"Country\"},{\"name\":\"Year\"}],\"columns\":[],\"values\":[{\"name\":\"Amount\"}]";
+
+        private const string ByYear = "\"rows\":[{\"name\":\"Country\"}],\"columns\":[{\"name\":\"Year\"}],\"values\":[{\"name\":\"Amount\"}]";
+
+        [Fact]
+        public void PivotViewCreatesItsControlWithChildTagsAtTheirPaths()
+        {
+            RenderPivot();
+
+            JSRuntimeInvocation init = JSInterop.Invocations["ejsInterop.initialize"].Single();
+            Assert.Equal("ejs.pivotview.PivotView", init.Arguments[1]);
+            JObject settings = (JObject)Options(init)["dataSourceSettings"];
+            Assert.Equal("Country", (string)settings["rows"][0]["name"]);
+            Assert.Equal("Year", (string)settings["columns"][0]["name"]);
+            Assert.Equal("Sold", (string)settings["values"][0]["caption"]);
+            Assert.Equal(5, ((JArray)settings["dataSource"]).Count);
+        }
+
+        [Fact]
+        public void FieldListCreatesItsControlWithItsRows()
+        {
+            RenderFragment settings = Tag<PivotFieldListDataSourceSettings<PivotSale>>(
+                Tag<PivotFieldListRows>(Tag<PivotFieldListRow>(null, ("Name", "Country"))), ("DataSource", (IEnumerable<PivotSale>)Sales));
+            Render<EjsPivotFieldList<PivotSale>>(p => p.Add(c => c.ID, "fl1").Add(c => c.ChildContent, settings));
+
+            JSRuntimeInvocation init = JSInterop.Invocations["ejsInterop.initialize"].Single();
+            Assert.Equal("ejs.pivotview.PivotFieldList", init.Arguments[1]);
+            Assert.Equal("Country", (string)Options(init)["dataSourceSettings"]["rows"][0]["name"]);
+        }
+
+        [Fact]
+        public void CreatedEventReachesTheHandler()
+        {
+            object received = null;
+            IRenderedComponent<EjsPivotView<PivotSale>> cut = RenderPivot(
+                Tag<PivotViewEvents<PivotSale>>(null, ("Created", EventCallback.Factory.Create<object>(this, (object a) => received = a))));
+
+            Assert.Contains("created", (string[])JSInterop.Invocations["ejsInterop.initialize"].Single().Arguments[3]);
+            cut.InvokeAsync(() => cut.Instance.Trigger("created", "{\"name\":\"created\"}")).Wait();
+            Assert.NotNull(received);
+        }
+
+        [Fact]
+        public void ExcelExportGoesToTheScript()
+        {
+            IRenderedComponent<EjsPivotView<PivotSale>> cut = RenderPivot();
+
+            cut.InvokeAsync(() => cut.Instance.ExcelExport()).Wait();
+
+            Assert.Equal("excelExport", JSInterop.Invocations["ejsInterop.invokeMethod"].Last().Arguments[2]);
+        }
+
+        [Theory]
+        [InlineData("Sum", "10|30|40", "12|1|13", "22|31|53")]
+        [InlineData("Count", "1|1|2", "2|1|3", "3|2|5")]
+        [InlineData("Avg", "10|30|20", "6|1|4.333333333333333", "7.333333333333333|15.5|10.6")]
+        [InlineData("Min", "10|30|10", "5|1|1", "5|1|1")]
+        [InlineData("Max", "10|30|30", "7|1|7", "10|30|30")]
+        [InlineData("Product", "10|30|300", "35|1|35", "350|30|10500")]
+        public void EngineAggregatesRowsByColumnsWithGrandTotals(string type, string france, string spain, string total)
+        {
+            string[] table = Table(Engine(ByYear.Replace("\"Amount\"}", "\"Amount\",\"type\":\"" + type + "\"}")));
+
+            Assert.Equal(new[] { "|2020|2021|Grand Total", "|Amount|Amount|Amount", "France|" + france, "Spain|" + spain, "Grand Total|" + total }, table);
+        }
+    
+        // Each operation goes through PivotInteropMethod after renderEngine and recomputes the grid.
+        [Theory]
+        [InlineData(false, "onSort", "{\"name\":\"Country\",\"order\":\"Descending\"}",
+            "|2020|2021|Grand Total / |Amount|Amount|Amount / Spain|12|1|13 / France|10|30|40 / Grand Total|22|31|53")]
+        [InlineData(false, "onFilter", "{\"lastFilterInfo\":{\"name\":\"Country\",\"type\":\"Include\",\"items\":[\"France\"]},\"filterSettings\":[{\"name\":\"Country\",\"type\":\"Include\",\"items\":[\"France\"]}]}",
+            "|2020|2021|Grand Total / |Amount|Amount|Amount / France|10|30|40 / Grand Total|10|30|40")]
+        [InlineData(false, "onFilter", "{\"lastFilterInfo\":{\"name\":\"Country\",\"type\":\"Exclude\",\"items\":[\"France\"]},\"filterSettings\":[{\"name\":\"Country\",\"type\":\"Exclude\",\"items\":[\"France\"]}]}",
+            "|2020|2021|Grand Total / |Amount|Amount|Amount / Spain|12|1|13 / Grand Total|12|1|13")]
+        [InlineData(false, "onAggregation", "{\"name\":\"Amount\",\"type\":\"Max\"}",
+            "|2020|2021|Grand Total / |Amount|Amount|Amount / France|10|30|30 / Spain|7|1|7 / Grand Total|10|30|30")]
+        [InlineData(false, "fetchRawData", "{\"rowIndex\":2,\"columnIndex\":1}", "[{\"Country\":\"France\",\"Year\":\"2020\",\"Amount\":10.0}]")]
+        [InlineData(true, null, null, "|Amount / France|40 / Spain|13 / Grand Total|53")]
+        [InlineData(true, "onDrill", "{\"drilledItem\":{\"fieldName\":\"Country\",\"memberName\":\"France\",\"axis\":\"row\",\"action\":\"down\",\"delimiter\":\"**\"},\"dataSourceSettings\":{\"drilledMembers\":[{\"name\":\"Country\",\"items\":[\"France\"],\"delimiter\":\"**\"}]}}",
+            "|Amount / France|40 / 2020|10 / 2021|30 / Spain|13 / Grand Total|53")]
+        public void EngineOperationsRecomputeTheGrid(bool nested, string key, string args, string expected)
+        {
+            Dictionary<string, object> result = Engine(nested ? Nested : ByYear, key, args);
+
+            Assert.Equal(expected, result.ContainsKey("pivotValue") ? string.Join(" / ", Table(result)) : (string)result["rawData"]);
+        }
+    
+        [Theory]
+        [InlineData(false, ",\"showGrandTotals\":false", "|2020|2021 / |Amount|Amount / France|10|30 / Spain|12|1")]
+        [InlineData(false, ",\"showRowGrandTotals\":false", "|2020|2021|Grand Total / |Amount|Amount|Amount / France|10|30|40 / Spain|12|1|13")]
+        [InlineData(false, ",\"valueAxis\":\"row\"", "|2020|2021|Grand Total / France|0|0|0 / Amount|10|30|40 / Spain|0|0|0 / Amount|12|1|13 / Grand Total|0|0|0 / Amount|22|31|53")]
+        [InlineData(true, ",\"expandAll\":true", "|Amount / France|40 / 2020|10 / 2021|30 / Spain|13 / 2020|12 / 2021|1 / Grand Total|53")]
+        [InlineData(true, ",\"expandAll\":true,\"showSubTotals\":false", "|Amount / France|0 / 2020|10 / 2021|30 / Spain|0 / 2020|12 / 2021|1 / Grand Total|53")]
+        public void EngineLayoutFollowsTheTotalsAndAxisSettings(bool nested, string settings, string expected)
+        {
+            Assert.Equal(expected, string.Join(" / ", Table(Engine((nested ? Nested : ByYear) + settings))));
+        }
+    }
+}
