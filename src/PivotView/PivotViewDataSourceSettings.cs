@@ -581,6 +581,12 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
             // source can be reported back through DataSourceChanged for two-way binding; the other
             // settings pass none.
             _dataSource = DataSource = await this.updateProperty<IEnumerable<TValue>?>("dataSource",DataSource, _dataSource, DataSourceChanged, null, true);
+            // In the server engine mode (EnableVirtualization) the engine reads the pivot view's
+            // RawData, so a data source set later replaces it there.
+            if (this.parent is EjsPivotView<TValue> pivot && pivot.EnableVirtualization)
+            {
+                pivot.RawData = DataSource;
+            }
             _drilledMembers = DrilledMembers = await this.updateProperty<List<PivotViewDrilledMember>?>("drilledMembers",DrilledMembers, _drilledMembers);;
             _emptyCellsTextContent = EmptyCellsTextContent = await this.updateProperty<string?>("emptyCellsTextContent",EmptyCellsTextContent, _emptyCellsTextContent);;
             _enableSorting = EnableSorting = await this.updateProperty<bool>("enableSorting",EnableSorting, _enableSorting);;

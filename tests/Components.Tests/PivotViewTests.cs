@@ -60,15 +60,20 @@ namespace Components.Tests
             };
         }
 
-        private IRenderedComponent<EjsPivotView<PivotSale>> RenderPivot(RenderFragment extra = null)
+        private static RenderFragment Settings(IEnumerable<PivotSale> data, RenderFragment extra = null)
         {
             RenderFragment settings = Tag<PivotViewDataSourceSettings<PivotSale>>(Many(
                 Tag<PivotViewRows>(Tag<PivotViewRow>(null, ("Name", "Country"))),
                 Tag<PivotViewColumns>(Tag<PivotViewColumn>(null, ("Name", "Year"))),
                 Tag<PivotViewValues>(Tag<PivotViewValue>(null, ("Name", "Amount"), ("Caption", "Sold")))),
-                ("DataSource", (IEnumerable<PivotSale>)Sales));
+                ("DataSource", data));
+            return Many(settings, extra ?? Many());
+        }
+
+        private IRenderedComponent<EjsPivotView<PivotSale>> RenderPivot(RenderFragment extra = null)
+        {
             return Render<EjsPivotView<PivotSale>>(p => p.Add(c => c.ID, "pv1").Add(c => c.EnableVirtualization, true)
-                .Add(c => c.ChildContent, Many(settings, extra ?? Many())));
+                .Add(c => c.ChildContent, Settings(Sales, extra)));
         }
 
         private static JObject Options(JSRuntimeInvocation init)
@@ -78,9 +83,14 @@ namespace Components.Tests
 
         // Renders the pivot view as the host does, then drives its engine through the adaptor that
         // the component hands to the script: renderEngine first, then the optional operation.
-        private Dictionary<string, object> Engine(string fields, string key = null, string args = null)
+        // A data source given in "later" is set on the page after the first render.
+        private Dictionary<string, object> Engine(string fields, string key = null, string args = null, List<PivotSale> later = null)
         {
-            RenderPivot();
+            IRenderedComponent<EjsPivotView<PivotSale>> cut = RenderPivot();
+            if (later != null)
+            {
+                cut.Render(p => p.Add(c => c.ChildContent, Settings(later)));
+            }
             JSRuntimeInvocation init = JSInterop.Invocations["ejsInterop.initialize"].First();
             var adaptor = (PivotViewJSInteropAdaptor<PivotSale>)((DotNetObjectReference<object>)init.Arguments[5]).Value;
             string settings = "{\"dataSourceSettings\":{\"enableSorting\":true,\"showSubTotals\":true,\"showRowSubTotals\":true,\"showColumnSubTotals\":true,"
@@ -125,6 +135,8 @@ namespace Components.Tests
             JSRuntimeInvocation init = JSInterop.Invocations["ejsInterop.initialize"].Single();
             Assert.Equal("ejs.pivotview.PivotFieldList", init.Arguments[1]);
             Assert.Equal("Country", (string)Options(init)["dataSourceSettings"]["rows"][0]["name"]);
+            // The field list has no server engine: its script gets the whole data.
+            Assert.Equal(5, ((JArray)Options(init)["dataSourceSettings"]["dataSource"]).Count);
         }
 
         [Fact]
@@ -184,6 +196,14 @@ namespace Components.Tests
             Assert.Equal(expected, result.ContainsKey("pivotValue") ? string.Join(" / ", Table(result)) : (string)result["rawData"]);
         }
     
+        [Fact]
+        public void DataSourceSetLaterReachesTheEngine()
+        {
+            List<PivotSale> later = new List<PivotSale>() { new PivotSale() { Country = "Italy", Year = "2022", Amount = 4 } };
+
+            Assert.Equal(new[] { "|2022|Grand Total", "|Amount|Amount", "Italy|4|4", "Grand Total|4|4" }, Table(Engine(ByYear, later: later)));
+        }
+
         [Theory]
         [InlineData(false, ",\"showGrandTotals\":false", "|2020|2021 / |Amount|Amount / France|10|30 / Spain|12|1")]
         [InlineData(false, ",\"showRowGrandTotals\":false", "|2020|2021|Grand Total / |Amount|Amount|Amount / France|10|30|40 / Spain|12|1|13")]
