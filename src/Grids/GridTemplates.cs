@@ -50,10 +50,13 @@ namespace Syncfusion.WELBETOR.Blazor.Grids
         __builder.AddAttribute(9, "data-templateid", RowTemplateItems[i]);
         __builder.AddMarkupContent(10, "\r\n                ");
         // Each dictionary is turned into the grid's model type before the template gets it, so the
-        // template context is typed to match the grid's records.
+        // template context is typed to match the grid's records. The grid's "RowTemplateData"
+        // listeners may then replace the row (the tree grid hands back its own record type).
+        Internal.RowTemplateData rowData = new Internal.RowTemplateData { Data = GetObject(RowTemplateData.ElementAt(i), templateParent.ModelType) };
+        ((dynamic)templateParent).eventAggregator.Notify("RowTemplateData", rowData);
         __builder.AddContent(11, 
 #nullable restore
-      RowTemplate(GetObject(RowTemplateData.ElementAt(i),templateParent.ModelType))
+      RowTemplate(rowData.Data)
 
 #line default
 #line hidden

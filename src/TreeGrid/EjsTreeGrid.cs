@@ -1891,7 +1891,14 @@ namespace Syncfusion.WELBETOR.Blazor.TreeGrid
         var result = (IEnumerable<Syncfusion.WELBETOR.Blazor.Data.GroupResult>)(object)DataOperations.PerformGrouping(data, new List<string>() { ParentIdMapping });
         // When a filter or a non-empty search key is active, the filter module picks the rows to
         // keep and no child insertion is done here. An empty search key counts as no search.
-        if (dm.Grid.FilterSettings != null && dm.Grid.FilterSettings.Columns != null && dm.Grid.FilterSettings.Columns.Count > 0 || dm.Grid.SearchSettings != null && dm.Grid.SearchSettings.Key != null && dm.Grid.SearchSettings.Key != "")
+        // Nested data (ChildMapping without a parent id) is walked through each row's child
+        // collection instead.
+        if (ChildMapping != null && ParentIdMapping == null)
+        {
+            FlatData = new List<object>();
+            AppendNested((IEnumerable)dm.Data, null, 0);
+        }
+        else if (dm.Grid.FilterSettings != null && dm.Grid.FilterSettings.Columns != null && dm.Grid.FilterSettings.Columns.Count > 0 || dm.Grid.SearchSettings != null && dm.Grid.SearchSettings.Key != null && dm.Grid.SearchSettings.Key != "")
         {
             FilterModule<TValue> filterModule = new FilterModule<TValue>(this);
             FlatData = filterModule.GetFilteredRecords(gridData, dm, data);
@@ -1979,6 +1986,33 @@ namespace Syncfusion.WELBETOR.Blazor.TreeGrid
                         }
                     }
                 }
+            }
+        }
+    }
+    /// <summary>
+    /// Depth-first copy of nested records into FlatData: each record becomes a DataType row
+    /// linked to parentRow, followed by the rows of its ChildMapping collection one level deeper.
+    /// </summary>
+    void AppendNested(IEnumerable records, object parentRow, int level)
+    {
+        foreach (var rec in records)
+        {
+            var row = Activator.CreateInstance(DataType);
+            foreach (PropertyInfo prop in rec.GetType().GetProperties())
+            {
+                DataType.GetProperty(prop.Name).SetValue(row, prop.GetValue(rec));
+            }
+            IEnumerable children = rec.GetType().GetProperty(ChildMapping)?.GetValue(rec) as IEnumerable;
+            bool hasChildren = children != null && children.Cast<object>().Any();
+            DataType.GetProperty("parentItem").SetValue(row, parentRow);
+            DataType.GetProperty("index").SetValue(row, FlatData.Count());
+            DataType.GetProperty("level").SetValue(row, level);
+            DataType.GetProperty("hasChildRecords").SetValue(row, hasChildren);
+            DataType.GetProperty("expanded").SetValue(row, !EnableCollapseAll);
+            ((IList)FlatData).Add(row);
+            if (hasChildren)
+            {
+                AppendNested(children, row, level + 1);
             }
         }
     }

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using Bunit;
 using Microsoft.AspNetCore.Components;
+using Syncfusion.WELBETOR.Blazor.Grids;
+using Syncfusion.WELBETOR.Blazor.Grids.Internal;
 using Syncfusion.WELBETOR.Blazor.TreeGrid;
 using Xunit;
 
@@ -17,6 +19,8 @@ namespace Components.Tests
         public int? ParentId { get; set; }
 
         public int Duration { get; set; }
+
+        public List<TreeTask> Subtasks { get; set; }
     }
 
     public class TreeGridTests : TestHost
@@ -47,7 +51,7 @@ namespace Components.Tests
             };
         }
 
-        private IRenderedComponent<EjsTreeGrid<TreeTask>> RenderTreeGrid(RenderFragment settings = null, bool sorting = false, bool paging = false, bool collapseAll = false, bool filtering = false)
+        private IRenderedComponent<EjsTreeGrid<TreeTask>> RenderTreeGrid(RenderFragment settings = null, bool sorting = false, bool paging = false, bool collapseAll = false, bool filtering = false, List<TreeTask> nested = null)
         {
             RenderFragment columns = Tag<TreeGridColumns>("ChildContent", (RenderFragment)(b =>
             {
@@ -55,8 +59,8 @@ namespace Components.Tests
                 b.AddContent(1, Tag<TreeGridColumn>("Field", "TaskName"));
                 b.AddContent(2, Tag<TreeGridColumn>("Field", "Duration"));
             }));
-            return Render<EjsTreeGrid<TreeTask>>(p => p.Add(g => g.ID, "tree1").Add(g => g.DataSource, Tasks())
-                .Add(g => g.IdMapping, "TaskId").Add(g => g.ParentIdMapping, "ParentId").Add(g => g.TreeColumnIndex, 1)
+            return Render<EjsTreeGrid<TreeTask>>(p => p.Add(g => g.ID, "tree1").Add(g => g.DataSource, nested ?? Tasks()).Add(g => g.ChildMapping, nested != null ? "Subtasks" : null)
+                .Add(g => g.IdMapping, nested != null ? null : "TaskId").Add(g => g.ParentIdMapping, nested != null ? null : "ParentId").Add(g => g.TreeColumnIndex, 1)
                 .Add(g => g.AllowSorting, sorting).Add(g => g.AllowPaging, paging).Add(g => g.EnableCollapseAll, collapseAll).Add(g => g.AllowFiltering, filtering)
                 .Add(g => g.ChildContent, (RenderFragment)(b =>
                 {
@@ -84,6 +88,40 @@ namespace Components.Tests
             Assert.Equal(new[] { "level0", "level1", "level1", "level0", "level1", "level2" },
                 tree.FindAll("tr.e-row").Select(r => r.QuerySelectorAll("td")[1].ClassName.Split("e-gridrowindex")[1].Substring(1)).ToArray());
             Assert.Equal(3, tree.FindAll(".e-treegridexpand").Count);
+        }
+
+        [Fact]
+        public void NestedChildMappingDataRendersTheSameTree()
+        {
+            Func<string, TreeTask[], TreeTask> node = (name, children) => new TreeTask() { TaskName = name, Subtasks = children.ToList() };
+            List<TreeTask> nested = new List<TreeTask>() { node("Plan", new[] { node("Scope", new TreeTask[0]), node("Budget", new TreeTask[0]) }),
+                node("Build", new[] { node("Code", new[] { node("Review", new TreeTask[0]) }) }) };
+
+            IRenderedComponent<EjsTreeGrid<TreeTask>> tree = RenderTreeGrid(nested: nested);
+
+            Assert.Equal("Plan,Scope,Budget,Build,Code,Review", Names(tree));
+            Assert.Equal(new[] { "level0", "level1", "level1", "level0", "level1", "level2" },
+                tree.FindAll("tr.e-row").Select(r => r.QuerySelectorAll("td")[1].ClassName.Split("e-gridrowindex")[1].Substring(1)).ToArray());
+            Assert.Equal(3, tree.FindAll(".e-treegridexpand").Count);
+        }
+
+        [Fact]
+        public async System.Threading.Tasks.Task RowTemplateListenersGetAndReplaceTheConvertedRow()
+        {
+            RenderFragment children = b =>
+            {
+                b.AddContent(0, Tag<GridTemplates>("RowTemplate", (RenderFragment<object>)(row => t => t.AddContent(0, ((TreeTask)row).TaskName))));
+                b.AddContent(1, Tag<EventRegister<TreeTask>>("Name", "RowTemplateData", "Handler", (Action<object>)(d =>
+                    ((RowTemplateData)d).Data = new TreeTask() { TaskName = ((TreeTask)((RowTemplateData)d).Data).TaskName + "!" })));
+            };
+            IRenderedComponent<EjsGrid<TreeTask>> grid = Render<EjsGrid<TreeTask>>(p => p.Add(g => g.DataSource, Tasks()).Add(g => g.ChildContent, children));
+            IRenderedComponent<GridTemplates> templates = grid.FindComponent<GridTemplates>();
+
+            templates.Instance.RowTemplateItems = new List<string>() { "t0" };
+            templates.Instance.RowTemplateData = new List<Dictionary<string, object>>() { new Dictionary<string, object>() { { "TaskName", "Plan" } } };
+            await templates.InvokeAsync(() => templates.Render());
+
+            Assert.Equal("Plan!", grid.Find(".blazor-inner-template").TextContent.Trim());
         }
 
         [Fact]

@@ -207,10 +207,10 @@ namespace Syncfusion.WELBETOR.Blazor.TreeGrid.Internal
         /// </summary>
         protected void UpdateDataType(object data)
         {
-            // The grid hands template rows over as plain objects. Properties are copied by name
-            // into a new TValue, and names with no match keep the default values from the
-            // parameterless constructor. Activator throws if TValue has no parameterless
-            // constructor.
+            // The grid hands template rows over as plain objects. A row of another type is
+            // replaced by a new TValue with its properties copied by name; names with no match
+            // keep the default values from the parameterless constructor. Activator throws if
+            // TValue has no parameterless constructor.
             RowTemplateData templateData = data as RowTemplateData;
             object instance = Activator.CreateInstance(typeof(TValue));
             if (typeof(TValue) != templateData.Data.GetType())
@@ -223,8 +223,8 @@ namespace Syncfusion.WELBETOR.Blazor.TreeGrid.Internal
                         originalProp.SetValue(instance, currentTypeProperty.GetValue(templateData.Data));
                     }
                 }
+                templateData.Data = instance;
             }
-            templateData.Data = instance;
         }
 
         /// <summary>
@@ -434,7 +434,8 @@ namespace Syncfusion.WELBETOR.Blazor.TreeGrid.Internal
             // added through the tree logic rather than by this query. As in ClientModelUpdate, a
             // filter or search drops that condition so matching child rows are not hidden.
             queryData = new Query();
-            if (!(Parent.FilterSettings?.Columns?.Count > 0) && string.IsNullOrEmpty(Parent.SearchSettings?.Key))
+            // Nested (ChildMapping) data has no parent id: all of its top-level records are roots.
+            if (!(Parent.FilterSettings?.Columns?.Count > 0) && string.IsNullOrEmpty(Parent.SearchSettings?.Key) && Parent.ParentIdMapping != null)
             {
                 queryData.Where(new WhereFilter { Field = Parent.ParentIdMapping, value = null, Operator = "equal" });
             }
