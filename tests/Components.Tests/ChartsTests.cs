@@ -24,28 +24,6 @@ namespace Components.Tests
             return JObject.Parse((string)JSInterop.Invocations["ejsInterop.initialize"].Single().Arguments[2]);
         }
 
-        private static RenderFragment Tag<T>(params (string Name, object Value)[] attributes) where T : IComponent
-        {
-            return Tag<T>(null, attributes);
-        }
-
-        private static RenderFragment Tag<T>(RenderFragment child, params (string Name, object Value)[] attributes) where T : IComponent
-        {
-            return builder =>
-            {
-                builder.OpenComponent<T>(0);
-                foreach ((string name, object value) in attributes)
-                {
-                    builder.AddAttribute(1, name, value);
-                }
-                if (child != null)
-                {
-                    builder.AddAttribute(2, "ChildContent", child);
-                }
-                builder.CloseComponent();
-            };
-        }
-
         private static RenderFragment Many(params RenderFragment[] fragments)
         {
             return builder =>

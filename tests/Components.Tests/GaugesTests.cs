@@ -61,12 +61,6 @@ namespace Components.Tests
             return Tag<EjsHeatMap>(new { ID = "hm", DataSource = new[] { new[] { 1, 2 }, new[] { 3, 4 } } }, all);
         }
 
-        private JObject Options(string id)
-        {
-            JSRuntimeInvocation init = JSInterop.Invocations["ejsInterop.initialize"].Single(i => (string)i.Arguments[0] == id);
-            return JObject.Parse((string)init.Arguments[2]);
-        }
-
         private string InitNamespace(string id)
         {
             return (string)JSInterop.Invocations["ejsInterop.initialize"].Single(i => (string)i.Arguments[0] == id).Arguments[1];

@@ -13,40 +13,6 @@ namespace Components.Tests
 {
     public class PdfSpreadsheetTests : TestHost
     {
-        private JObject Options(string id)
-        {
-            JSRuntimeInvocation init = JSInterop.Invocations["ejsInterop.initialize"].Single(i => (string)i.Arguments[0] == id);
-            return JObject.Parse((string)init.Arguments[2]);
-        }
-
-        private static RenderFragment Tag<T>(RenderFragment child, params (string, object)[] attributes) where T : IComponent
-        {
-            return b =>
-            {
-                b.OpenComponent<T>(0);
-                foreach ((string name, object value) in attributes)
-                {
-                    b.AddAttribute(1, name, value);
-                }
-                if (child != null)
-                {
-                    b.AddAttribute(2, "ChildContent", child);
-                }
-                b.CloseComponent();
-            };
-        }
-
-        private static RenderFragment Tags(params RenderFragment[] parts)
-        {
-            return b =>
-            {
-                foreach (RenderFragment part in parts)
-                {
-                    b.AddContent(0, part);
-                }
-            };
-        }
-
         private string[] Calls(string id)
         {
             return JSInterop.Invocations["ejsInterop.invokeMethod"].Where(i => (string)i.Arguments[0] == id)

@@ -32,23 +32,6 @@ namespace Components.Tests
             new PivotSale() { Country = "Spain", Year = "2021", Amount = 1 }
         };
 
-        private static RenderFragment Tag<T>(RenderFragment child, params (string, object)[] attributes) where T : IComponent
-        {
-            return builder =>
-            {
-                builder.OpenComponent<T>(0);
-                foreach ((string name, object value) in attributes)
-                {
-                    builder.AddAttribute(1, name, value);
-                }
-                if (child != null)
-                {
-                    builder.AddAttribute(2, "ChildContent", child);
-                }
-                builder.CloseComponent();
-            };
-        }
-
         private static RenderFragment Many(params RenderFragment[] parts)
         {
             return builder =>

@@ -27,28 +27,6 @@ namespace Components.Tests
                 .Select(i => i.Arguments[2] + (string)i.Arguments[4]).ToArray();
         }
 
-        private static RenderFragment Tag<T>(params (string, object)[] attributes) where T : IComponent
-        {
-            return Tag<T>(null, attributes);
-        }
-
-        private static RenderFragment Tag<T>(RenderFragment child, params (string, object)[] attributes) where T : IComponent
-        {
-            return b =>
-            {
-                b.OpenComponent<T>(0);
-                foreach ((string name, object value) in attributes)
-                {
-                    b.AddAttribute(1, name, value);
-                }
-                if (child != null)
-                {
-                    b.AddAttribute(2, "ChildContent", child);
-                }
-                b.CloseComponent();
-            };
-        }
-
         [Fact]
         public async Task DialogSendsButtonTagsAndForwardsShowHide()
         {

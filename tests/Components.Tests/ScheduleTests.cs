@@ -13,29 +13,6 @@ namespace Components.Tests
 {
     public class ScheduleTests : TestHost
     {
-        private JObject Options(string id)
-        {
-            JSRuntimeInvocation init = JSInterop.Invocations["ejsInterop.initialize"].Single(i => (string)i.Arguments[0] == id);
-            return JObject.Parse((string)init.Arguments[2]);
-        }
-
-        private static RenderFragment Tag<T>(RenderFragment child, params (string, object)[] attributes) where T : IComponent
-        {
-            return b =>
-            {
-                b.OpenComponent<T>(0);
-                foreach ((string name, object value) in attributes)
-                {
-                    b.AddAttribute(1, name, value);
-                }
-                if (child != null)
-                {
-                    b.AddAttribute(2, "ChildContent", child);
-                }
-                b.CloseComponent();
-            };
-        }
-
         public class Appointment
         {
             public int Id { get; set; }
