@@ -114,19 +114,16 @@ namespace Syncfusion.WELBETOR.Blazor.Diagrams
         /// </summary>
         protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
-__Blazor.Syncfusion.WELBETOR.Blazor.Diagrams.DiagramUmlClassAttributes.TypeInference.CreateCascadingValue_0(__builder, 
-0, 
-1, 
-this, 
-2, 
-(Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
+__builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<DiagramUmlClassAttributes>>(0);
+__builder.AddAttribute(1, "Value", this);
+__builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
 __builder2.AddMarkupContent(3, "\r\n    ");
 __builder2.AddContent(4, 
 ChildContent
 );
 __builder2.AddMarkupContent(5, "\r\n");
-}
-));
+}));
+__builder.CloseComponent();
         }
     } 
 }

@@ -380,6 +380,28 @@ namespace Syncfusion.WELBETOR.Blazor.Diagrams
         }
 
         /// <summary>
+        /// Path of this object in the diagram's options (e.g. "nodes[1]"), for the tags nested in it.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public string GetJSNamespace()
+        {
+            return this.Parent == null ? string.Empty : this.UpdateCollectionProperty(this, "_", string.Empty).TrimEnd('_').TrimEnd('.');
+        }
+
+        /// <summary>
+        /// Stores a value that a nested tag hands in under its option name in the matching property.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public void updateChildProperties(string key, object value)
+        {
+            PropertyInfo property = this.GetType().GetProperties().FirstOrDefault(p => p.GetCustomAttribute<JsonPropertyAttribute>()?.PropertyName == key);
+            if (property != null && (property.PropertyType.IsInstanceOfType(value) || value is IList))
+            {
+                property.SetValue(this, property.PropertyType.IsInstanceOfType(value) ? value : Activator.CreateInstance(property.PropertyType, value));
+            }
+        }
+
+        /// <summary>
         /// Shared and static, so all instances draw ids from one generator.
         /// </summary>
         static Random random = new Random();
