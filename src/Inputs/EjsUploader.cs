@@ -10,6 +10,7 @@ using Microsoft.AspNetCore.Components;
 using Syncfusion.WELBETOR.Blazor;
 using Syncfusion.WELBETOR.Blazor.Internal;
 using Microsoft.AspNetCore.Components.Rendering; 
+using FileInfo = Syncfusion.WELBETOR.Blazor.FileManager.FileInfo;
 namespace Syncfusion.WELBETOR.Blazor.Inputs 
 { 
     /// <summary>

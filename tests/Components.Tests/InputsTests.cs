@@ -141,6 +141,18 @@ namespace Components.Tests
         }
 
         [Fact]
+        public async Task UploaderFilesDataComesBackAsFileInfo()
+        {
+            JSInterop.Setup<string>("ejsInterop.invokeMethod", _ => true).SetResult("[{\"name\":\"a.txt\",\"size\":5,\"statusCode\":\"1\"}]");
+            IRenderedComponent<EjsUploader> uploader = Render<EjsUploader>(p => p.Add(c => c.ID, "u1"));
+
+            var files = await uploader.InvokeAsync(() => uploader.Instance.GetFilesData());
+
+            Assert.Equal("a.txt", files.Single().Name);
+            Assert.Equal(5, files.Single().Size);
+        }
+
+        [Fact]
         public void NumericRangeDefaultsComeFromTheValueType()
         {
             EjsNumericTextBox<int> whole = new EjsNumericTextBox<int>();
