@@ -185,8 +185,8 @@ namespace Syncfusion.WELBETOR.Blazor
         /// <summary>The component's options as the script receives them: its own values and its child tags' paths.</summary>
         internal string getUpdateModel(bool isInitial = false)
         {
-            JObject options = JObject.FromObject(this, JsonSerializer.Create(EJSInterop.SerializerSettings));
             JsonSerializer serializer = JsonSerializer.Create(EJSInterop.SerializerSettings);
+            JObject options = JObject.FromObject(this, serializer);
             foreach (KeyValuePair<string, object> entry in directParameters.Where(d => d.Value != null && d.Key.Length > 0 && char.IsLower(d.Key[0])))
             {
                 SetPath(options, entry.Key, JToken.FromObject(entry.Value, serializer));
@@ -425,12 +425,12 @@ namespace Syncfusion.WELBETOR.Blazor
             {
                 return value;
             }
-            JsonSerializer serializer = JsonSerializer.Create(EJSInterop.ReadSettings);
             Type underlying = Nullable.GetUnderlyingType(type) ?? type;
             if (!(value is JToken) && !underlying.IsEnum && value is IConvertible && typeof(IConvertible).IsAssignableFrom(underlying))
             {
                 return Convert.ChangeType(value, underlying, CultureInfo.InvariantCulture);
             }
+            JsonSerializer serializer = JsonSerializer.Create(EJSInterop.ReadSettings);
             JToken token = value as JToken ?? JToken.FromObject(value, serializer);
             return token.ToObject(type, serializer);
         }

@@ -131,7 +131,7 @@
                 summary: null
             };
             draw(id);
-            if ((eventNames || []).indexOf('created') < 0) {
+            if (instances[id].events.indexOf('created') < 0) {
                 return null;
             }
             trigger(id, 'created', {}).catch(function (e) { console.warn('standin created', id, e); });
