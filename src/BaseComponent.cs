@@ -301,7 +301,7 @@ namespace Syncfusion.WELBETOR.Blazor
             if (CompareValues(publicValue, privateValue))
             {
                 bool isChanged = false;
-                if ((CompareValues(getDirectParam<T>(property), publicValue) || !root.IsRendered) && !root.IsClientChanges)
+                if ((!directParameters.ContainsKey(property) || CompareValues(getDirectParam<T>(property), publicValue) || !root.IsRendered) && !root.IsClientChanges)
                 {
                     isChanged = true;
                     directParameters[property] = publicValue;
