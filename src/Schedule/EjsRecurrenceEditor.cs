@@ -22,11 +22,16 @@ namespace Syncfusion.WELBETOR.Blazor.Schedule
 			__builder.OpenComponent<Syncfusion.WELBETOR.Blazor.Internal.SyncfusionLicense>(0);
 __builder.CloseComponent();
 __builder.AddMarkupContent(1, "\r\n\r\n");
-// Only a hidden placeholder div with the component ID is rendered. The visible editor is built
-// into this element on the script side, so the ID must stay stable across renders.
+// A hidden placeholder div with the component ID holds the child tags, which get this editor by
+// cascade. The visible editor is built into this element on the script side, so the ID must stay
+// stable across renders.
 __builder.OpenElement(2, "div");
 __builder.AddAttribute(3, "id", ID);
 __builder.AddAttribute(4, "class", "e-blazor-hidden");
+__builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<EjsRecurrenceEditor>>(5);
+__builder.AddAttribute(6, "Value", this);
+__builder.AddAttribute(7, "ChildContent", ChildContent);
+__builder.CloseComponent();
 __builder.CloseElement();
 		}
 		[Microsoft.AspNetCore.Components.ParameterAttribute]

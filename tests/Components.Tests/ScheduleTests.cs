@@ -126,6 +126,18 @@ namespace Components.Tests
         }
 
         [Fact]
+        public async Task RecurrenceEditorChangeReachesTheHandler()
+        {
+            string received = null;
+            EventCallback<RecurrenceEditorChangeEventArgs> handler = EventCallback.Factory.Create<RecurrenceEditorChangeEventArgs>(this, (RecurrenceEditorChangeEventArgs e) => received = e.Value);
+            IRenderedComponent<EjsRecurrenceEditor> cut = Render<EjsRecurrenceEditor>(p => p.Add(r => r.ID, "rec").Add(r => r.ChildContent, Tag<RecurrenceEditorEvents>(null, ("OnChange", handler))));
+
+            Assert.Equal(new[] { "change" }, (string[])JSInterop.Invocations["ejsInterop.initialize"].Single(i => (string)i.Arguments[0] == "rec").Arguments[3]);
+            await cut.InvokeAsync(() => cut.Instance.Trigger("change", "{\"value\":\"FREQ=DAILY;INTERVAL=1\"}"));
+            Assert.Equal("FREQ=DAILY;INTERVAL=1", received);
+        }
+
+        [Fact]
         public async Task KanbanSendsColumnsAndCardsAndForwardsMethods()
         {
             var cards = new List<object> { new { Id = "1", Status = "Open", Summary = "Plan" } };
