@@ -20,7 +20,7 @@ namespace Syncfusion.WELBETOR.Blazor
     {
         /// <summary>
         /// Settings for everything sent to the script: components keep only their JsonProperty members,
-        /// defaults and nulls are left out, enums go as their names.
+        /// defaults and nulls of the library's own types are left out, enums go as their names.
         /// </summary>
         internal static readonly JsonSerializerSettings SerializerSettings = new JsonSerializerSettings
         {
@@ -88,7 +88,8 @@ namespace Syncfusion.WELBETOR.Blazor
 
         /// <summary>
         /// Serializes a component (any framework component type) through its JsonProperty members only,
-        /// and leaves out delegates and event callbacks of plain objects.
+        /// and leaves out delegates and event callbacks of plain objects. Plain data objects from outside
+        /// the library (the page's rows, anonymous types) keep all their fields, defaults and nulls too.
         /// </summary>
         internal class OptionsContractResolver : DefaultContractResolver
         {
@@ -96,6 +97,14 @@ namespace Syncfusion.WELBETOR.Blazor
             {
                 IList<JsonProperty> properties = base.CreateProperties(type, memberSerialization);
                 bool isComponent = typeof(ComponentBase).IsAssignableFrom(type);
+                if (!isComponent && type.Assembly != typeof(EJSInterop).Assembly)
+                {
+                    foreach (JsonProperty property in properties)
+                    {
+                        property.DefaultValueHandling = DefaultValueHandling.Include;
+                        property.NullValueHandling = NullValueHandling.Include;
+                    }
+                }
                 return properties.Where(p =>
                 {
                     if (isComponent && (p.AttributeProvider == null || p.AttributeProvider.GetAttributes(typeof(JsonPropertyAttribute), true).Count == 0))

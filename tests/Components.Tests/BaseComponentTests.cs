@@ -7,6 +7,7 @@ using Microsoft.AspNetCore.Components.Rendering;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Syncfusion.WELBETOR.Blazor;
+using Syncfusion.WELBETOR.Blazor.Charts;
 using Xunit;
 
 namespace Components.Tests
@@ -199,6 +200,17 @@ namespace Components.Tests
             Assert.Equal("n", received.Name);
             Assert.True((bool)JObject.Parse(result)["cancel"]);
             Assert.Equal("{}", await cut.Instance.Trigger("unknown", "{}"));
+        }
+
+        [Fact]
+        public void DataRowFieldsEqualToTheirDefaultReachTheScriptWhileOptionsStayTrimmed()
+        {
+            object[] rows = { new { Q = "Q3-24", Revenue = 0, Units = 288, Note = (string)null } };
+            Render(Tag<EjsChart>(Tag<ChartSeriesCollection>(Tag<ChartSeries>(("DataSource", rows), ("XName", "Q"), ("YName", "Revenue"))), ("ID", "c1")));
+
+            JToken series = Options("c1")["series"][0];
+            Assert.Equal("{\"Q\":\"Q3-24\",\"Revenue\":0,\"Units\":288,\"Note\":null}", series["dataSource"][0].ToString(Formatting.None));
+            Assert.Null(series["name"]);
         }
     }
 }
