@@ -8,6 +8,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Syncfusion.WELBETOR.Blazor;
 using Syncfusion.WELBETOR.Blazor.Charts;
+using Syncfusion.WELBETOR.Blazor.Spreadsheet;
 using Xunit;
 
 namespace Components.Tests
@@ -211,6 +212,17 @@ namespace Components.Tests
             JToken series = Options("c1")["series"][0];
             Assert.Equal("{\"Q\":\"Q3-24\",\"Revenue\":0,\"Units\":288,\"Note\":null}", series["dataSource"][0].ToString(Formatting.None));
             Assert.Null(series["name"]);
+        }
+
+        [Fact]
+        public void ParameterSetBackToItsTypeDefaultReachesTheScript()
+        {
+            IRenderedComponent<EjsSpreadsheet> cut = Render<EjsSpreadsheet>(p => p.Add(m => m.ID, "sheet").Add(m => m.ShowRibbon, true));
+
+            cut.Render(p => p.Add(m => m.ShowRibbon, false));
+
+            Assert.False(cut.Instance.ShowRibbon);
+            Assert.False((bool)Assert.Single(Updates())["showRibbon"]);
         }
     }
 }
