@@ -527,7 +527,16 @@ namespace Syncfusion.WELBETOR.Blazor
                 {
                     continue;
                 }
-                object value = ChangeType(properties[attribute.PropertyName], property.PropertyType, true);
+                object value = property.GetValue(this);
+                // A settings object from the script names only the members it changed: they go into the existing object.
+                if (properties[attribute.PropertyName] is JObject members && value != null && value.GetType().IsClass && !(value is System.Collections.IEnumerable))
+                {
+                    JsonSerializer.Create(EJSInterop.ReadSettings).Populate(members.CreateReader(), value);
+                }
+                else
+                {
+                    value = ChangeType(properties[attribute.PropertyName], property.PropertyType, true);
+                }
                 property.SetValue(this, value);
                 for (Type type = GetType(); type != null; type = type.BaseType)
                 {

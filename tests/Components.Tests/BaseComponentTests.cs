@@ -8,6 +8,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Syncfusion.WELBETOR.Blazor;
 using Syncfusion.WELBETOR.Blazor.Charts;
+using Syncfusion.WELBETOR.Blazor.Grids;
 using Syncfusion.WELBETOR.Blazor.Spreadsheet;
 using Xunit;
 
@@ -223,6 +224,21 @@ namespace Components.Tests
 
             Assert.False(cut.Instance.ShowRibbon);
             Assert.False((bool)Assert.Single(Updates())["showRibbon"]);
+        }
+
+        [Fact]
+        public async Task PartialSettingsFromTheScriptChangeOnlyTheNamedMembersOfTheExistingObject()
+        {
+            List<GridOrder> rows = Enumerable.Range(1, 7).Select(i => new GridOrder { Id = i, Name = "n" + i }).ToList();
+            IRenderedComponent<EjsGrid<GridOrder>> grid = Render<EjsGrid<GridOrder>>(p => p.Add(g => g.ID, "grid1").Add(g => g.DataSource, rows)
+                .Add(g => g.AllowPaging, true).Add(g => g.ChildContent, Tag<GridPageSettings>(("PageSize", 3))));
+            GridPageSettings tag = grid.FindComponent<GridPageSettings>().Instance;
+
+            await grid.InvokeAsync(() => grid.Instance.UpdateModel("{\"pageSettings\":{\"currentPage\":2}}"));
+
+            Assert.Same(tag, grid.Instance.PageSettings);
+            Assert.Equal(3, tag.PageSize);
+            grid.WaitForAssertion(() => Assert.Equal(new[] { "4", "5", "6" }, grid.FindAll("tr.e-row").Select(r => r.QuerySelector("td").TextContent)));
         }
     }
 }
