@@ -426,7 +426,7 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
             UpdateEngine();
         }
 
-        internal void OnFilter(IFilter filterItem, List<IFilter> filterSettings)
+        internal async Task OnFilter(IFilter filterItem, List<IFilter> filterSettings)
         {
             this.DataSourceSettings.FilterSettings = filterSettings;
             var headersInfo = GetHeadersInfo(filterItem.Name, "");
@@ -453,6 +453,15 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
             this.FilterMembers = new List<int>();
             this.FieldFilterMembers = new Dictionary<string, IFilterObj>();
             this.UpdateFilterMembers(this.DataSourceSettings);
+            // Only row headers are rebuilt in place below; a column or filter-axis field changes
+            // the records under every row too, so the table is generated again in full, keeping
+            // the members drilled since.
+            if (headersInfo.axis != "row")
+            {
+                this.DataSourceSettings.DrilledMembers = DrilledMembers;
+                await GenerateGridData(this.DataSourceSettings);
+                return;
+            }
             // Records that pass the new filter but did not pass before; these must be added as new
             // headers.
             var filterMeasures = this.FilterMembers.Where(x => !posObj.ContainsKey(x)).ToList<int>();

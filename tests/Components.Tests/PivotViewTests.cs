@@ -187,6 +187,20 @@ namespace Components.Tests
             Assert.Equal(new[] { "|2022|Grand Total", "|Amount|Amount", "Italy|4|4", "Grand Total|4|4" }, Table(Engine(ByYear, later: later)));
         }
 
+        // Without 2020 France keeps 30 and Spain 1 (31); with 2020 alone France keeps 10 and Spain 5 + 7 (22).
+        [Theory]
+        [InlineData(ByYear, "Exclude", "|2021|Grand Total / |Amount|Amount / France|30|30 / Spain|1|1 / Grand Total|31|31")]
+        [InlineData("\"rows\":[{\"name\":\"Country\"}],\"values\":[{\"name\":\"Amount\"}],\"filters\":[{\"name\":\"Year\"}]", "Include",
+            "|Amount / France|10 / Spain|12 / Grand Total|22")]
+        public void FilteringAColumnOrFilterAxisFieldLeavesItOutOfEveryTotal(string fields, string type, string expected)
+        {
+            string filter = "{\"name\":\"Year\",\"type\":\"" + type + "\",\"items\":[\"2020\"]}";
+
+            Dictionary<string, object> result = Engine(fields, "onFilter", "{\"lastFilterInfo\":" + filter + ",\"filterSettings\":[" + filter + "]}");
+
+            Assert.Equal(expected, string.Join(" / ", Table(result)));
+        }
+
         [Theory]
         [InlineData(false, ",\"showGrandTotals\":false", "|2020|2021 / |Amount|Amount / France|10|30 / Spain|12|1")]
         [InlineData(false, ",\"showRowGrandTotals\":false", "|2020|2021|Grand Total / |Amount|Amount|Amount / France|10|30|40 / Spain|12|1|13")]

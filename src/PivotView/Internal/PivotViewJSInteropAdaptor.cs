@@ -96,7 +96,7 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView.Internal
 
                 case "onFilter":
                     FilterArgs filter = JsonConvert.DeserializeObject<FilterArgs>(args.ToString());
-                    this.PivotEngine.OnFilter(filter.LastFilterInfo, filter.FilterSettings);
+                    await this.PivotEngine.OnFilter(filter.LastFilterInfo, filter.FilterSettings);
                     break;
 
                 case "generateGridData":
