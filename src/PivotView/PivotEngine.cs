@@ -337,6 +337,14 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
                 await GenerateGridData(dataSourceSettings, false);
 
             }
+            else
+            {
+                // With no records nothing is generated: the table and field list handed on are
+                // empty ones, not those of an earlier data source.
+                PivotValues = new IMatrix<IMatrix<IAxisSet>>();
+                FieldList = new Dictionary<string, IField>();
+                IsEmptyData = true;
+            }
             return this;
         }
 

@@ -201,6 +201,16 @@ namespace Components.Tests
             Assert.Equal(expected, string.Join(" / ", Table(result)));
         }
 
+        [Fact]
+        public void AnEmptyDataSourceHandsOnAnEmptyTable()
+        {
+            // The engine's first run meets the empty list, as in a view that starts with one.
+            Dictionary<string, object> result = Engine(ByYear, later: new List<PivotSale>());
+
+            Assert.Empty(Table(result));
+            Assert.True((bool)result["isEmptyData"]);
+        }
+
         [Theory]
         [InlineData(false, ",\"showGrandTotals\":false", "|2020|2021 / |Amount|Amount / France|10|30 / Spain|12|1")]
         [InlineData(false, ",\"showRowGrandTotals\":false", "|2020|2021|Grand Total / |Amount|Amount|Amount / France|10|30|40 / Spain|12|1|13")]

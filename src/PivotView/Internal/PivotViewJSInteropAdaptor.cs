@@ -207,9 +207,9 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView.Internal
                 // engine's own matrix, which fetchRawData still reads later.
                 IMatrix<IMatrix<IAxisSet>> pivotValue = new IMatrix<IMatrix<IAxisSet>>().Clone(this.PivotEngine.PivotValues);
                 int i = this.PivotEngine.PivotValues.Count();
-                // The column count is taken from row 0, which assumes the matrix has at least one
-                // row of the same width as the others.
-                int j = this.PivotEngine.PivotValues[0].Count();
+                // The column count is taken from row 0, which is assumed to be as wide as the
+                // others; an empty table has no row 0 and no columns.
+                int j = i > 0 ? this.PivotEngine.PivotValues[0].Count() : 0;
 
                 for (int y = 0; y < i; y++)
                 {
