@@ -2502,11 +2502,15 @@ namespace Syncfusion.WELBETOR.Blazor.Grids
                 // change.
                 Columns = _columns = val;
             }
-            // Refreshes the pending bindable changes when their count differs from the copy taken
-            // in OnParametersSetAsync.
-            if (IsRendered && this.bindableProperties.Count != this.bindableKeys.Count)
+            // Adds the pending bindable changes made since the copy taken in OnParametersSetAsync.
+            // Keys already copied stay: a render that starts while the base sends the changes
+            // finds them sent and cleared, and they must still reach OnClientChanged.
+            if (IsRendered)
             {
-                this.bindableKeys = this.bindableProperties.ToDictionary(prop => prop.Key, prop => prop.Value);
+                foreach (KeyValuePair<string, object> prop in this.bindableProperties)
+                {
+                    this.bindableKeys[prop.Key] = prop.Value;
+                }
             }
             // When rendered on the server, base after-render logic waits until the grid has
             // loaded. Its firstRender flag is true only on the first such call, tracked by

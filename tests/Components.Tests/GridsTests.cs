@@ -139,6 +139,23 @@ namespace Components.Tests
             Assert.Contains("\"totalRecordsCount\":30", (string)init.Arguments[2]);
         }
 
+        [Fact]
+        public void PageSizeChangedByThePageShowsTheNewNumberOfRows()
+        {
+            int size = 2;
+            IRenderedComponent<EjsGrid<GridOrder>> grid = RenderGrid(b => Tag<GridPageSettings>("PageSize", size)(b), paging: true);
+            grid.WaitForAssertion(() => Assert.Equal(2, grid.FindAll("tr.e-row").Count));
+
+            // Another render comes while the update is still under way.
+            var update = JSInterop.SetupVoid("ejsInterop.update", _ => true);
+            size = 3;
+            grid.Render();
+            grid.Render();
+            update.SetVoidResult();
+
+            grid.WaitForAssertion(() => Assert.Equal(3, grid.FindAll("tr.e-row").Count));
+        }
+
         [Theory]
         [InlineData("pageSettings", true)]
         [InlineData("sortSettings.columns[0].field", true)]
