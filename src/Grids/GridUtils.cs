@@ -8,7 +8,7 @@ namespace Syncfusion.WELBETOR.Blazor.Grids
     /// </summary>
     internal static class GridUtils
     {
-        private static readonly string[] refreshable = { "dataSource", "query", "pageSettings", "sortSettings", "filterSettings", "groupSettings", "searchSettings", "aggregates" };
+        private static readonly string[] refreshable = { "dataSource", "query", "pageSettings", "sortSettings", "filterSettings", "groupSettings", "searchSettings", "aggregates", "allowPaging", "allowSorting", "allowFiltering", "allowGrouping" };
 
         /// <summary>The grid's leaf columns in order; stacked columns give their children.</summary>
         internal static List<GridColumn> GetColumns<T>(EjsGrid<T> grid)

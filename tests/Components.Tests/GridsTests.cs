@@ -156,6 +156,18 @@ namespace Components.Tests
             grid.WaitForAssertion(() => Assert.Equal(3, grid.FindAll("tr.e-row").Count));
         }
 
+        [Fact]
+        public void GroupingTurnedOffShowsTheRowsUngrouped()
+        {
+            IRenderedComponent<EjsGrid<GridOrder>> grid = RenderGrid(Tag<GridGroupSettings>("Columns", new[] { "City" }), grouping: true);
+            grid.WaitForAssertion(() => Assert.Equal(2, grid.FindAll("td.e-groupcaption").Count));
+
+            grid.Render(p => p.Add(g => g.AllowGrouping, false));
+
+            grid.WaitForAssertion(() => Assert.Empty(grid.FindAll("td.e-groupcaption")));
+            Assert.Equal(new[] { "Ann", "Bob", "Cid", "Dan", "Eve" }, Cells(grid, 1));
+        }
+
         [Theory]
         [InlineData("pageSettings", true)]
         [InlineData("sortSettings.columns[0].field", true)]
