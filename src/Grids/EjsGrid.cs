@@ -2149,6 +2149,12 @@ namespace Syncfusion.WELBETOR.Blazor.Grids
             clearClientChanges(false);
             if (dataProcess)
             {
+                // A data source the script reports (the rows after a save or delete) is what the
+                // data manager queries from now on.
+                if (props.ContainsKey("dataSource"))
+                {
+                    GetDataManager(DataSource, "dataSource");
+                }
                 await DataProcess();
             }
             // A forced update sends the current view without a new query. This is used when the

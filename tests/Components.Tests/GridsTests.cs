@@ -168,6 +168,18 @@ namespace Components.Tests
             Assert.Equal(new[] { "Ann", "Bob", "Cid", "Dan", "Eve" }, Cells(grid, 1));
         }
 
+        [Fact]
+        public async System.Threading.Tasks.Task ClientSaveShowsTheDataSourceTheScriptReported()
+        {
+            IRenderedComponent<EjsGrid<GridOrder>> grid = RenderGrid(null);
+            grid.WaitForAssertion(() => Assert.Equal(5, grid.FindAll("tr.e-row").Count));
+
+            await grid.InvokeAsync(() => grid.Instance.UpdateModel("{\"dataSource\":[{\"Id\":1,\"Name\":\"Al\",\"City\":\"Oslo\"},"
+                + "{\"Id\":2,\"Name\":\"Bob\",\"City\":\"Rome\"}],\"currentAction\":{\"requestType\":\"save\"}}"));
+
+            grid.WaitForAssertion(() => Assert.Equal(new[] { "Al", "Bob" }, Cells(grid, 1)));
+        }
+
         [Theory]
         [InlineData("pageSettings", true)]
         [InlineData("sortSettings.columns[0].field", true)]
