@@ -460,11 +460,15 @@ namespace Syncfusion.WELBETOR.Blazor.Grids
 __builder.CloseComponent();
 // Whitespace only. It adds no element between the license component and the div.
 __builder.AddMarkupContent(1, "\r\n\r\n");
-// The only element rendered is an empty div carrying ID with the class e-blazor-hidden.
-// ChildContent is not placed in the tree here.
+// A div carrying ID with the class e-blazor-hidden. ChildContent (the PagerEvents tag)
+// reaches the pager through the cascade inside it.
 __builder.OpenElement(2, "div");
 __builder.AddAttribute(3, "id", ID);
 __builder.AddAttribute(4, "class", "e-blazor-hidden");
+__builder.OpenComponent<CascadingValue<EjsPager>>(5);
+__builder.AddAttribute(6, "Value", this);
+__builder.AddAttribute(7, "ChildContent", ChildContent);
+__builder.CloseComponent();
 __builder.CloseElement();
         }
         #pragma warning restore BL0007

@@ -36,7 +36,7 @@ namespace Syncfusion.WELBETOR.Blazor.Grids
         [Parameter]
         [JsonProperty("click")]
         [DefaultValue((string)null)]
-        public object Click { get; set; }
+        public object Click { get { return GetEvent("click"); } set { SetEvent("click", value, null); } }
         private object _click {get; set;}
 
         /// <summary>
@@ -50,7 +50,7 @@ namespace Syncfusion.WELBETOR.Blazor.Grids
         [Parameter]
         [JsonProperty("created")]
         [DefaultValue((string)null)]
-        public object Created { get; set; }
+        public object Created { get { return GetEvent("created"); } set { SetEvent("created", value, null); } }
         private object _created {get; set;}
 
         /// <summary>
@@ -62,7 +62,7 @@ namespace Syncfusion.WELBETOR.Blazor.Grids
         [Parameter]
         [JsonProperty("dropDownChanged")]
         [DefaultValue((string)null)]
-        public object DropDownChanged { get; set; }
+        public object DropDownChanged { get { return GetEvent("dropDownChanged"); } set { SetEvent("dropDownChanged", value, null); } }
         private object _dropDownChanged {get; set;}
 
         /// <summary>

@@ -180,6 +180,19 @@ namespace Components.Tests
             grid.WaitForAssertion(() => Assert.Equal(new[] { "Al", "Bob" }, Cells(grid, 1)));
         }
 
+        [Fact]
+        public async System.Threading.Tasks.Task PagerEventsReachTheirHandlers()
+        {
+            List<string> seen = new List<string>();
+            RenderFragment events = Tag<PagerEvents>("Click", EventCallback.Factory.Create<object>(this, () => seen.Add("click")),
+                "Created", EventCallback.Factory.Create<object>(this, () => seen.Add("created")));
+            IRenderedComponent<EjsPager> pager = Render<EjsPager>(p => p.Add(g => g.ID, "pager1").Add(g => g.ChildContent, events));
+
+            Assert.Equal(new[] { "click", "created" }, ((string[])JSInterop.Invocations["ejsInterop.initialize"].Single().Arguments[3]).OrderBy(e => e));
+            await pager.InvokeAsync(() => pager.Instance.Trigger("click", "{\"currentPage\":2}"));
+            Assert.Equal(new[] { "click" }, seen);
+        }
+
         [Theory]
         [InlineData("pageSettings", true)]
         [InlineData("sortSettings.columns[0].field", true)]
