@@ -519,7 +519,6 @@ namespace Syncfusion.WELBETOR.Blazor
             {
                 _clientChanges[entry.Key] = entry.Value;
             }
-            const BindingFlags instance = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
             foreach (PropertyInfo property in GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
             {
                 JsonPropertyAttribute attribute = property.GetCustomAttribute<JsonPropertyAttribute>();
@@ -531,22 +530,25 @@ namespace Syncfusion.WELBETOR.Blazor
                 // A settings object from the script names only the members it changed: they go into the existing object.
                 if (properties[attribute.PropertyName] is JObject members && value != null && value.GetType().IsClass && !(value is System.Collections.IEnumerable))
                 {
+                    PropertyInfo[] named = value.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
+                        .Where(member => member.CanWrite && members.ContainsKey(JsonName(member) ?? string.Empty)).ToArray();
+                    // A list the script names replaces the old one instead of being added to.
+                    foreach (PropertyInfo list in named.Where(member => members[JsonName(member)] is JArray))
+                    {
+                        list.SetValue(value, null);
+                    }
                     JsonSerializer.Create(EJSInterop.ReadSettings).Populate(members.CreateReader(), value);
+                    foreach (PropertyInfo member in named)
+                    {
+                        SetPrivateCopy(value, JsonName(member), member.PropertyType, member.GetValue(value));
+                    }
                 }
                 else
                 {
                     value = ChangeType(properties[attribute.PropertyName], property.PropertyType, true);
                 }
                 property.SetValue(this, value);
-                for (Type type = GetType(); type != null; type = type.BaseType)
-                {
-                    PropertyInfo shadow = type.GetProperty("_" + attribute.PropertyName, instance | BindingFlags.DeclaredOnly);
-                    if (shadow != null && shadow.PropertyType == property.PropertyType && shadow.CanWrite)
-                    {
-                        shadow.SetValue(this, value);
-                        break;
-                    }
-                }
+                SetPrivateCopy(this, attribute.PropertyName, property.PropertyType, value);
                 object changed = GetType().GetProperty(property.Name + "Changed", BindingFlags.Public | BindingFlags.Instance)?.GetValue(this);
                 if (changed != null && HasHandler(changed))
                 {
@@ -556,6 +558,25 @@ namespace Syncfusion.WELBETOR.Blazor
             await OnClientChanged(properties);
             StateHasChanged();
             IsClientChanges = false;
+        }
+
+        private static string JsonName(PropertyInfo property)
+        {
+            return property.GetCustomAttribute<JsonPropertyAttribute>()?.PropertyName;
+        }
+
+        /// <summary>Sets the private copy (_ + JSON name) of a property, so the next parameter pass does not send the old value back.</summary>
+        private static void SetPrivateCopy(object target, string jsonName, Type propertyType, object value)
+        {
+            for (Type type = target.GetType(); type != null; type = type.BaseType)
+            {
+                PropertyInfo shadow = type.GetProperty("_" + jsonName, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (shadow != null && shadow.PropertyType == propertyType && shadow.CanWrite)
+                {
+                    shadow.SetValue(target, value);
+                    break;
+                }
+            }
         }
 
         /// <summary>Receives an error raised in the script.</summary>

@@ -181,6 +181,25 @@ namespace Components.Tests
         }
 
         [Fact]
+        public async System.Threading.Tasks.Task ClientSortAfterClientPagingShowsTheSamePageInTheNewOrderOnly()
+        {
+            RenderFragment settings = b =>
+            {
+                b.AddContent(0, Tag<GridPageSettings>("PageSize", 2));
+                b.AddContent(1, Tag<GridSortSettings>("ChildContent", Tag<GridSortColumns>("ChildContent",
+                    Tag<GridSortColumn>("Field", "Id", "Direction", SortDirection.Descending))));
+            };
+            IRenderedComponent<EjsGrid<GridOrder>> grid = RenderGrid(settings, paging: true, sorting: true);
+            grid.WaitForAssertion(() => Assert.Equal(new[] { "Eve", "Dan" }, Cells(grid, 1)));
+
+            await grid.InvokeAsync(() => grid.Instance.UpdateModel("{\"pageSettings\":{\"currentPage\":2}}"));
+            await grid.InvokeAsync(() => grid.Instance.UpdateModel("{\"sortSettings\":{\"columns\":[{\"field\":\"City\",\"direction\":\"Ascending\"}]}}"));
+
+            grid.WaitForAssertion(() => Assert.Equal(new[] { "Eve", "Bob" }, Cells(grid, 1)));
+            Assert.Equal(2, grid.Instance.PageSettings.CurrentPage);
+        }
+
+        [Fact]
         public async System.Threading.Tasks.Task PagerEventsReachTheirHandlers()
         {
             List<string> seen = new List<string>();
