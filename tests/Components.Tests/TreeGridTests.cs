@@ -163,6 +163,25 @@ namespace Components.Tests
             Assert.Equal("Plan,Budget,Scope,Build,Code,Review", Names(tree));
         }
 
+        [Theory]
+        [InlineData(false, "{\"sortSettings\":{\"columns\":[{\"field\":\"Duration\",\"direction\":\"Descending\"}]}}", "Build,Code,Review,Plan,Scope,Budget")]
+        [InlineData(true, "{\"filterSettings\":{\"columns\":[{\"field\":\"TaskName\",\"operator\":\"equal\",\"value\":\"Scope\"}]}}", "Plan,Scope")]
+        public async System.Threading.Tasks.Task ScriptSortOrFilterStaysWhenTheInnerGridRendersAgain(bool filter, string clientChange, string names)
+        {
+            RenderFragment settings = filter
+                ? Tag<TreeGridFilterSettings>("ChildContent", Tag<TreeGridFilterColumns>("ChildContent",
+                    Tag<TreeGridFilterColumn>("Field", "TaskName", "Operator", Syncfusion.WELBETOR.Blazor.Operator.Equal, "Value", "Review")))
+                : Tag<TreeGridSortSettings>("ChildContent", Tag<TreeGridSortColumns>("ChildContent",
+                    Tag<TreeGridSortColumn>("Field", "Duration", "Direction", Syncfusion.WELBETOR.Blazor.Grids.SortDirection.Ascending)));
+            IRenderedComponent<EjsTreeGrid<TreeTask>> tree = RenderTreeGrid(settings, sorting: !filter, filtering: filter);
+            IRenderedComponent<EjsGrid<object>> inner = tree.FindComponent<EjsGrid<object>>();
+
+            await inner.InvokeAsync(() => inner.Instance.UpdateModel(clientChange));
+            await inner.InvokeAsync(() => inner.Instance.Trigger("actionComplete", "{}"));
+
+            tree.WaitForAssertion(() => Assert.Equal(names, Names(tree)));
+        }
+
         [Fact]
         public void PagingPagesRootsWithTheirChildren()
         {

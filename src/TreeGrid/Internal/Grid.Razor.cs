@@ -232,6 +232,9 @@ namespace Syncfusion.WELBETOR.Blazor.TreeGrid.Internal
         /// </summary>
         protected void ClientModelUpdate(object properties)
         {
+            // The columns the script sorted or filtered by are handed on at the next render, not the first ones.
+            sortColumns = (GridParent as EjsGrid<object>)?.SortSettings?.Columns;
+            filterColumns = GridParent.FilterSettings?.Columns;
             // The grid only changes its query while a filter or search is active.
             if (GridParent.FilterSettings?.Columns?.Count > 0 || (GridParent.SearchSettings.Key != null && GridParent.SearchSettings.Key != ""))
             {
