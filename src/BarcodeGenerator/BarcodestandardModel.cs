@@ -41,10 +41,10 @@ namespace Syncfusion.WELBETOR.Blazor.BarcodeGenerator
         [CascadingParameter]
         internal EjsDataMatrixGenerator dataMatrixParent { get; set; }
         /// <summary>
-        /// Starts empty and is never assigned in this class, so with no tag index and a parent
-        /// namespace starting with "ejs" or empty, GetJSNamespace returns an empty string.
+        /// Holds the child name "margin" and is never reassigned in this class, so with no tag index
+        /// and a parent namespace starting with "ejs" or empty, GetJSNamespace returns "margin".
         /// </summary>
-        private string _jsNamespace { get; set; } = string.Empty;
+        private string _jsNamespace { get; set; } = "margin";
         /// <summary>
         /// Stays -1 in this class, so the indexed form of the namespace is never produced here.
         /// </summary>
