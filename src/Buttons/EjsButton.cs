@@ -187,9 +187,16 @@ namespace Syncfusion.WELBETOR.Blazor.Buttons
         {
             if (!string.IsNullOrEmpty(Content))
             {
-                // Content is cast to MarkupString, so it is inserted as raw HTML. Tags in it
-                // render as elements instead of showing as text.
-                builder.AddContent(sequence, (MarkupString)Content);
+                // Unless EnableHtmlSanitizer is set, Content is cast to MarkupString, so it is
+                // inserted as raw HTML. With EnableHtmlSanitizer set it is rendered as plain text.
+                if (EnableHtmlSanitizer)
+                {
+                    builder.AddContent(sequence, Content);
+                }
+                else
+                {
+                    builder.AddContent(sequence, (MarkupString)Content);
+                }
             }
             if (ChildContent != null)
             {
@@ -211,9 +218,17 @@ namespace Syncfusion.WELBETOR.Blazor.Buttons
         protected override async Task OnParametersSetAsync()
         {
             await OnHybridParametersSet();
+            if (!Disabled)
+            {
+                _attributes.Remove("disabled");
+            }
+            else if (!_attributes.ContainsKey("disabled"))
+            {
+                _attributes.Add("disabled", true);
+            }
             // Only buttons whose class list already marks them as dropdown or split buttons
             // rebuild their classes and attributes on every parameter pass. Plain buttons compute
-            // them once, in OnInitializedAsync.
+            // them once, in OnInitializedAsync, except the disabled attribute updated above.
             if (_baseCss.IndexOf("e-dropdown-btn") > -1 || _baseCss.IndexOf("e-split-btn") > -1)
             {
                 OnPropertyBinding();
