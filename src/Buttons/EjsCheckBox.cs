@@ -799,6 +799,7 @@ namespace Syncfusion.WELBETOR.Blazor.Buttons
         private string _frameClass = "e-icons e-frame";
         private string _rootClass;
         private string _wrapper = "e-checkbox-wrapper e-wrapper";
+        private string _wrapperAdded = "";
         private string _root = "e-control e-checkbox e-lib";
         private string _rtl = "e-rtl";
         /// <summary>
@@ -862,12 +863,17 @@ namespace Syncfusion.WELBETOR.Blazor.Buttons
         /// <summary>
         /// Rebuilds the render-time attribute sets from the current parameters. It runs on init and
         /// again whenever a parameter changes, so each step must be repeatable. _inputAttributes is
-        /// recreated each time, but _wrapper is a field that is only appended to or trimmed by
-        /// Replace.
+        /// recreated each time, and the classes the last run appended to _wrapper are taken off
+        /// before they are appended again.
         /// </summary>
         private void propertyInitialized()
         {
             _inputAttributes = new Dictionary<string, Object>();
+            if (_wrapperAdded != "")
+            {
+                _wrapper = _wrapper.Replace(_wrapperAdded, "");
+            }
+            int wrapperBase = _wrapper.Length;
             // _rootClass is already set in OnInitializedAsync; this fallback covers calls where it
             // is still null.
             _rootClass = _rootClass != null ? _rootClass : _root;
@@ -897,8 +903,6 @@ namespace Syncfusion.WELBETOR.Blazor.Buttons
                     }
                     else if (attribute.Key == "class")
                     {
-                        // This appends on every call, so a user class reaches the wrapper again
-                        // each time parameters change.
                         _wrapper = _wrapper + " " + _htmlAttributes["class"].ToString();
                     }
                     else
@@ -924,15 +928,12 @@ namespace Syncfusion.WELBETOR.Blazor.Buttons
             if (Disabled == true)
             {
                 _wrapper = _wrapper + " " + _disabledClass;
-                // The dictionary is recreated above on each run, so Add cannot collide with an
-                // earlier "disabled" entry, unless HtmlAttributes itself supplied one, in which
-                // case Add throws ArgumentException.
-                _inputAttributes.Add("disabled", Disabled);
+                // The dictionary is recreated above on each run; a "disabled" entry from
+                // HtmlAttributes is overwritten.
+                _inputAttributes["disabled"] = Disabled;
             }
             else
             {
-                // Replace leaves the separating space behind, so repeated toggling accumulates
-                // extra spaces in the class string. Browsers ignore them.
                 _wrapper = _wrapper.Replace(_disabledClass, "");
                 if (_inputAttributes.ContainsKey("disabled"))
                 {
@@ -953,15 +954,16 @@ namespace Syncfusion.WELBETOR.Blazor.Buttons
             {
                 _wrapper = _wrapper + " " + CssClass;
             }
+            _wrapperAdded = _wrapper.Substring(wrapperBase);
             if (!string.IsNullOrEmpty(Name))
             {
-                // Name and Value only reach the input when non-empty. An HtmlAttributes entry with
-                // the same key makes Add throw ArgumentException.
-                _inputAttributes.Add("name", Name);
+                // Name and Value only reach the input when non-empty. They overwrite an
+                // HtmlAttributes entry with the same key.
+                _inputAttributes["name"] = Name;
             }
             if (!string.IsNullOrEmpty(Value))
             {
-                _inputAttributes.Add("value", Value);
+                _inputAttributes["value"] = Value;
             }
             // On the first call rippleElement has not been captured yet, because rendering has not
             // happened, so the default ElementReference is what gets passed.
