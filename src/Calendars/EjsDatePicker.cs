@@ -943,9 +943,8 @@ namespace Syncfusion.WELBETOR.Blazor.Calendars
                 this.wrapperClass = this.wrapperClass + " " + this.CssClass;
                 this.popupWrapperClass = this.popupWrapperClass + " " + this.CssClass;
             }
-            // readonly is only set when AllowEdit is also false. A read-only picker that allows
-            // editing keeps its input editable.
-            if (this.Readonly && !(this.AllowEdit)) {
+            // readonly is set whenever Readonly is true, regardless of AllowEdit.
+            if (this.Readonly) {
                 inputAttr.Add("readonly", this.Readonly);
             } else {
                 inputAttr.Remove("readonly");
@@ -976,9 +975,9 @@ namespace Syncfusion.WELBETOR.Blazor.Calendars
                 {
                     if (wrapperAttributes.IndexOf(pair.Key) < 0)
                     {
-                        // Duplicate keys throw, including keys the component already added, such
-                        // as class-less "tabindex" or "aria-disabled".
-                        inputAttr.Add(pair.Key, pair.Value);
+                        // Keys the component already added, such as class-less "tabindex" or
+                        // "aria-disabled", are overwritten by the given value.
+                        inputAttr[pair.Key] = pair.Value;
                     }
                     else if (pair.Key == "class") { this.wrapperClass = this.wrapperClass + " " + (pair.Value?.ToString()); }
                     else if (pair.Key == "style")
