@@ -1000,9 +1000,9 @@ namespace Syncfusion.WELBETOR.Blazor.Calendars.Internal
                     {
                         if (Parent.CalendarMode == CalendarType.Gregorian)
                         {
-                            // Only the year is taken from the clicked decade cell. The month and
-                            // day stay, so 29 February fails in a non-leap year.
-                            currentDate = new DateTime(dateVal.Year, currentDate.Month, currentDate.Day);
+                            // Only the year is taken from the clicked decade cell. The month stays
+                            // and the day is capped at that month's length in the new year.
+                            currentDate = new DateTime(dateVal.Year, currentDate.Month, Math.Min(currentDate.Day, DateTime.DaysInMonth(dateVal.Year, currentDate.Month)));
                         }
                         Animate(jsRuntime, tableBodyEle, animate);
                         isNavigation = true;
@@ -1014,8 +1014,9 @@ namespace Syncfusion.WELBETOR.Blazor.Calendars.Internal
 
         private void setDateDecade(DateTime date, int year)
         {
-            // Keeps the month and day of date and replaces only the year.
-            date = new DateTime(year, date.Month, date.Day);
+            // Keeps the month of date and replaces the year; the day is capped at that month's
+            // length in the new year, so 29 February becomes 28 February.
+            date = new DateTime(year, date.Month, Math.Min(date.Day, DateTime.DaysInMonth(year, date.Month)));
             Parent.updateCalendarProperty("value", GenericConvertion<TValue>.GenericValue(date));
         }
 
@@ -1048,7 +1049,7 @@ namespace Syncfusion.WELBETOR.Blazor.Calendars.Internal
                 {
                     valueColl.Add(date);
                     Parent.updateCalendarProperty("values", valueColl.ToArray());
-                    Parent.updateCalendarProperty("value", GenericConvertion<TValue>.GenericValue(values[values.Length - 1]));
+                    Parent.updateCalendarProperty("value", GenericConvertion<TValue>.GenericValue(date));
                 }
                 else
                 {
@@ -1373,10 +1374,9 @@ namespace Syncfusion.WELBETOR.Blazor.Calendars.Internal
                 case 2:
                     addYears(currentDate, number);
                     headerTitle = startHeadYr(currentDate) + " - " + endHeadYr(currentDate);
-                    // The check is made on the date before the move, not the new one, so a step
-                    // can still leave Min..Max; the undo runs only when the old date was already
-                    // out of range.
-                    if (isMonthYearRange(current))
+                    // The check is made on the year after the move; the undo runs when the new
+                    // year is out of range.
+                    if (currentDate.Year >= min.Year && currentDate.Year <= max.Year)
                     {
                         isNavigation = true;
                         StateHasChanged();
@@ -1389,7 +1389,7 @@ namespace Syncfusion.WELBETOR.Blazor.Calendars.Internal
                 case 1:
                     addMonths(currentDate, number);
                     titleUpdate(currentDate, this.currentView());
-                    if (isMonthYearRange(current))
+                    if (isMonthYearRange(currentDate))
                     {
                         isNavigation = true;
                         StateHasChanged();
@@ -1401,7 +1401,7 @@ namespace Syncfusion.WELBETOR.Blazor.Calendars.Internal
                     break;
                 default:
                     currentDate = current.AddDays(number);
-                    if (isMinMaxRange(current))
+                    if (isMinMaxRange(currentDate))
                     {
                         switchView(getViewNumber(CalendarView.Month.ToString()), MultiSelection);
                     }
@@ -1415,9 +1415,8 @@ namespace Syncfusion.WELBETOR.Blazor.Calendars.Internal
 
         private bool isMonthYearRange(DateTime date)
         {
-            // Month and year are compared one at a time, not as a pair. With Min in November 2023,
-            // March 2024 fails the month test and counts as outside.
-            return (date.Month >= Parent.Min.Month && date.Year >= Parent.Min.Year && date.Month <= Parent.Max.Month && date.Year <= Parent.Max.Year);
+            // Month and year are compared as a pair, so with Min in November 2023, March 2024 is inside.
+            return date.Year * 12 + date.Month >= Parent.Min.Year * 12 + Parent.Min.Month && date.Year * 12 + date.Month <= Parent.Max.Year * 12 + Parent.Max.Month;
         }
 
         /// <summary>
