@@ -38,10 +38,10 @@ namespace Syncfusion.WELBETOR.Blazor
         public string Minimum { get; set; }
 
         /// <summary>
-        /// Holds this component's own name in the settings tree; it starts empty and nothing shown
-        /// here changes it.
+        /// Holds this component's own name in the settings tree; it starts as "range" and nothing
+        /// shown here changes it.
         /// </summary>
-        private string _jsNamespace { get; set; } = string.Empty;
+        private string _jsNamespace { get; set; } = "range";
 
         /// <summary>
         /// A value of -1 means this is not an item of a collection, so the bracket form is never
