@@ -26,7 +26,7 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
         internal EjsAccumulationChart BaseParent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         
         private string JSNamespace = "annotations";
 
