@@ -70,7 +70,7 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
             // An empty parent path, or an unindexed "ejs" one, leaves the own name unprefixed.
             return _jsNamespace;
         }
-        private string _jsNamespace { get; set; } = string.Empty;
+        private string _jsNamespace { get; set; } = "lineStyle";
         /// <summary>
         /// -1 means the component is not an indexed list item.
         /// </summary>
@@ -88,6 +88,7 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
             await base.OnInitializedAsync();
             // The chart root is taken from the cascading EjsChart, not from the immediate parent.
             mainParent = baseParent;
+            jsProperty = GetJSNamespace();
             // Initial parameter values become the baseline for the first parameter set.
             _color = Color;
             _dashArray = DashArray;
