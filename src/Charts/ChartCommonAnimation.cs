@@ -81,6 +81,8 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
         ///<inheritdoc/>
         protected override async Task OnInitializedAsync()
         {
+            _jsNamespace = "animation";
+            jsProperty = GetJSNamespace();
             await base.OnInitializedAsync();
             mainParent = baseParent;
             // These copies are the baseline that the first parameter set compares Delay, Duration
