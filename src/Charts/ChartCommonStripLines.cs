@@ -352,7 +352,7 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
         /// These fields sit after the methods but behave like their counterparts in the sibling
         /// components.
         /// </summary>
-        private string _jsNamespace { get; set; } = string.Empty;
+        private string _jsNamespace { get; set; } = "stripLines";
 
         /// <summary>
         /// The default of -1 means no index, so the dotted or bare namespace is used.
