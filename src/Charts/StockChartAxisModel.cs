@@ -212,6 +212,7 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
         /// </summary>
         [DefaultValue(Syncfusion.WELBETOR.Blazor.Charts.ValueType.Double)]
         [JsonProperty("valueType")]
+        [JsonConverter(typeof(StringEnumConverter))]
         public ValueType ValueType { get; set; }
 
         /// <summary>
