@@ -45,7 +45,12 @@ namespace Syncfusion.WELBETOR.Blazor.Data
 
 		public override bool Equals(object obj)
 		{
-			return true;
+			if (!(obj is SortDescription))
+			{
+				return false;
+			}
+			SortDescription other = (SortDescription)obj;
+			return propertyName == other.propertyName && direction == other.direction;
 		}
 
 		public override int GetHashCode()
@@ -55,12 +60,12 @@ namespace Syncfusion.WELBETOR.Blazor.Data
 
 		public static bool operator !=(SortDescription sd1, SortDescription sd2)
 		{
-			return false;
+			return !sd1.Equals(sd2);
 		}
 
 		public static bool operator ==(SortDescription sd1, SortDescription sd2)
 		{
-			return false;
+			return sd1.Equals(sd2);
 		}
 	}
 }
