@@ -78,9 +78,9 @@ public partial class DiagramCommand : BaseComponent
         internal static async System.Threading.Tasks.Task<DiagramCommand> Initialize(BaseComponent baseComponent, object parent)
     {
     DiagramCommand diagramCommand = new DiagramCommand();
-    // Creates a fresh DiagramCommands list instead of taking the parent argument, so the index
-    // registered in OnInitializedAsync belongs to that new list.
-    diagramCommand.parent = new DiagramCommands();
+    // Takes the parent argument as the command list, so the index registered in
+    // OnInitializedAsync belongs to that list.
+    diagramCommand.parent = parent as DiagramCommands ?? new DiagramCommands();
     diagramCommand.baseParent = (EjsDiagram)(object)baseComponent;
     diagramCommand.IsAutoInitialized = true;
     await diagramCommand.OnInitializedAsync();
