@@ -405,6 +405,7 @@ namespace Syncfusion.WELBETOR.Blazor.Diagrams
         /// Shared and static, so all instances draw ids from one generator.
         /// </summary>
         static Random random = new Random();
+        static readonly object randomLock = new object();
         /// <summary>
         /// RandomString
         /// </summary>
@@ -413,8 +414,11 @@ namespace Syncfusion.WELBETOR.Blazor.Diagrams
             // Each character is picked independently from this set, so ids can repeat across
             // items.
             const string chars = "0123456789ABCDEFGHIJKLMNOPQRSTUVWXTZabcdefghiklmnopqrstuvwxyz";
-            return new string(Enumerable.Repeat(chars, length)
-              .Select(s => s[random.Next(s.Length)]).ToArray());
+            lock (randomLock)
+            {
+                return new string(Enumerable.Repeat(chars, length)
+                  .Select(s => s[random.Next(s.Length)]).ToArray());
+            }
         }
     }
 }
