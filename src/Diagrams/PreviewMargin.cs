@@ -93,7 +93,7 @@ namespace Syncfusion.WELBETOR.Blazor.Diagrams
         /// This property indicates the namespace of the component.
         /// This will hold the name of the component.
         /// </summary>
-        private string _jsNamespace { get; set; } = string.Empty;
+        private string _jsNamespace { get; set; } = "previewMargin";
 
         /// <summary>
         /// This property indicates the index of the collection tag.
