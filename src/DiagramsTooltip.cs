@@ -32,12 +32,12 @@ namespace Syncfusion.WELBETOR.Blazor
         internal object parent { get; set; }
         [CascadingParameter()]
         internal Syncfusion.WELBETOR.Blazor.Diagrams.EjsDiagram baseParent { get; set; }
-        private string _jsNamespace { get;  set; } = string.Empty;
+        private string _jsNamespace { get;  set; } = "tooltip";
         /// <summary>
         /// Minus one means no index; only values of zero or more produce the bracketed path form.
         /// </summary>
         private int _ejsTagIndex { get;  set; } = -1;
-        protected override string jsProperty { get; set; } = string.Empty;
+        protected override string jsProperty { get; set; } = "tooltip";
         /// <summary>
         /// Defines the animation effect of the tooltip.
         /// </summary>
