@@ -37,15 +37,15 @@ namespace Syncfusion.WELBETOR.Blazor.DocumentEditor
         /// </summary>
         public async Task<int> GetHeight()
         {
-            // Read as an int; the result only has meaning while an image is selected.
-            return await this.DocumentEditorComponent.InvokeGet<int>("selection,imageFormat", "height");
+            // Read as a double and rounded to an int; the result only has meaning while an image is selected.
+            return (int)Math.Round(await this.DocumentEditorComponent.InvokeGet<double>("selection,imageFormat", "height"));
         }
         /// <summary>
         /// Gets the width of the selected image.
         /// </summary>
         public async Task<int> GetWidth()
         {
-            return await this.DocumentEditorComponent.InvokeGet<int>("selection,imageFormat", "width");
+            return (int)Math.Round(await this.DocumentEditorComponent.InvokeGet<double>("selection,imageFormat", "width"));
         }
     }
 }
