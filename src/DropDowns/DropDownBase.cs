@@ -356,6 +356,7 @@ namespace Syncfusion.WELBETOR.Blazor.DropDowns
                 {
                     l10nUpdate(false);
                 }
+                HideSpinner();
                 CurrentViewData = Enumerable.Empty<T>();
                 renderItem(CurrentViewData, null);
             }
