@@ -866,10 +866,10 @@ protected string _cssClass { get; set; }
                     }
                 }
                 // Reads the runtime type to detect an ObservableCollection<T> of any element type.
-                var type = value.GetType();
+                var type = value?.GetType();
                 // IsObservableTriggered limits this extra push to the first time an
                 // ObservableCollection is seen.
-                if (type.IsGenericType && type.GetGenericTypeDefinition().Equals(typeof(System.Collections.ObjectModel.ObservableCollection<>))  && !IsObservableTriggered)
+                if (type != null && type.IsGenericType && type.GetGenericTypeDefinition().Equals(typeof(System.Collections.ObjectModel.ObservableCollection<>))  && !IsObservableTriggered)
                 {
                     IsObservableTriggered = true;
                     // Sends the adaptor once for an observable collection, even when the
@@ -1477,9 +1477,8 @@ protected object _value;
                 return _value;
              }
             set {
-                // Object comparison is by reference. The same boxed value assigned again is
-                // skipped, but an equal value in a new box is treated as a change.
-                if (this._value != value)
+                // Compared by value, so an equal value in a new box is not treated as a change.
+                if (!object.Equals(this._value, value))
                 {
                 this._value = value;
                 // The order matters. The browser is updated first, then two-way binding is
@@ -1489,10 +1488,10 @@ protected object _value;
                 this.ValueChanged.InvokeAsync(value);
                 // EditContext is only present inside a form. Outside one, no validation
                 // notification is sent.
-                if (EditContext != null)
+                if (EditContext != null && ValueExpression != null)
                   {
-                   // ValueExpression must be set, as it is with @bind-Value in a form.
-                   // FieldIdentifier.Create needs the expression to identify the field.
+                   // ValueExpression is set with @bind-Value in a form; without it no field is
+                   // identified and no notification is sent.
                    EditContext.NotifyFieldChanged(Microsoft.AspNetCore.Components.Forms.FieldIdentifier.Create(ValueExpression));
                   }
                 }
