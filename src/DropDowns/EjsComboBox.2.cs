@@ -287,8 +287,8 @@ namespace Syncfusion.WELBETOR.Blazor.DropDowns
                     // An ObservableCollection is pushed once more, the first time it is seen.
                     // IsObservableTriggered then stays true, so later assignments skip this extra
                     // push.
-                    Type type = value.GetType();
-                    if (type.IsGenericType && (type.GetGenericTypeDefinition().Equals(typeof(ObservableCollection<>))).Equals(true) && IsObservableTriggered == false)
+                    Type type = value?.GetType();
+                    if (type != null && type.IsGenericType && (type.GetGenericTypeDefinition().Equals(typeof(ObservableCollection<>))).Equals(true) && IsObservableTriggered == false)
                     {
                         IsObservableTriggered = true;
                         UpdateBindableProperties("dataSource", data);
@@ -744,9 +744,9 @@ namespace Syncfusion.WELBETOR.Blazor.DropDowns
             get { return _value; }
             set 
             {                 
-            // Compared by reference for boxed values, so assigning the number 5 twice as two
-            // separate boxes counts as a change.
-            if (_value != value)
+            // Compared by value, so assigning the number 5 twice as two separate boxes does not
+            // count as a change.
+            if (!object.Equals(_value, value))
             {
                 // The steps run in this order: store the value, sync it to the client, raise
                 // ValueChanged for two-way binding, then tell the EditContext so form validation
@@ -756,7 +756,7 @@ namespace Syncfusion.WELBETOR.Blazor.DropDowns
                 ValueChanged.InvokeAsync(value);
                 // Validation is notified only inside an EditForm. The field is identified from
                 // ValueExpression, which the binding supplies alongside ValueChanged.
-                if (EditContext != null)
+                if (EditContext != null && ValueExpression != null)
                 {
                     FieldIdentifier field = FieldIdentifier.Create(ValueExpression);
                     EditContext.NotifyFieldChanged(in field);
