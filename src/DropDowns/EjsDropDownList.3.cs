@@ -1504,11 +1504,11 @@ namespace Syncfusion.WELBETOR.Blazor.DropDowns
 							DataContainer[propName] = value;
 						}
 					}
-					var type = value.GetType();
+					var type = value?.GetType();
 					// An ObservableCollection is pushed once more, regardless of the comparison
 					// above. IsObservableTriggered limits this to the first such assignment that
 					// finds the flag unset.
-					if(type.IsGenericType && type.GetGenericTypeDefinition().Equals(typeof(System.Collections.ObjectModel.ObservableCollection<>)) && !IsObservableTriggered)
+					if(type != null && type.IsGenericType && type.GetGenericTypeDefinition().Equals(typeof(System.Collections.ObjectModel.ObservableCollection<>)) && !IsObservableTriggered)
 					{
 						// The flag is set before the update, so a re-entrant set during the update
 						// does not push again.
@@ -1967,10 +1967,9 @@ namespace Syncfusion.WELBETOR.Blazor.DropDowns
 		{
 			get { return  _value;}
 			set {
-				// `!=` on two object operands compares references. A newly boxed number equal to
-				// the current one, such as 5 set again after 5, therefore counts as a change and
-				// fires everything below.
-				if( _value != value) { 
+				// Compared by value, so a newly boxed number equal to the current one, such as 5
+				// set again after 5, does not count as a change.
+				if(!object.Equals(_value, value)) { 
 					_value = value;
 					// The browser is updated before listeners are told, so a ValueChanged handler
 					// that reads the widget state sees the new value.
@@ -1982,7 +1981,7 @@ namespace Syncfusion.WELBETOR.Blazor.DropDowns
 					// Form validation is notified only when the component sits inside an
 					// EditContext. The field is identified through ValueExpression, which comes
 					// from the binding.
-					if(this.EditContext != null)
+					if(this.EditContext != null && ValueExpression != null)
 					{
 						this.EditContext.NotifyFieldChanged(FieldIdentifier.Create(ValueExpression));
 					}
