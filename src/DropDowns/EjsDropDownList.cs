@@ -868,7 +868,7 @@ namespace Syncfusion.WELBETOR.Blazor.DropDowns
             builder.AddMultipleAttributes(7, hiddenAttr);
             builder.AddAttribute(8, "tabindex", "-1");
             builder.AddAttribute(9, "class", "e-ddl-hidden");
-            builder.AddAttribute(10, "name", ID);
+            if (!hiddenAttr.ContainsKey("name")) { builder.AddAttribute(10, "name", ID); }
             builder.AddAttribute(11, "id", ID + "_hidden");
             if (isHiddenValue)
             {
@@ -979,7 +979,7 @@ namespace Syncfusion.WELBETOR.Blazor.DropDowns
             builder.AddAttribute(3, "style", "visibility: hidden;position: absolute;top: -9999px;");
             builder.OpenElement(4, "div");
             builder.AddAttribute(5, "class", ddlClass + " " + popupWrapperClass);
-            builder.AddAttribute(6, "id", ID + "_hidden");
+            builder.AddAttribute(6, "id", ID + "_popup");
             builder.AddAttribute(7, "style", "visibility:hidden; width:0px; height: 0px;");
             builder.AddElementReferenceCapture(8, element => PopupElement = element);
             builder.OpenComponent<CascadingValue<EjsDropDownList<TValue, TItem>>>(9);
@@ -1258,9 +1258,9 @@ namespace Syncfusion.WELBETOR.Blazor.DropDowns
                 // object>. Any other type throws InvalidCastException here.
                 foreach (KeyValuePair<string, object> attribute in (Dictionary<string, object>)this.HtmlAttributes)
                 {
-                    // Keys other than title, style and class go straight onto the input element.
-                    // Adding the same key twice throws.
-                    if (wrapperAttributes.IndexOf(attribute.Key) < 0)
+                    // Keys other than title, style, class, disabled, readonly, name, required and
+                    // data keys go straight onto the input element. Adding the same key twice throws.
+                    if (wrapperAttributes.IndexOf(attribute.Key) < 0 && attribute.Key != "disabled" && attribute.Key != "readonly" && attribute.Key != "name" && attribute.Key != "required" && attribute.Key.IndexOf("data") != 0)
                     {
                         inputAttr.Add(attribute.Key, attribute.Value);
                     }
@@ -1346,9 +1346,9 @@ namespace Syncfusion.WELBETOR.Blazor.DropDowns
                 itemData = getDataByValue(Value);
             }
             if (Text != null && Value == null) { itemData = getDataByText(Text); }
-            // Index is used as a position in ListData. An empty list gives no item, but an index
-            // at or beyond the count makes ElementAt throw.
-            if (Index != null && Text == null && Value == null) { itemData = ListData.Count() <= 0 ? default(TItem) : ListData.ElementAt(Index.Value); }
+            // Index is used as a position in ListData. An empty list or an index outside the
+            // list gives no item.
+            if (Index != null && Text == null && Value == null) { itemData = ListData.Count() <= 0 ? default(TItem) : ListData.ElementAtOrDefault(Index.Value); }
             // The result is -1 when the item is not present in CurrentViewData.
             activeIndex = this.getDataByIndex(itemData);
             this.setValue();
