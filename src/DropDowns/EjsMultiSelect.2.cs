@@ -242,13 +242,12 @@ namespace Syncfusion.WELBETOR.Blazor.DropDowns
                             DataContainer[key] = value;
                         }              
                     }
-                    // value is dereferenced here with no null test, so the registered path expects
-                    // a non-null source.
-                    Type valueType = value.GetType();
+                    // A null source has no type, so the ObservableCollection test below is skipped.
+                    Type valueType = value?.GetType();
                     // An ObservableCollection forces one extra push the first time it is seen,
                     // even when CompareValues found no change. IsObservableTriggered keeps this to
                     // a single push for the life of the component.
-                    if(valueType.IsGenericType && valueType.GetGenericTypeDefinition().Equals(typeof(ObservableCollection<>)) && !this.IsObservableTriggered)
+                    if(valueType != null && valueType.IsGenericType && valueType.GetGenericTypeDefinition().Equals(typeof(ObservableCollection<>)) && !this.IsObservableTriggered)
                     {
                         this.IsObservableTriggered = true;
                         this.UpdateBindableProperties("dataSource", dataMgr);
@@ -1727,7 +1726,7 @@ namespace Syncfusion.WELBETOR.Blazor.DropDowns
                     this.ValueChanged.InvokeAsync(value);
                     // Form validation is notified only inside an EditForm. FieldIdentifier.Create
                     // needs ValueExpression, which Blazor supplies with @bind-Value.
-                    if (this.EditContext != null)
+                    if (this.EditContext != null && this.ValueExpression != null)
                     {
                         // This runs after the field and JS have been updated, so validators see
                         // the new value.
