@@ -147,9 +147,9 @@ namespace Syncfusion.WELBETOR.Blazor.DropDowns.Internal
             {
                 await render();
             }
-            // Adds the no-data class once for an empty list; the Contains check stops it repeating
-            // on each parameter set.
-            if (Parent.ListData == null || (Parent.ListData != null && Enumerable.Count(Parent.ListData) == 0 && Parent.baseRoot != null && !Parent.baseRoot.Contains(noData)))
+            // Adds the no-data class once for a null or empty list; the Contains check stops it
+            // repeating on each parameter set.
+            if ((Parent.ListData == null || Enumerable.Count(Parent.ListData) == 0) && (Parent.baseRoot == null || !Parent.baseRoot.Contains(noData)))
             {
                 Parent.baseRoot += " " + noData;
             }
@@ -182,11 +182,15 @@ namespace Syncfusion.WELBETOR.Blazor.DropDowns.Internal
             {
                 Parent.baseRoot += " " + grouping;
             }
-            // A null list always gets the no-data class; an empty one only when it is not already
-            // present.
-            if (Parent.ListData == null || (Parent.ListData != null && Enumerable.Count(Parent.ListData) == 0 && !Parent.baseRoot.Contains(noData)))
+            // A null or empty list gets the no-data class when it is not already present; a
+            // populated list has it removed.
+            if ((Parent.ListData == null || Enumerable.Count(Parent.ListData) == 0) && !Parent.baseRoot.Contains(noData))
             {
                 Parent.baseRoot += " " + noData;
+            }
+            else if (Parent.ListData != null && Enumerable.Count(Parent.ListData) > 0 && Parent.baseRoot.Contains(noData))
+            {
+                Parent.baseRoot = Parent.baseRoot.Replace(" " + noData, "");
             }
             Parent.setFields();
             // Runs last, so the right-to-left class follows the classes set above.
