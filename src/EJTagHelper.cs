@@ -146,6 +146,8 @@ namespace Syncfusion.WELBETOR.Blazor
                 {
                     string key = Convert.ToString(param.Key);
                     string value = Convert.ToString(param.Value);
+                    if (htmlAttrString.Length > 0)
+                        htmlAttrString.Append(" ");
                     htmlAttrString.Append(key + "=\"" + value + "\"");
                 }
             }
