@@ -1608,9 +1608,8 @@ namespace Syncfusion.WELBETOR.Blazor.Gantt
         ///<returns>void</returns>
         public void ShowColumn(System.Object keys,  System.String showBy = null)
         {      
-			// The method name is passed as "ShowColumn" with a capital S, unlike the camel-case
-			// names used by the other calls.
-			this.InvokeMethod("ShowColumn", new System.Object[]{keys,showBy});        
+			// The method name is passed in camel case, like the names used by the other calls.
+			this.InvokeMethod("showColumn", new System.Object[]{keys,showBy});        
         }
           
 		///<summary>Sets predecessors for a particular Gantt's task.</summary>
