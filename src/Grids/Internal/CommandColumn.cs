@@ -63,10 +63,10 @@ namespace Syncfusion.WELBETOR.Blazor.Grids.Internal
                     // HtmlAttributes, so those three set explicitly here win over any same-named
                     // entry.
                     builder.AddMultipleAttributes(13, this.SetButtonOptions(item));
-                    builder.AddAttribute(14, "IconCss", item.ButtonOption.IconCss);
+                    builder.AddAttribute(14, "IconCss", item.ButtonOption?.IconCss);
                     // For example, a Delete command with CssClass "x" gets "x e-edit-delete
                     // e-Deletebutton".
-                    builder.AddAttribute(15, "CssClass", $"{item.ButtonOption.CssClass} e-edit-delete e-{item.Type}button");
+                    builder.AddAttribute(15, "CssClass", $"{item.ButtonOption?.CssClass} e-edit-delete e-{item.Type}button");
                     builder.AddAttribute(16, "HtmlAttributes", this.CmdAttributes);
                     builder.CloseComponent();
                     builder.AddMarkupContent(17, "\r\n");
