@@ -146,9 +146,10 @@ namespace Syncfusion.WELBETOR.Blazor.Grids.Internal
             }
             else if (this.Data == null)
             {
-                // Null data empties the rows but leaves the cached data reference, so giving back
-                // the same collection afterwards is not seen as a change.
+                // Null data empties the rows and clears the cached data reference, so giving back
+                // the same collection afterwards rebuilds the rows.
                 this.Rows = new List<Row<object>>();
+                this._data = null;
             }
         }
     }
