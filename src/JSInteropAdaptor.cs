@@ -39,7 +39,7 @@ namespace Syncfusion.WELBETOR.Blazor
         // Clear memory object
         public void Dispose()
         {
-            _dotnetRef.Dispose();
+            _dotnetRef?.Dispose();
         }
     }
 }
