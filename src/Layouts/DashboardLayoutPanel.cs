@@ -337,7 +337,11 @@ protected async Task OnHybridAfterRender(bool firstRender)
         {
             // Validation runs before the sync so that the corrected SizeX, SizeY and Col values
             // are the ones compared and sent.
+            int prevCol = this._col, prevSizeX = this._sizeX, prevSizeY = this._sizeY;
             ValidateSize(this);
+            this._col = prevCol;
+            this._sizeX = prevSizeX;
+            this._sizeY = prevSizeY;
             await OnHybridParametersSet();
         }
         protected override async Task OnAfterRenderAsync(bool firstRender)
