@@ -447,6 +447,10 @@ if (AddPanelModels[panel].Content != null){
             isAddPanelCalled = true;
             // This call inserts at the end, so Panels.Last() in OnAfterRenderAsync is the panel
             // that was just added.
+            if (Panels == null)
+            {
+                Panels = _panels = new List<DashboardLayoutPanel>();
+            }
             Panels.Insert(Panels.Count(), panel);
             StateHasChanged();
         }
