@@ -70,7 +70,7 @@ namespace Syncfusion.WELBETOR.Blazor.LinearGauge
                 return _jsNamespace;
             }    
         }
-        private string _jsNamespace { get; set; } = string.Empty;
+        private string _jsNamespace { get; set; } = "border";
         /// <summary>
         /// The value -1 means "no index", which keeps the indexed branch of GetJSNamespace from
         /// being taken.
@@ -82,6 +82,7 @@ namespace Syncfusion.WELBETOR.Blazor.LinearGauge
             // mainParent is set after the base initialization has run, pointing it at the
             // enclosing gauge.
             mainParent = baseParent;
+            jsProperty = GetJSNamespace();
             // Blazor runs initialization before the first parameter pass. Seeding the previous
             // values here means that first pass compares each parameter with itself.
             _color = Color;
