@@ -164,7 +164,7 @@ namespace Syncfusion.WELBETOR.Blazor.LinearGauge
             }
             set
             {
-                // Opacity is a double, so it starts at 0 and not null, even though DefaultValue
+                // Opacity is a double, so it starts at 1 and not null, even though DefaultValue
                 // declares null.
                 if (_opacity != value && (object)BaseParent != null && BaseParent.IsRendered)
                 {
@@ -174,7 +174,7 @@ namespace Syncfusion.WELBETOR.Blazor.LinearGauge
             }
         }
  
-        protected double _opacity { get; set; }
+        protected double _opacity { get; set; } = 1;
  
         /// <summary>
         /// Size for the axis labels.
