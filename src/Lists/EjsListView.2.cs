@@ -167,13 +167,12 @@ namespace Syncfusion.WELBETOR.Blazor.Lists
                             DataContainer[globalvar] = value;
                         }
                     }
-                    // value.GetType() throws on null, so inside this branch a null DataSource is
-                    // not accepted.
-                    Type type = value.GetType();
+                    // A null DataSource has no type, so it skips the ObservableCollection check.
+                    Type type = value?.GetType();
                     // An ObservableCollection is pushed once more, but only the first time.
                     // IsObservableTriggered then stays set, so later assignments skip this extra
                     // push.
-                    if (type.IsGenericType && type.GetGenericTypeDefinition().Equals(typeof(System.Collections.ObjectModel.ObservableCollection<>)) && !IsObservableTriggered)
+                    if (type != null && type.IsGenericType && type.GetGenericTypeDefinition().Equals(typeof(System.Collections.ObjectModel.ObservableCollection<>)) && !IsObservableTriggered)
                     {
                         IsObservableTriggered = true;
                         UpdateBindableProperties("dataSource", tmp);
