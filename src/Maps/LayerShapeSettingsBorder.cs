@@ -37,6 +37,7 @@ namespace Syncfusion.WELBETOR.Blazor.Maps
         protected RenderFragment ChildContent { get; set; }
         protected override void OnInit()
         {
+            base.JSNamespace = JSNamespace;
             DynamicParent.GetType().GetProperty("Border").SetValue(DynamicParent,this);
         }
     }
