@@ -22,7 +22,7 @@ namespace Syncfusion.WELBETOR.Blazor.Maps
         internal EjsMaps BaseParent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         
         private string JSNamespace = "navigationLineSettings";
 
