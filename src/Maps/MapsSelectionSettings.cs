@@ -102,7 +102,7 @@ namespace Syncfusion.WELBETOR.Blazor.Maps
                  }
             updateDictionary(key, value, directParameters);
             }
-        private string _jsNamespace { get; set; } = string.Empty;
+        private string _jsNamespace { get; set; } = "selectionSettings";
         private int _ejsTagIndex { get; set; } = -1;
         protected override string jsProperty { get; set; } = string.Empty;
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -127,6 +127,7 @@ namespace Syncfusion.WELBETOR.Blazor.Maps
          {
          await base.OnInitializedAsync();
          mainParent = baseParent;
+         jsProperty = GetJSNamespace();
          // Must run after mainParent is set, since recording the border may rely on the parent
          // link.
          updateChildProperties("border", Border);
