@@ -69,6 +69,11 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
         internal object RawData;
 
         /// <summary>
+        /// The cut-down list handed on in place of RawData after the first virtualized render.
+        /// </summary>
+        private object TrimmedData;
+
+        /// <summary>
         /// Specifies the ID for pivot view component.
         /// </summary>
         /// <example>
@@ -1095,6 +1100,7 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
                 if (RawData != null)
                 {
                     ((PivotViewDataSourceSettings<TValue>)DataSourceSettings).DataSource = ((IEnumerable<TValue>)RawData).ToList().Skip(0).Take(1).ToList();
+                    TrimmedData = ((PivotViewDataSourceSettings<TValue>)DataSourceSettings).DataSource;
                 }
             }
             await OnHybridAfterRender(firstRender);
@@ -1102,10 +1108,10 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
 
         protected override async Task OnParametersSetAsync()
         {
-            // After the first virtualized render, each parameter pass restores the full sequence
-            // held in RawData before the change check runs. This replaces the one-record list set
-            // in OnAfterRenderAsync, so the comparison sees the complete data again.
-            if (RawData != null)
+            // After the first virtualized render, a parameter pass that still carries the
+            // one-record list set in OnAfterRenderAsync gets the full sequence held in RawData
+            // back before the change check runs, so the comparison sees the complete data again.
+            if (RawData != null && ReferenceEquals(DataSourceSettings?.GetType().GetProperty("DataSource")?.GetValue(DataSourceSettings), TrimmedData))
             {
                 ((PivotViewDataSourceSettings<TValue>)DataSourceSettings).DataSource = (IEnumerable<TValue>)RawData;
             }
