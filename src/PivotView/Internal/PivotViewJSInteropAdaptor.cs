@@ -185,7 +185,7 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView.Internal
 
                 case "updateRawData":
                     UpdateRawDataArgs updateRawData = JsonConvert.DeserializeObject<UpdateRawDataArgs>(args.ToString());
-                    await this.PivotEngine.updateGridData(null);
+                    await this.PivotEngine.updateGridData(this.PivotEngine.DataSourceSettings);
                     break;
             }
             // Only fetchRawData and fetchFieldMembers return a partial result. Every other key
