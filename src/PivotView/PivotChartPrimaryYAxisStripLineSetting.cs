@@ -53,18 +53,17 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
         public RenderFragment ChildContent { get; set; }
 
         /// <summary>
-        /// Builds a strip line outside markup. Its parent is a fresh, empty settings collection,
-        /// not the caller's parent argument.
+        /// Builds a strip line outside markup. Its parent is the caller's parent argument.
         /// </summary>
         internal static async Task<PivotChartPrimaryYAxisStripLineSetting> Initialize(BaseComponent baseComponent, dynamic parent)
         {
             var childComponent = new PivotChartPrimaryYAxisStripLineSetting();
-            childComponent.parent = new PivotChartPrimaryYAxisStripLineSettings();
-            childComponent.dynamicParent = childComponent.parent;
+            childComponent.parent = parent;
+            childComponent.dynamicParent = parent;
             childComponent.baseParent = (IPivotView)baseComponent;
             childComponent.IsAutoInitialized = true;
-            // OnInitializedAsync runs here, so the new empty collection registers this item and it
-            // gets index 0.
+            // OnInitializedAsync runs here, so the parent collection registers this item and
+            // assigns its index.
             await childComponent.OnInitializedAsync();
             return childComponent;
         }
