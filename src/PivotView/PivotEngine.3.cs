@@ -192,13 +192,13 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
                         //update header member with page repective data source
                         if (interIndexObj == null || !interIndexObj.ContainsKey(value.ToString()) || interIndexObj[value.ToString()] == null)
                         {
-                            interIndexObj[value.ToString()] = new IIterator();
+                            interIndexObj[value.ToString()] = new IIterator() { IndexObject = new SortedDictionary<int, int>() };
                             header.Index = interIndexObj[value.ToString()].Index = new List<int> { position[j] };
                             interIndexObj[value.ToString()].IndexObject[position[j]] = position[j];
                             header.IndexObject = interIndexObj[value.ToString()].IndexObject;
                             //get ordinals to make headers as a hierarchy manner
-                            header.ValueSort = null;
-                            header.ValueSort["Axis"] = currentField;
+                            header.ValueSort = new();
+                            header.ValueSort["axis"] = currentField;
                             if (keyInd != 0)
                             {
                                 header.ValueSort["levelName"] = parentMember + ValueSortSettings.HeaderDelimiter + header.FormattedText;
