@@ -61,7 +61,7 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
                         // Scans the header rows from the bottom and keeps the lowest one whose
                         // text in the first aggregated column is not a selected header value, so
                         // rowData holds the column headers for the measures.
-                        for (var k = newTable.Count(); k > -1; k--) { var key = (string)newTable[k][colIndex[0]].ActualText; if (SelectedHeaders.Values.IndexOf(key) == -1) { rowData = newTable[k]; k = 0; } }
+                        for (var k = newTable.Count() - 1; k > -1; k--) { var key = (string)newTable[k][colIndex[0]].ActualText; if (SelectedHeaders.Values.IndexOf(key) == -1) { rowData = newTable[k]; k = 0; } }
                         if (!isRunningTotal)
                         {
                             for (int rowDataCount = rowData.Count(), i = 0; i < rowDataCount; i++)
