@@ -57,11 +57,11 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
             }
             aggregateValue.Sort(delegate(IAggregateColumn a, IAggregateColumn b)
             {
-                // Returning 0 for any pair that includes the grand total is meant to leave it in
-                // place. Null values sort as 0.
+                // Any pair that includes the grand total orders it after the other rows. Null
+                // values sort as 0.
                 if (b.Header.Type == "grand sum" || a.Header.Type == "grand sum")
                 {
-                    return 0;
+                    return (a.Header.Type == "grand sum" ? 1 : 0) - (b.Header.Type == "grand sum" ? 1 : 0);
                 }
                 if (sortOrder == Sorting.Descending)
                 {
@@ -526,7 +526,7 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
                         RawIndexObject.Remove(rowIndex[i]);
                         RawIndexObject.Add(rowIndex[i], rowIndex[i]);
                         isCellExist = true;
-                        double? refValue = double.Parse(this.ValueMatrix[rowIndex[i], value].ToString());
+                        double? refValue = this.ValueMatrix[rowIndex[i], value] == null ? (double?)null : double.Parse(this.ValueMatrix[rowIndex[i], value].ToString());
                         if (refValue != null)
                         {
                             if (idx.Count == 0 || (idx.Count > 0 && idx.IndexOf((double)refValue) == -1))
@@ -549,7 +549,7 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
                         RawIndexObject.Remove(rowIndex[i]);
                         RawIndexObject.Add(rowIndex[i], rowIndex[i]);
                         isCellExist = true;
-                        double? refValue = double.Parse(this.ValueMatrix[rowIndex[i], value].ToString());
+                        double? refValue = this.ValueMatrix[rowIndex[i], value] == null ? (double?)null : double.Parse(this.ValueMatrix[rowIndex[i], value].ToString());
                         if (refValue != null)
                         {
                             // The first matched value starts the product from 1, so for values 2,
@@ -579,7 +579,7 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
                         isCellExist = true;
                         RawIndexObject.Remove(rowIndex[i]);
                         RawIndexObject.Add(rowIndex[i], rowIndex[i]);
-                        double? val = double.Parse(this.ValueMatrix[rowIndex[i], value].ToString());
+                        double? val = this.ValueMatrix[rowIndex[i], value] == null ? (double?)null : double.Parse(this.ValueMatrix[rowIndex[i], value].ToString());
                         if (val != null)
                         {
                             cellValue += (double)val;
@@ -707,7 +707,7 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
                                 // Every occurrence of the token is replaced by the aggregate's
                                 // text, and the result is then evaluated as an arithmetic
                                 // expression.
-                                formula = formula.Replace(calFormula.Formula, aggregatedValue.ToString());
+                                formula = formula.Replace(calFormula.Formula, aggregatedValue?.ToString(System.Globalization.CultureInfo.InvariantCulture));
                             }
                         }
                         temp = Evaluate(formula);
@@ -728,7 +728,7 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
                         isCellExist = true;
                         RawIndexObject.Remove(rowIndex[i]);
                         RawIndexObject.Add(rowIndex[i], rowIndex[i]);
-                        double? refValue = double.Parse(this.ValueMatrix[rowIndex[i], value].ToString());
+                        double? refValue = this.ValueMatrix[rowIndex[i], value] == null ? (double?)null : double.Parse(this.ValueMatrix[rowIndex[i], value].ToString());
                         if (temp == null && refValue == null)
                         {
                             temp = refValue;
