@@ -49,7 +49,7 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
                     if (position.Count < 1)
                     {
                         isDefaultMembers = true;
-                        position = new List<int>(memberKeys.Count);
+                        position = new List<int>(new int[allDefaultMembers.Count]);
                     }
                 }
 
@@ -97,10 +97,13 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
                     }
                     // Members that have records are removed here, so allDefaultMembers ends up
                     // holding only members with no data under this parent.
-                    allDefaultMembers.Remove(label.ToString());
-                    // On a no-data level a member filtered out for this field is skipped; this
-                    // relies on MemberObj holding every label that reaches it.
-                    if (isNoData == true && FieldFilterMembers.ContainsKey(keystate) && FieldFilterMembers[keystate].MemberObj[label.ToString()] == label.ToString())
+                    if (label != null)
+                    {
+                        allDefaultMembers.Remove(label.ToString());
+                    }
+                    // On a no-data level a member filtered out for this field is skipped; labels
+                    // absent from MemberObj are kept.
+                    if (isNoData == true && label != null && FieldFilterMembers.ContainsKey(keystate) && FieldFilterMembers[keystate].MemberObj.ContainsKey(label.ToString()))
                     {
                         continue;
                     }
@@ -677,9 +680,9 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
                             break;
                         case LabelOperators.EndsWith:
                         case LabelOperators.DoesNotEndsWith:
-                            // Value1 is used as a regular expression pattern here, so its special
-                            // characters change the match.
-                            if (System.Text.RegularExpressions.Regex.IsMatch(target, value1.ToLower() + "$"))
+                            // Value1 is escaped before use as a regular expression pattern, so it
+                            // matches literally.
+                            if (System.Text.RegularExpressions.Regex.IsMatch(target, Regex.Escape(value1.ToLower()) + "$"))
                                 fieldItems.Add(member);
                             break;
                         case LabelOperators.Contains:
