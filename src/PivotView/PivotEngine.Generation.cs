@@ -73,7 +73,7 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
                     SaveDataHeaders = new Dictionary<string, List<IAxisSet>>();
                     // Unfiltered header copies are kept so value filters below can run against the
                     // full header sets.
-                    if (IsValueFiltersAvail && dataSource.AllowLabelFilter)
+                    if (IsValueFiltersAvail && dataSource.AllowValueFilter)
                     {
                         SaveDataHeaders.Add("rowHeaders", CloneSet(RowMembers, false));
                         SaveDataHeaders.Add("columnHeaders", CloneSet(ColumnMembers, false));
@@ -490,7 +490,7 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
                     var item = filterMeasures[j];
                     this.FilterPosObj[item.ToString()] = item;
                 }
-                count = this.IndexMatrix.Length;
+                count = this.IndexMatrix.GetLength(0);
                 for (int k = 0; k < count; k++)
                 {
                     allFilterItems.Add(k);
@@ -715,9 +715,8 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
                         memberheaders = headers[i].Members[j].ValueSort["levelName"].ToString();
                         memberNameObj[memberheaders] = memberheaders;
                     }
-                    // Indexing memberNameObj throws KeyNotFoundException for a cached member not
-                    // already among the children.
-                    headerItems = HeaderObjectsCollection[key].Where(member => memberNameObj[member.ValueSort["levelName"].ToString()] != null).ToList<IAxisSet>();
+                    // Only cached members not already among the children are taken.
+                    headerItems = HeaderObjectsCollection[key].Where(member => !memberNameObj.ContainsKey(member.ValueSort["levelName"].ToString())).ToList<IAxisSet>();
                     headers[i].Members = headers[i].Members.Concat(headerItems).ToList<IAxisSet>();
                     // Merged children are sorted again using the sort order of the field at their
                     // level.
