@@ -278,8 +278,8 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
                     for (int i = 0; i < len; i++)
                     {
                         List<IFieldOptions> axis = axisFields[i];
-                        // axisLen is fixed before removal, so after RemoveAt the loop can index
-                        // past the end of the shrunken list.
+                        // axisLen shrinks with each removal, so the loop stays within the
+                        // shrunken list.
                         for (int j = 0, axisLen = axis.ToArray().Length; j < axisLen; j++)
                         {
                             // Excluded fields are removed from the settings lists themselves,
@@ -288,6 +288,7 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
                             {
                                 axis.RemoveAt(j);
                                 j--;
+                                axisLen--;
                             }
                         }
                     }
@@ -364,15 +365,15 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
             }
             // Count and DistinctCount fields get a value of 1 when the record lacks one, so a
             // merged row can count each source record.
-            string[] averageData = dataSourceSettings.Values.Where(item => item.Type.Equals("Count") || item.Type.Equals("DistinctCount")).Select(item => item.Name).ToList().ToArray();
+            string[] averageData = dataSourceSettings.Values.Where(item => item.Type == SummaryTypes.Count || item.Type == SummaryTypes.DistinctCount).Select(item => item.Name).ToList().ToArray();
             bool hasAverage = averageData.Length > 0;
             this.Data = average.ToArray();
             IDataSet[] lData = this.Data;
 
             // Key order is rows, then columns, then filters. Any field placed on an axis therefore
             // splits the groups even when it is not displayed.
-            string[] axisKey = dataSourceSettings.Rows.Select(item => item.Name).
-                Concat(dataSourceSettings.Columns.Select(item => item.Name)).Concat(dataSourceSettings.Filters.Select(item => item.Name)).ToArray();
+            string[] axisKey = (dataSourceSettings.Rows ?? new List<IFieldOptions>()).Select(item => item.Name).
+                Concat((dataSourceSettings.Columns ?? new List<IFieldOptions>()).Select(item => item.Name)).Concat((dataSourceSettings.Filters ?? new List<IFieldOptions>()).Select(item => item.Name)).ToArray();
             Dictionary<string, IDataSet> dataStore = new Dictionary<string, IDataSet>();
             List<IDataSet> filterData = new List<IDataSet>();
             GroupRawIndex = new Dictionary<int, int>();
@@ -388,7 +389,7 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
                 {
                     for (var l = 0; l < averageData.Length; l++)
                     {
-                        dataSample[averageData[l]].Value = new IDataInfo
+                        dataSample[averageData[l]] = new IDataInfo
                         {
                             Value = dataSample[averageData[l]] != null ? dataSample[averageData[l]].Value : 1,
                             Type = dataSample[averageData[l]] != null ? dataSample[averageData[l]].Type : "string"
@@ -417,15 +418,15 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
                             // A non-numeric measure, or one set to DistinctCount, is accumulated
                             // as a plain count. Distinct values are therefore not tracked once
                             // rows are merged.
-                            if (!dataSample[measure].Type.ToLower().Equals("number") || measureType.Equals("DistinctCount"))
+                            if (!(dataSample[measure].Type.ToLower().Equals("number") || _numberTypes.Contains(dataSample[measure].Type)) || measureType == SummaryTypes.DistinctCount)
                             {
                                 measureType = SummaryTypes.Count;
                             }
-                            // When the stored row already holds the measure, it is reset to the
+                            // When the stored row lacks the measure, it is set to the
                             // identity of the summary type before folding: 1 for Product, null for
-                            // Min and Max, and 0 otherwise. With this reset the stored row's own
-                            // value is not carried into the result.
-                            if (data[measure] != null)
+                            // Min and Max, and 0 otherwise. When counting, a stored value not yet
+                            // turned into a count is counted as 1.
+                            if (data[measure] == null)
                             {
                                 switch (measureType)
                                 {
@@ -441,7 +442,7 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
                                         break;
                                 }
                             }
-                            else if (data[measure].Type.ToLower().Equals("number"))
+                            else if (!data[measure].Type.ToLower().Equals("number") && measureType == SummaryTypes.Count)
                             {
                                 data[measure] = new IDataInfo() { Value = 1, Type = "number" };
                             }
@@ -455,28 +456,27 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
                             {
                                 if (data[measure] != null)
                                 {
-                                    // Min and Max compare as Int32. A null stored value converts
-                                    // to 0, so it takes part in the comparison as 0, and
-                                    // fractional values are truncated.
-                                    data[measure] = Convert.ToInt32(data[measure].Value) <= Convert.ToInt32(dataSample[measure].Value) ? new IDataInfo() { Value = Convert.ToInt32(data[measure].Value), Type = "number" } : new IDataInfo() { Value = Convert.ToInt32(dataSample[measure].Value), Type = "number" };
+                                    // Min and Max compare as Double. A null stored value converts
+                                    // to 0, so it takes part in the comparison as 0.
+                                    data[measure] = Convert.ToDouble(data[measure].Value) <= Convert.ToDouble(dataSample[measure].Value) ? new IDataInfo() { Value = Convert.ToDouble(data[measure].Value), Type = "number" } : new IDataInfo() { Value = Convert.ToDouble(dataSample[measure].Value), Type = "number" };
                                 }
                             }
                             else if (measureType == SummaryTypes.Max)
                             {
                                 if (data[measure] != null)
                                 {
-                                    data[measure] = Convert.ToInt32(data[measure].Value) >= Convert.ToInt32(dataSample[measure].Value) ? new IDataInfo() { Value = Convert.ToInt32(data[measure].Value), Type = "number" } : new IDataInfo() { Value = Convert.ToInt32(dataSample[measure].Value), Type = "number" };
+                                    data[measure] = Convert.ToDouble(data[measure].Value) >= Convert.ToDouble(dataSample[measure].Value) ? new IDataInfo() { Value = Convert.ToDouble(data[measure].Value), Type = "number" } : new IDataInfo() { Value = Convert.ToDouble(dataSample[measure].Value), Type = "number" };
                                 }
                             }
                             else if (measureType == SummaryTypes.Product)
                             {
-                                // Product and the default sum both use Int32 conversion, so
-                                // decimals are truncated and large totals can overflow.
-                                data[measure] = new IDataInfo() { Value = Convert.ToInt32(data[measure].Value) * Convert.ToInt32(dataSample[measure].Value), Type = "number" };
+                                // Product and the default sum both use Double conversion, so
+                                // decimals are kept.
+                                data[measure] = new IDataInfo() { Value = Convert.ToDouble(data[measure].Value) * Convert.ToDouble(dataSample[measure].Value), Type = "number" };
                             }
                             else
                             {
-                                data[measure] = new IDataInfo() { Value = Convert.ToInt32(data[measure].Value) + Convert.ToInt32(dataSample[measure].Value), Type = "number" };
+                                data[measure] = new IDataInfo() { Value = Convert.ToDouble(data[measure].Value) + Convert.ToDouble(dataSample[measure].Value), Type = "number" };
                             }
                         }
                     }
