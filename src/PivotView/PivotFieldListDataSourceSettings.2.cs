@@ -189,12 +189,12 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
                            DataSourceChanged.InvokeAsync(value);
                         }
                     }
-                    // value.GetType() throws on null, so assigning null after OnInit has added the
-                    // container entry fails at this point.
-                    System.Type DataSourceType = value.GetType();
+                    // A null value has no type, so the ObservableCollection check below is skipped
+                    // for it.
+                    System.Type DataSourceType = value?.GetType();
                     // An ObservableCollection<T> raises DataSourceChanged and pushes the data to
                     // the widget once, whether or not the comparison above passed.
-                    if (DataSourceType.IsGenericType && DataSourceType.GetGenericTypeDefinition().Equals(typeof(System.Collections.ObjectModel.ObservableCollection<>)))
+                    if (DataSourceType != null && DataSourceType.IsGenericType && DataSourceType.GetGenericTypeDefinition().Equals(typeof(System.Collections.ObjectModel.ObservableCollection<>)))
                     {           
                         // IsObservableTriggered is set here and never cleared in this class, so
                         // later assignments take only the comparison path above.
