@@ -215,14 +215,14 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
                             DataSourceChanged.InvokeAsync(value);
                         }
                     }
-                    // When the key is already registered, this line runs for every assignment, so
-                    // a null value throws here; only values whose runtime type is a constructed
+                    // When the key is already registered, this line runs for every assignment, and
+                    // a null value yields a null type; only values whose runtime type is a constructed
                     // ObservableCollection take the branch below.
-                    Type s = value.GetType();
+                    Type s = value?.GetType();
                     // IsObservableTriggered is set before the callback and the push, so an
                     // ObservableCollection takes this path only once while the flag stays true;
                     // later assignments go through the comparison above only.
-                    if(s.IsGenericType && s.GetGenericTypeDefinition().Equals(typeof(System.Collections.ObjectModel.ObservableCollection<>)) && !IsObservableTriggered)
+                    if(s != null && s.IsGenericType && s.GetGenericTypeDefinition().Equals(typeof(System.Collections.ObjectModel.ObservableCollection<>)) && !IsObservableTriggered)
                     {
                         IsObservableTriggered = true;
                         // DataSourceChanged can be raised twice in one assignment, once above if
