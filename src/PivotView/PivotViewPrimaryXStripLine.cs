@@ -41,12 +41,12 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
 
 		/// <summary>
 		/// Builds a strip line outside the markup tree and runs its initialization directly, so it
-		/// registers with a fresh settings instance as its parent.
+		/// registers with the given settings instance as its parent.
 		/// </summary>
 		internal static async Task<PivotChartPrimaryXAxisStripLineSetting> Initialize(BaseComponent baseComponent, object parent)
 		{
 			var Child = new PivotChartPrimaryXAxisStripLineSetting();
-			Child.parent = new PivotChartPrimaryXAxisStripLineSettings();
+			Child.parent = parent;
 			Child.dynamicParent = Child.parent;
 			Child.baseParent = (IPivotView)baseComponent;
 			Child.IsAutoInitialized = true;
