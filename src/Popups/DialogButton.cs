@@ -177,12 +177,22 @@ namespace Syncfusion.WELBETOR.Blazor.Popups
         }
         
         /// <summary>
-        /// Removes the button from the collection list; indexes already handed to the remaining
-        /// buttons are not recomputed.
+        /// Removes the button from the collection list; the remaining buttons take their new
+        /// positions in the list as their indexes.
         /// </summary>
         public void Dispose()
         {
             parent.Buttons.Remove(this);
+            int index = 0;
+            foreach (var item in parent.Buttons)
+            {
+                if (item is DialogButton button)
+                {
+                    button._ejsTagIndex = index;
+                    button.jsProperty = button.GetJSNamespace();
+                }
+                index++;
+            }
         }
 
     }
