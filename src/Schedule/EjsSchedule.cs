@@ -1532,7 +1532,7 @@ await base.OnParametersSetAsync();
             // too, but only with virtual scrolling on, at least one grouping resource, and compact
             // grouping off. AllowVirtualScrolling is always false from GetActiveViewOptions unless
             // a view parameter overrides it.
-            if ((CurrentView == View.Agenda) || (CurrentView == View.TimelineYear) || (CurrentView.ToString().IndexOf("Timeline") != -1 && ActiveViewOptions.AllowVirtualScrolling && ActiveViewOptions.Group.Resources.Length > 0 && !UIStateValues.IsGroupAdaptive))
+            if ((CurrentView == View.Agenda) || (CurrentView == View.TimelineYear) || (CurrentView.ToString().IndexOf("Timeline") != -1 && ActiveViewOptions.AllowVirtualScrolling && ActiveViewOptions.Group.Resources != null && ActiveViewOptions.Group.Resources.Length > 0 && !UIStateValues.IsGroupAdaptive))
             {
                 IsServerLayout = false;
             }
@@ -1574,9 +1574,8 @@ await EJSInterop.InvokeMethod<TValue>(jsRuntime, ID, "layoutReady", null, new ob
                     {
                         List<object> dataSource = resource.DataSource.ToList<object>();
                         // With a count of 3 and index 1, two items go to positions 1 and 2. With
-                        // index 5, the first goes to position 3 and later ones to index plus their
-                        // offset.
-                        int resourceIndex = index > dataSource.Count() ? dataSource.Count() : index + i;
+                        // index 5, each item goes to the current end of the list.
+                        int resourceIndex = index + i > dataSource.Count() ? dataSource.Count() : index + i;
                         dataSource.Insert(resourceIndex, resources[i]);
                         resource.DataSource = dataSource;
                     }
