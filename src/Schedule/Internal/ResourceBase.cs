@@ -217,6 +217,10 @@ namespace Syncfusion.WELBETOR.Blazor.Schedule.Internal
                             };
                             result.Add(otherConfigs);
                         }
+                        else
+                        {
+                            resTreeGroup[index + 1].RemoveAt(resTreeGroup[index + 1].Count - 1);
+                        }
                     }
                     if (resTreeGroup[index] == null)
                     {
