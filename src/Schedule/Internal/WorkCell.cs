@@ -193,7 +193,7 @@ namespace Syncfusion.WELBETOR.Blazor.Schedule.Internal
                             // The stored handler is cast straight to the render-cell callback; a
                             // null handler gives a default callback with no delegate, and the call
                             // is skipped.
-                            var renderCell = (EventCallback<RenderCellEventArgs>)Parent.DelegateList["renderCell"]?.Handler;
+                            var renderCell = (EventCallback<RenderCellEventArgs>?)Parent.DelegateList["renderCell"]?.Handler ?? default(EventCallback<RenderCellEventArgs>);
                             if (renderCell.HasDelegate)
                             {
                                 await renderCell.InvokeAsync(new RenderCellEventArgs
