@@ -178,13 +178,13 @@ __builder.AddMarkupContent(37, "\r\n");
                         // overwrite the real data kept in the container.
                         if (!(value is DefaultAdaptor)) { BaseParent.DataContainer[propertyName] = value; }
                     }
-                    // A null value throws here when the path is registered, so a registered data
-                    // source cannot be cleared with null.
-                    Type t = value.GetType();
+                    // A null value has no type and skips the check below, so a registered data
+                    // source can be cleared with null.
+                    Type t = value?.GetType();
                     // An ObservableCollection is pushed once more the first time it is seen, even
                     // when CompareValues found no change; IsObservableTriggered keeps this from
                     // repeating.
-                    if (t.IsGenericType && t.GetGenericTypeDefinition().Equals(typeof(System.Collections.ObjectModel.ObservableCollection<>)) && !IsObservableTriggered)
+                    if (t != null && t.IsGenericType && t.GetGenericTypeDefinition().Equals(typeof(System.Collections.ObjectModel.ObservableCollection<>)) && !IsObservableTriggered)
                     {
                         IsObservableTriggered = true;
                         BaseParent.UpdateBindableProperties(JSProperty + ".dataSource", val);
