@@ -210,11 +210,11 @@ __builder.CloseComponent();
                         // The DefaultAdaptor placeholder must not replace the stored user data.
                         if (!(value is DefaultAdaptor)) { BaseParent.DataContainer[propertyName] = value; }
                     }
-                    // A null value throws here once the path is registered.
-                    Type t = value.GetType();
+                    // A null value has no type, so the collection check below is skipped.
+                    Type t = value?.GetType();
                     // An ObservableCollection gets one extra push the first time it is seen;
                     // IsObservableTriggered stops any more.
-                    if (t.IsGenericType && t.GetGenericTypeDefinition().Equals(typeof(System.Collections.ObjectModel.ObservableCollection<>)) && !IsObservableTriggered)
+                    if (t != null && t.IsGenericType && t.GetGenericTypeDefinition().Equals(typeof(System.Collections.ObjectModel.ObservableCollection<>)) && !IsObservableTriggered)
                     {
                         IsObservableTriggered = true;
                         BaseParent.UpdateBindableProperties(JSProperty + ".dataSource", val);
