@@ -344,7 +344,7 @@ namespace Syncfusion.WELBETOR.Blazor.TreeGrid.Internal
                 }
                 // An edit copies every property of the saved row onto the existing TValue object
                 // by name. The object stays the same instance, and only its values change.
-                if (actionArgs.RequestType == Grids.Action.Save && (actionArgs.Action == "edit"))
+                if (id != null && actionArgs.RequestType == Grids.Action.Save && (actionArgs.Action == "edit"))
                 {
                     foreach (TValue item in Parent.DataSource)
                     {
@@ -364,7 +364,7 @@ namespace Syncfusion.WELBETOR.Blazor.TreeGrid.Internal
                 }
                 // Removes the entry found at the index above. If no id matched, the index equals
                 // the count and RemoveAt throws.
-                if (actionArgs.RequestType == Grids.Action.Delete)
+                if (id != null && actionArgs.RequestType == Grids.Action.Delete)
                 {
                     ((IList)Parent.DataSource).RemoveAt(index);
                 }
