@@ -190,8 +190,8 @@ namespace Syncfusion.WELBETOR.Blazor.TreeGrid.Internal
                 {
                     PropertyInfo gridProperty = gridSortColumn.GetType().GetProperty(propertyInfo.Name);
 
-                    // Compares the PropertyInfo runtime types rather than the property types.
-                    if (gridProperty != null && gridProperty.GetType() == propertyInfo.GetType() && propertyInfo.Name != "Guid")
+                    // Only properties of the same property type are copied.
+                    if (gridProperty != null && gridProperty.PropertyType == propertyInfo.PropertyType && propertyInfo.Name != "Guid")
                     {
                         gridProperty.SetValue(gridSortColumn, propertyInfo.GetValue(treeGridSortColumn));
                     }
@@ -214,7 +214,7 @@ namespace Syncfusion.WELBETOR.Blazor.TreeGrid.Internal
                 {
                     PropertyInfo gridProperty = gridFilterColumn.GetType().GetProperty(propertyInfo.Name);
 
-                    if (gridProperty != null && gridProperty.GetType() == propertyInfo.GetType() && propertyInfo.Name != "Guid")
+                    if (gridProperty != null && gridProperty.PropertyType == propertyInfo.PropertyType && propertyInfo.Name != "Guid")
                     {
                         gridProperty.SetValue(gridFilterColumn, propertyInfo.GetValue(treeGridFilterColumn));
                     }
