@@ -162,8 +162,8 @@ namespace Syncfusion.WELBETOR.Blazor.TreeGrid
                     // An ObservableCollection<T> of any T is matched through its open generic
                     // definition. A derived collection type has a different definition and does
                     // not match.
-                    var type = value.GetType();
-                    if (type.IsGenericType && type.GetGenericTypeDefinition().Equals(typeof(System.Collections.ObjectModel.ObservableCollection<>)))
+                    var type = value?.GetType();
+                    if (type != null && type.IsGenericType && type.GetGenericTypeDefinition().Equals(typeof(System.Collections.ObjectModel.ObservableCollection<>)))
                     {
                         // IsObservableTriggered makes this notification happen at most once while
                         // the flag stays set. Later assignments of an observable collection skip
