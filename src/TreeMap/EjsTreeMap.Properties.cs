@@ -152,10 +152,10 @@ namespace Syncfusion.WELBETOR.Blazor.TreeMap
                                             DataContainer[componentName] = value;
                                     }
                                 }
-                                // Reads the type of value directly, so a null DataSource after
-                                // registration throws here.
-                                var type=value.GetType();
-                                if (type.IsGenericType && type.GetGenericTypeDefinition().Equals(typeof(ObservableCollection<>))){
+                                // Reads the type of value; a null DataSource has no type and
+                                // skips the collection check.
+                                var type=value?.GetType();
+                                if (type != null && type.IsGenericType && type.GetGenericTypeDefinition().Equals(typeof(ObservableCollection<>))){
                                         // The flag makes an ObservableCollection trigger a push
                                         // only once, even when CompareValues found no difference.
                                         if(!IsObservableTriggered)
