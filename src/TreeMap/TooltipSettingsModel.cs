@@ -44,7 +44,7 @@ namespace Syncfusion.WELBETOR.Blazor.TreeMap
         /// Gets or sets the marker shapes shown in the tooltip.
         /// </remarks>
         [DefaultValue(null)]
-        [Newtonsoft.Json.JsonProperty("markerShapes")]
+        [Newtonsoft.Json.JsonProperty("markerShapes", ItemConverterType = typeof(StringEnumConverter))]
         public List<MarkerShape> MarkerShapes { get; set; }
 
         /// <summary>
