@@ -77,6 +77,7 @@ namespace Syncfusion.WELBETOR.Blazor.TreeMap
         /// </summary>
         protected override async Task OnInitializedAsync()
         {
+            this.jsProperty = this.GetJSNamespace();
             await base.OnInitializedAsync();
             mainParent = (BaseComponent)baseParent;
 			_color = this.Color;
@@ -94,7 +95,7 @@ namespace Syncfusion.WELBETOR.Blazor.TreeMap
 			this.Width = this._width = await this.updateProperty("width", this.Width, this._width, null, null, false, false);
         }
 
-        private string _jsNamespace { get; set; } = string.Empty;
+        private string _jsNamespace { get; set; } = "border";
 
         private int _ejsTagIndex { get; set; } = -1;
     }
