@@ -66,7 +66,7 @@ namespace Syncfusion.WELBETOR.Blazor
                 return this._jsNamespace;
             }
         }
-        private string _jsNamespace { get; set; } = string.Empty;
+        private string _jsNamespace { get; set; } = "border";
         private int _ejsTagIndex { get; set; } = -1;
         protected override string jsProperty { get; set; } = string.Empty;
         /// <summary>
