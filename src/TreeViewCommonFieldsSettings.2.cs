@@ -55,12 +55,11 @@ namespace Syncfusion.WELBETOR.Blazor
                         // raw collection.
                         if (!(value is DefaultAdaptor)) { DataContainer[key] = value; }
                     }
-                    // A null value reaches this line once data is registered and throws on
-                    // GetType.
-                    Type type = value.GetType();
+                    // A null value reaches this line once data is registered and has no type.
+                    Type type = value?.GetType();
                     // An ObservableCollection triggers one extra push, only the first time;
                     // IsObservableTriggered stops repeats.
-                    if (type.IsGenericType && type.GetGenericTypeDefinition().Equals(typeof(System.Collections.ObjectModel.ObservableCollection<>)) && !IsObservableTriggered)
+                    if (type != null && type.IsGenericType && type.GetGenericTypeDefinition().Equals(typeof(System.Collections.ObjectModel.ObservableCollection<>)) && !IsObservableTriggered)
                     {
                         IsObservableTriggered = true;
                         UpdateBindableProperties("dataSource", _dataCollection);
