@@ -41,7 +41,7 @@ namespace Syncfusion.WELBETOR.Blazor.DocumentEditor
         /// </summary>
         public async Task<int> GetBottomMargin()
         {
-            return await this.DocumentEditorComponent.InvokeGet<int>("selection,cellFormat", "bottomMargin");
+            return (int)Math.Round(await this.DocumentEditorComponent.InvokeGet<double>("selection,cellFormat", "bottomMargin"));
         }
         /// <summary>
         /// Sets the bottom margin of the cell.
@@ -57,7 +57,7 @@ namespace Syncfusion.WELBETOR.Blazor.DocumentEditor
         /// </summary>
         public async Task<int> GetLeftMargin()
         {
-            return await this.DocumentEditorComponent.InvokeGet<int>("selection,cellFormat", "leftMargin");
+            return (int)Math.Round(await this.DocumentEditorComponent.InvokeGet<double>("selection,cellFormat", "leftMargin"));
         }
         /// <summary>
         /// Sets the left margin of the cell.
@@ -71,9 +71,9 @@ namespace Syncfusion.WELBETOR.Blazor.DocumentEditor
         /// </summary>
         public async Task<int> GetPreferredWidth()
         {
-            // The width is read as an int, so a fractional client value must convert to int during
-            // deserialization.
-            return await this.DocumentEditorComponent.InvokeGet<int>("selection,cellFormat", "preferredWidth");
+            // The width is returned as an int, so a fractional client value is read as a double and
+            // rounded.
+            return (int)Math.Round(await this.DocumentEditorComponent.InvokeGet<double>("selection,cellFormat", "preferredWidth"));
         }
         /// <summary>
         /// Sets the preferred width of the cell.
@@ -106,7 +106,7 @@ namespace Syncfusion.WELBETOR.Blazor.DocumentEditor
         /// </summary>
         public async Task<int> GetRightMargin()
         {
-            return await this.DocumentEditorComponent.InvokeGet<int>("selection,cellFormat", "rightMargin");
+            return (int)Math.Round(await this.DocumentEditorComponent.InvokeGet<double>("selection,cellFormat", "rightMargin"));
         }
         /// <summary>
         /// Sets the right margin of the cell.
@@ -120,7 +120,7 @@ namespace Syncfusion.WELBETOR.Blazor.DocumentEditor
         /// </summary>
         public async Task<int> GetTopMargin()
         {
-            return await this.DocumentEditorComponent.InvokeGet<int>("selection,cellFormat", "topMargin");
+            return (int)Math.Round(await this.DocumentEditorComponent.InvokeGet<double>("selection,cellFormat", "topMargin"));
         }
         /// <summary>
         /// Sets the top margin of the cell.

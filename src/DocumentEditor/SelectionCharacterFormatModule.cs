@@ -90,8 +90,9 @@ namespace Syncfusion.WELBETOR.Blazor.DocumentEditor
         /// </summary>
         public async Task<int> GetFontSize()
         {
-            // The size is read as an int, so a fractional client size must deserialize to int.
-            return await this.DocumentEditorComponent.InvokeGet<int>("selection,characterFormat", "fontSize");
+            // The size is returned as an int, so a fractional client size is read as a double and
+            // rounded.
+            return (int)Math.Round(await this.DocumentEditorComponent.InvokeGet<double>("selection,characterFormat", "fontSize"));
         }
         /// <summary>
         /// Sets the font size of the selected text.

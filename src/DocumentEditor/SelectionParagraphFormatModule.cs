@@ -26,9 +26,8 @@ namespace Syncfusion.WELBETOR.Blazor.DocumentEditor
         /// </summary>
         public async Task<int> GetAfterSpacing()
         {
-            // Spacing is typed int, so a fractional client value must convert to int during
-            // deserialization.
-            return await this.DocumentEditorComponent.InvokeGet<int>("selection,paragraphFormat", "afterSpacing");
+            // Spacing is typed int, so a fractional client value is read as a double and rounded.
+            return (int)Math.Round(await this.DocumentEditorComponent.InvokeGet<double>("selection,paragraphFormat", "afterSpacing"));
         }
         /// <summary>
         /// Sets the space after paragraph.
@@ -42,7 +41,7 @@ namespace Syncfusion.WELBETOR.Blazor.DocumentEditor
         /// </summary>
         public async Task<int> GetBeforeSpacing()
         {
-            return await this.DocumentEditorComponent.InvokeGet<int>("selection,paragraphFormat", "beforeSpacing");
+            return (int)Math.Round(await this.DocumentEditorComponent.InvokeGet<double>("selection,paragraphFormat", "beforeSpacing"));
         }
         /// <summary>
         /// Sets the space before paragraph.
@@ -86,7 +85,7 @@ namespace Syncfusion.WELBETOR.Blazor.DocumentEditor
         public async Task<int> GetFirstLineIndent()
         {
             // A negative value is forwarded as is; what it means is up to the client.
-            return await this.DocumentEditorComponent.InvokeGet<int>("selection,paragraphFormat", "firstLineIndent");
+            return (int)Math.Round(await this.DocumentEditorComponent.InvokeGet<double>("selection,paragraphFormat", "firstLineIndent"));
         }
         /// <summary>
         /// Sets the left indentation of first line only.
@@ -100,7 +99,7 @@ namespace Syncfusion.WELBETOR.Blazor.DocumentEditor
         /// </summary>
         public async Task<int> GetLeftIndent()
         {
-            return await this.DocumentEditorComponent.InvokeGet<int>("selection,paragraphFormat", "leftIndent");
+            return (int)Math.Round(await this.DocumentEditorComponent.InvokeGet<double>("selection,paragraphFormat", "leftIndent"));
         }
         /// <summary>
         /// Sets the `left indent` of paragraph.
@@ -115,7 +114,7 @@ namespace Syncfusion.WELBETOR.Blazor.DocumentEditor
         public async Task<int> GetLineSpacing()
         {
             // How to read the number depends on GetLineSpacingType; the value alone is not a unit.
-            return await this.DocumentEditorComponent.InvokeGet<int>("selection,paragraphFormat", "lineSpacing");
+            return (int)Math.Round(await this.DocumentEditorComponent.InvokeGet<double>("selection,paragraphFormat", "lineSpacing"));
         }
         /// <summary>
         /// Sets the line spacing of paragraph.
@@ -170,7 +169,7 @@ namespace Syncfusion.WELBETOR.Blazor.DocumentEditor
         /// </summary>
         public async Task<int> GetRightIndent()
         {
-            return await this.DocumentEditorComponent.InvokeGet<int>("selection,paragraphFormat", "rightIndent");
+            return (int)Math.Round(await this.DocumentEditorComponent.InvokeGet<double>("selection,paragraphFormat", "rightIndent"));
         }
         /// <summary>
         /// Sets the right indentation of paragraph.

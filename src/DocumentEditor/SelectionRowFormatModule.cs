@@ -41,7 +41,7 @@ namespace Syncfusion.WELBETOR.Blazor.DocumentEditor
         public async Task<int> GetHeight()
         {
             // How the height applies depends on GetHeightType.
-            return await this.DocumentEditorComponent.InvokeGet<int>("selection,rowFormat", "height");
+            return (int)Math.Round(await this.DocumentEditorComponent.InvokeGet<double>("selection,rowFormat", "height"));
         }
         /// <summary>
         /// Sets the height of the row.

@@ -28,7 +28,7 @@ namespace Syncfusion.WELBETOR.Blazor.DocumentEditor
 		/// </summary>
 		public async Task<int> GetBottomMargin()
 		{
-			return await this.DocumentEditorComponent.InvokeGet<int>("selection,sectionFormat", "bottomMargin");
+			return (int)Math.Round(await this.DocumentEditorComponent.InvokeGet<double>("selection,sectionFormat", "bottomMargin"));
 		}
 
 		/// <summary>
@@ -71,7 +71,7 @@ namespace Syncfusion.WELBETOR.Blazor.DocumentEditor
 		/// </summary>
 		public async Task<int> GetFooterDistance()
 		{
-			return await this.DocumentEditorComponent.InvokeGet<int>("selection,sectionFormat", "footerDistance");
+			return (int)Math.Round(await this.DocumentEditorComponent.InvokeGet<double>("selection,sectionFormat", "footerDistance"));
 		}
 
 		public async void SetFooterDistance(int value)
@@ -80,7 +80,7 @@ namespace Syncfusion.WELBETOR.Blazor.DocumentEditor
 		}
 		public async Task<int> GetHeaderDistance()
 		{
-			return await this.DocumentEditorComponent.InvokeGet<int>("selection,sectionFormat", "headerDistance");
+			return (int)Math.Round(await this.DocumentEditorComponent.InvokeGet<double>("selection,sectionFormat", "headerDistance"));
 		}
 
 		public async void SetHeaderDistance(int value)
@@ -89,7 +89,7 @@ namespace Syncfusion.WELBETOR.Blazor.DocumentEditor
 		}
 		public async Task<int> GetLeftMargin()
 		{
-			return await this.DocumentEditorComponent.InvokeGet<int>("selection,sectionFormat", "leftMargin");
+			return (int)Math.Round(await this.DocumentEditorComponent.InvokeGet<double>("selection,sectionFormat", "leftMargin"));
 		}
 
 		public async void SetLeftMargin(int value)
@@ -98,7 +98,7 @@ namespace Syncfusion.WELBETOR.Blazor.DocumentEditor
 		}
 		public async Task<int> GetPageHeight()
 		{
-			return await this.DocumentEditorComponent.InvokeGet<int>("selection,sectionFormat", "pageHeight");
+			return (int)Math.Round(await this.DocumentEditorComponent.InvokeGet<double>("selection,sectionFormat", "pageHeight"));
 		}
 
 		public async void SetPageHeight(int value)
@@ -107,7 +107,7 @@ namespace Syncfusion.WELBETOR.Blazor.DocumentEditor
 		}
 		public async Task<int> GetPageWidth()
 		{
-			return await this.DocumentEditorComponent.InvokeGet<int>("selection,sectionFormat", "pageWidth");
+			return (int)Math.Round(await this.DocumentEditorComponent.InvokeGet<double>("selection,sectionFormat", "pageWidth"));
 		}
 
 		public async void SetPageWidth(int value)
@@ -116,7 +116,7 @@ namespace Syncfusion.WELBETOR.Blazor.DocumentEditor
 		}
 		public async Task<int> GetRightMargin()
 		{
-			return await this.DocumentEditorComponent.InvokeGet<int>("selection,sectionFormat", "rightMargin");
+			return (int)Math.Round(await this.DocumentEditorComponent.InvokeGet<double>("selection,sectionFormat", "rightMargin"));
 		}
 
 		public async void SetRightMargin(int value)
@@ -125,7 +125,7 @@ namespace Syncfusion.WELBETOR.Blazor.DocumentEditor
 		}
 		public async Task<int> GetTopMargin()
 		{
-			return await this.DocumentEditorComponent.InvokeGet<int>("selection,sectionFormat", "topMargin");
+			return (int)Math.Round(await this.DocumentEditorComponent.InvokeGet<double>("selection,sectionFormat", "topMargin"));
 		}
 
 		public async void SetTopMargin(int value)

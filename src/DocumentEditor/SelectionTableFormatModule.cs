@@ -47,7 +47,7 @@ namespace Syncfusion.WELBETOR.Blazor.DocumentEditor
 		}
 		public async Task<int> GetBottomMargin()
 		{
-			return await this.DocumentEditorComponent.InvokeGet<int>("selection,tableFormat", "bottomMargin");
+			return (int)Math.Round(await this.DocumentEditorComponent.InvokeGet<double>("selection,tableFormat", "bottomMargin"));
 		}
 
 		public async void SetBottomMargin(int value)
@@ -56,7 +56,7 @@ namespace Syncfusion.WELBETOR.Blazor.DocumentEditor
 		}
 		public async Task<int> GetCellSpacing()
 		{
-			return await this.DocumentEditorComponent.InvokeGet<int>("selection,tableFormat", "cellSpacing");
+			return (int)Math.Round(await this.DocumentEditorComponent.InvokeGet<double>("selection,tableFormat", "cellSpacing"));
 		}
 
 		public async void SetCellSpacing(int value)
@@ -65,7 +65,7 @@ namespace Syncfusion.WELBETOR.Blazor.DocumentEditor
 		}
 		public async Task<int> GetLeftIndent()
 		{
-			return await this.DocumentEditorComponent.InvokeGet<int>("selection,tableFormat", "leftIndent");
+			return (int)Math.Round(await this.DocumentEditorComponent.InvokeGet<double>("selection,tableFormat", "leftIndent"));
 		}
 
 		public async void SetLeftIndent(int value)
@@ -74,7 +74,7 @@ namespace Syncfusion.WELBETOR.Blazor.DocumentEditor
 		}
 		public async Task<int> GetLeftMargin()
 		{
-			return await this.DocumentEditorComponent.InvokeGet<int>("selection,tableFormat", "leftMargin");
+			return (int)Math.Round(await this.DocumentEditorComponent.InvokeGet<double>("selection,tableFormat", "leftMargin"));
 		}
 
 		public async void SetLeftMargin(int value)
@@ -83,7 +83,7 @@ namespace Syncfusion.WELBETOR.Blazor.DocumentEditor
 		}
 		public async Task<int> GetPreferredWidth()
 		{
-			return await this.DocumentEditorComponent.InvokeGet<int>("selection,tableFormat", "preferredWidth");
+			return (int)Math.Round(await this.DocumentEditorComponent.InvokeGet<double>("selection,tableFormat", "preferredWidth"));
 		}
 
 		public async void SetPreferredWidth(int value)
@@ -112,7 +112,7 @@ namespace Syncfusion.WELBETOR.Blazor.DocumentEditor
 		}
 		public async Task<int> GetRightMargin()
 		{
-			return await this.DocumentEditorComponent.InvokeGet<int>("selection,tableFormat", "rightMargin");
+			return (int)Math.Round(await this.DocumentEditorComponent.InvokeGet<double>("selection,tableFormat", "rightMargin"));
 		}
 
 		public async void SetRightMargin(int value)
@@ -139,7 +139,7 @@ namespace Syncfusion.WELBETOR.Blazor.DocumentEditor
 		}
 		public async Task<int> GetTopMargin()
 		{
-			return await this.DocumentEditorComponent.InvokeGet<int>("selection,tableFormat", "topMargin");
+			return (int)Math.Round(await this.DocumentEditorComponent.InvokeGet<double>("selection,tableFormat", "topMargin"));
 		}
 
 		public async void SetTopMargin(int value)
