@@ -30,7 +30,7 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
         /// </summary>
         [CascadingParameter]
         internal new EjsStockChart baseParent { get; set; }
-        string _jsNamespace { get; set; } = string.Empty;
+        string _jsNamespace { get; set; } = "lineStyle";
         int _ejsTagIndex { get; set; } = -1;
         protected override string jsProperty { get; set; } = string.Empty;
         /// <summary>
@@ -90,6 +90,7 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
             // The parent must be assigned before the snapshots are seeded, so that later updates
             // have a chart to report to.
             mainParent = baseParent;
+            jsProperty = GetJSNamespace();
             _color=Color;
             _dashArray=DashArray;
             _width=Width;

@@ -29,7 +29,7 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
         /// </summary>
         [CascadingParameter]
         internal new EjsStockChart baseParent { get; set; }
-        string _jsNamespace { get; set; } = string.Empty;
+        string _jsNamespace { get; set; } = "animation";
         int _ejsTagIndex { get; set; } = -1;
         protected override string jsProperty { get; set; } = string.Empty;
         /// <summary>
@@ -93,6 +93,7 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
             await base.OnInitializedAsync();
             // Set before the snapshots, since every later update reports through the parent chart.
             mainParent = baseParent;
+            jsProperty = GetJSNamespace();
             _delay=Delay;
             _duration=Duration;
             _enable=Enable;
