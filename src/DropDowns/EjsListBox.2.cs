@@ -664,9 +664,9 @@ namespace Syncfusion.WELBETOR.Blazor.DropDowns
                 // completes.
                 ValueChanged.InvokeAsync(value);
                 // Validation is only told when the component sits inside an EditForm that supplies
-                // an EditContext. ValueExpression must then be set, normally through @bind-Value,
+                // an EditContext and ValueExpression is set, normally through @bind-Value,
                 // because FieldIdentifier.Create needs the expression.
-                if (EditContext != null)
+                if (EditContext != null && ValueExpression != null)
                 {
                     EditContext.NotifyFieldChanged(FieldIdentifier.Create(ValueExpression));
                 }
