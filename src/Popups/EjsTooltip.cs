@@ -503,13 +503,13 @@ namespace Syncfusion.WELBETOR.Blazor.Popups
                     else if (IsNonNull(Content))
                     {
                         // Content is turned into a string and inserted as raw markup, so HTML in
-                        // it is rendered, not encoded.
-                        __builder.AddContent(25, (MarkupString)(Content.ToString()));
+                        // it is rendered, unless EnableHtmlSanitizer is set: then it is encoded.
+                        __builder.AddContent(25, (MarkupString)(EnableHtmlSanitizer ? System.Net.WebUtility.HtmlEncode(Content.ToString()) : Content.ToString()));
                     }
                 }
                 else if (IsNonNull(Content))
                 {
-                    __builder.AddContent(26, (MarkupString)(Content.ToString()));
+                    __builder.AddContent(26, (MarkupString)(EnableHtmlSanitizer ? System.Net.WebUtility.HtmlEncode(Content.ToString()) : Content.ToString()));
                 }
                 __builder.AddContent(27, "        ");
                 __builder.CloseElement();
