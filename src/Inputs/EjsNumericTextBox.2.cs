@@ -374,7 +374,7 @@ builder.AddContent(88, ChildContent);
         [Parameter]
 		[DefaultValue(null)]
 		[JsonProperty("value")]
-        public object Value { get { return _value; } set { if(_value!=value) {_value=value; UpdateBindableProperties("value", value); ValueChanged.InvokeAsync(value); { EditContext?.NotifyFieldChanged(FieldIdentifier.Create(ValueExpression)); }}}}
+        public object Value { get { return _value; } set { if(!object.Equals(_value, value)) {_value=value; UpdateBindableProperties("value", value); ValueChanged.InvokeAsync(value); if (ValueExpression != null) { EditContext?.NotifyFieldChanged(FieldIdentifier.Create(ValueExpression)); }}}}
 
         /// <summary>
         /// Value has no initializer, so it starts null. OnInit sends that initial null (or the

@@ -455,13 +455,10 @@ namespace Syncfusion.WELBETOR.Blazor.Inputs
                     UpdateBindableProperties("value",value);
                     // To update ValueExpression for @bind @bind-Value does not work in EditForm
                     this.ValueChanged.InvokeAsync(value);
-                    // Field validation only runs inside an EditForm. Outside one EditContext is
-                    // null, and ValueExpression is never used.
-                    if(EditContext != null)
+                    // Field validation only runs inside an EditForm, and only with the
+                    // ValueExpression that Blazor supplies when @bind-Value is used.
+                    if(EditContext != null && ValueExpression != null)
                     {
-                        // FieldIdentifier.Create needs ValueExpression to be a member access
-                        // expression, which Blazor supplies when @bind-Value is used. If
-                        // EditContext is set but ValueExpression is null, this call throws.
                         EditContext.NotifyFieldChanged( FieldIdentifier.Create(ValueExpression));
                     }
                 }

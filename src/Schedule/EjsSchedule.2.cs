@@ -203,7 +203,7 @@ namespace Syncfusion.WELBETOR.Blazor.Schedule
 		[DefaultValue(View.Week)]
 		[JsonProperty("currentView")]
 		[JsonConverter(typeof(StringEnumConverter))]
-		public View CurrentView { get { return _currentView; } set { if (_currentView != value) { _currentView = value; UpdateBindableProperties("currentView", value); CurrentViewChanged.InvokeAsync(value); if (EditContext != null) { EditContext.NotifyFieldChanged(FieldIdentifier.Create(CurrentViewExpression)); }} } }
+		public View CurrentView { get { return _currentView; } set { if (_currentView != value) { _currentView = value; UpdateBindableProperties("currentView", value); CurrentViewChanged.InvokeAsync(value); if (EditContext != null && CurrentViewExpression != null) { EditContext.NotifyFieldChanged(FieldIdentifier.Create(CurrentViewExpression)); }} } }
 		/// <summary>
 		/// Triggers when currentview value is changed.
 		/// </summary>
@@ -435,7 +435,7 @@ namespace Syncfusion.WELBETOR.Blazor.Schedule
 		/// </summary>
 		[Parameter]
 		[JsonProperty("selectedDate")]
-		public DateTime SelectedDate { get { return _selectedDate; } set { if (_selectedDate != value) {_selectedDate = value; UpdateBindableProperties("selectedDate", value); SelectedDateChanged.InvokeAsync(value); if (EditContext != null) { EditContext.NotifyFieldChanged(FieldIdentifier.Create(SelectedDateExpression)); }} } }
+		public DateTime SelectedDate { get { return _selectedDate; } set { if (_selectedDate != value) {_selectedDate = value; UpdateBindableProperties("selectedDate", value); SelectedDateChanged.InvokeAsync(value); if (EditContext != null && SelectedDateExpression != null) { EditContext.NotifyFieldChanged(FieldIdentifier.Create(SelectedDateExpression)); }} } }
 		/// <summary>
 		/// Trigger when selectedDate value is changed.
 		/// </summary>
