@@ -21,7 +21,7 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
         [CascadingParameter]
          protected new object DynamicParent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; } 
+        public RenderFragment ChildContent { get; set; } 
         internal override string JSNamespace { get; set; } = "textStyle";
 
         protected override void BuildRenderTree(RenderTreeBuilder builder)

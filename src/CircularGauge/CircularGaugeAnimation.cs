@@ -30,7 +30,7 @@ builder.CloseComponent();
         internal EjsCircularGauge BaseParent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         [Parameter]
         [DefaultValue(1000)]

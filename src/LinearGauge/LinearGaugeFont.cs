@@ -70,7 +70,7 @@ namespace Syncfusion.WELBETOR.Blazor.LinearGauge
         /// Sets the child contents.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
  
         /// <summary>  
         /// Font family for the text.

@@ -30,7 +30,7 @@ namespace Syncfusion.WELBETOR.Blazor.LinearGauge
         /// Sets the child contents.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Font property for text

@@ -37,7 +37,7 @@ namespace Syncfusion.WELBETOR.Blazor.Maps
         /// The content of the component.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         protected override void OnInit()
         {

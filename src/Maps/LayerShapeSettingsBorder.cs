@@ -34,7 +34,7 @@ namespace Syncfusion.WELBETOR.Blazor.Maps
         /// </summary>
         ///
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         protected override void OnInit()
         {
             base.JSNamespace = JSNamespace;

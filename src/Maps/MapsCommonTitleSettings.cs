@@ -48,7 +48,7 @@ namespace Syncfusion.WELBETOR.Blazor.Maps
         internal EjsMaps BaseParent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Gets or sets the description of the legend title.

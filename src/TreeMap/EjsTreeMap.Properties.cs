@@ -19,7 +19,7 @@ namespace Syncfusion.WELBETOR.Blazor.TreeMap
         /// Specifies nested components or custom content.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// The background color of the treemap element, which accepts value in hex and rgba as a valid CSS color string.

@@ -117,7 +117,7 @@ namespace Syncfusion.WELBETOR.Blazor.TreeMap
         /// Gets 'ChildContent' value for 'BaseComponentElements'.
         /// </summary>       
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// The property name on the browser-side title object; it is joined with a dot to form

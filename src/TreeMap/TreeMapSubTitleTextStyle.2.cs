@@ -36,7 +36,7 @@ namespace Syncfusion.WELBETOR.Blazor.TreeMap
         /// Gets 'ChildContent' value for 'BaseComponentElements'.
         /// </summary>       
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// The property name on the browser-side parent object for this style.
