@@ -58,7 +58,7 @@ namespace Syncfusion.WELBETOR.Blazor
 
         [CascadingParameter] internal Syncfusion.WELBETOR.Blazor.BarcodeGenerator.EjsBarcodeGenerator baseParent { get; set; }
 
-        private string _jsNamespace { get; set; } = string.Empty;
+        private string _jsNamespace { get; set; } = "margin";
 
         /// <summary>
         /// Stays -1 unless changed elsewhere, which keeps the indexed "parent[n]" form out of the

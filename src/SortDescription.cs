@@ -30,12 +30,12 @@ namespace Syncfusion.WELBETOR.Blazor
 
         public static bool operator !=(SortDescription sd1, SortDescription sd2)
         {
-            return false;
+            return !sd1.Equals(sd2);
         }
 
         public static bool operator ==(SortDescription sd1, SortDescription sd2)
         {
-            return false;
+            return sd1.Equals(sd2);
         }
 
         /// <summary>
@@ -62,7 +62,7 @@ namespace Syncfusion.WELBETOR.Blazor
 
         public override bool Equals(object obj)
         {
-            return true;
+            return obj is SortDescription other && propertyName == other.propertyName && direction == other.direction;
         }
 
         public override int GetHashCode()
