@@ -158,6 +158,22 @@ namespace Components.Tests
             }
         }
 
+        [Fact]
+        public void ParameterChangesReplaceTheOldState()
+        {
+            IRenderedComponent<EjsButton> button = Render<EjsButton>(p => p.Add(b => b.Content, "Save").Add(b => b.Disabled, true));
+            IRenderedComponent<EjsCheckBox> box = Render<EjsCheckBox>(p => p.Add(c => c.CssClass, "first").Add(c => c.Disabled, true)
+                .Add(c => c.Name, "terms").Add(c => c.HtmlAttributes, new Dictionary<string, object> { { "name", "other" } }));
+
+            button.Render(p => p.Add(b => b.Disabled, false));
+            box.Render(p => p.Add(c => c.CssClass, "second"));
+            box.Render(p => p.Add(c => c.Label, "Accept"));
+
+            Assert.False(button.Find("button").HasAttribute("disabled"));
+            Assert.Equal("e-checkbox-wrapper e-wrapper e-checkbox-disabled second", box.Find(".e-checkbox-wrapper").GetAttribute("class"));
+            Assert.Equal("terms", box.Find("input").GetAttribute("name"));
+        }
+
         [Theory]
         [InlineData(true, false, "e-icons e-frame e-check", "true")]
         [InlineData(false, true, "e-icons e-frame e-stop", "mixed")]

@@ -154,6 +154,34 @@ namespace Components.Tests
             Assert.Equal(Day("2024-02-14"), cut.Instance.Value);
         }
 
+        [Fact]
+        public void PickingAnotherYearFrom29February()
+        {
+            IRenderedComponent<EjsDatePicker<DateTime?>> cut = OpenPicker(Day("2024-02-29"), Day("1900-01-01"), Day("2099-12-31"));
+            IRenderedComponent<EjsDatePicker<DateTime?>> decade = Render<EjsDatePicker<DateTime?>>(p => p
+                .Add(d => d.Value, Day("2024-02-29")).Add(d => d.Start, CalendarView.Decade).Add(d => d.Depth, CalendarView.Decade));
+            decade.InvokeAsync(() => decade.Instance.Show());
+
+            cut.Find(".e-title").Click();
+            cut.Find(".e-title").Click();
+            cut.FindAll("td.e-cell").Single(c => c.TextContent == "2023").Click();
+            decade.FindAll("td.e-cell").Single(c => c.TextContent == "2023").Click();
+
+            Assert.Equal("2023", cut.Find(".e-title").TextContent);
+            Assert.Equal(Day("2023-02-28"), decade.Instance.Value);
+        }
+
+        [Fact]
+        public void InputTakesReadonlyAndHtmlAttributes()
+        {
+            IRenderedComponent<EjsDatePicker<DateTime?>> cut = Render<EjsDatePicker<DateTime?>>(p => p
+                .Add(d => d.Readonly, true).Add(d => d.HtmlAttributes, new Dictionary<string, object> { { "tabindex", "3" } }));
+
+            IElement input = cut.Find("input");
+            Assert.True(input.HasAttribute("readonly"));
+            Assert.Equal("3", input.GetAttribute("tabindex"));
+        }
+
         [Theory]
         // Text the script sends from the input: parsed with the format, kept, clamped or refused.
         [InlineData(false, "02/18/2024", "2024-02-18", false)]

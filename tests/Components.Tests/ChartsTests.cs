@@ -79,6 +79,23 @@ namespace Components.Tests
         }
 
         [Fact]
+        public void AxisLineAndAnimationTagsSendLaterChangesAtTheirPaths()
+        {
+            double width = 1;
+            RenderFragment Content() => Many(
+                Tag<ChartAxes>(Tag<ChartAxis>(Tag<ChartAxisLine>(("Width", width)))),
+                Tag<ChartSeriesCollection>(Tag<ChartSeries>(Tag<ChartCommonAnimation>(("Duration", width)))));
+            IRenderedComponent<EjsChart> cut = Render<EjsChart>(p => p.Add(c => c.ID, "c1").Add(c => c.ChildContent, Content()));
+
+            width = 3;
+            cut.Render(p => p.Add(c => c.ChildContent, Content()));
+
+            JObject update = JObject.Parse((string)JSInterop.Invocations["ejsInterop.update"].Last().Arguments[1]);
+            Assert.Equal(3.0, (double)update["axes[0].lineStyle.width"]);
+            Assert.Equal(3.0, (double)update["series[0].animation.duration"]);
+        }
+
+        [Fact]
         public void AccumulationSeriesLandAtSeriesIndex()
         {
             RenderFragment series = Tag<AccumulationChartSeriesCollection>(Many(

@@ -118,6 +118,16 @@ namespace Components.Tests
         }
 
         [Fact]
+        public async Task ImageSizeWithAFractionIsReadBack()
+        {
+            JSInterop.Setup<string>("ejsInterop.getProperty", i => (string)i.Arguments[2] == "height").SetResult("120.6");
+            IRenderedComponent<DocumentEditorBase> editor = Render<DocumentEditorBase>(p => p.Add(c => c.ID, "d1"));
+            SelectionImageFormatModule image = editor.Instance.GetSelection().GetImageFormat();
+
+            Assert.Equal(121, await editor.InvokeAsync(() => image.GetHeight()));
+        }
+
+        [Fact]
         public void MissingIdIsMadeFromTheScriptNamespace()
         {
             string[] ids = { Render<DocumentEditorBase>().Instance.ID, Render<DocumentEditorContainerBase>().Instance.ID, Render<DocumentEditorBase>(p => p.Add(c => c.ID, "")).Instance.ID };

@@ -90,6 +90,27 @@ namespace Components.Tests
         }
 
         [Fact]
+        public async Task ListThatGetsItemsLosesTheNoDataClass()
+        {
+            IRenderedComponent<EjsDropDownList<string, string>> cut = Render<EjsDropDownList<string, string>>(p => p.Add(d => d.ID, "d").Add(d => d.DataSource, new string[0]));
+            await cut.InvokeAsync(() => cut.Instance.ServerRenderList(true));
+            Assert.Contains("e-nodata", cut.Find(".e-content").ClassName);
+
+            cut.Render(p => p.Add(d => d.DataSource, Words).Add(d => d.Placeholder, "Pick"));
+
+            Assert.Equal(3, cut.FindAll("li").Count);
+            Assert.DoesNotContain("e-nodata", cut.Find(".e-content").ClassName);
+        }
+
+        [Fact]
+        public void IndexPastTheListSelectsNothing()
+        {
+            IRenderedComponent<EjsDropDownList<string, string>> cut = Render<EjsDropDownList<string, string>>(p => p.Add(d => d.ID, "d").Add(d => d.DataSource, Words).Add(d => d.Index, 5));
+
+            Assert.Null(cut.Instance.Value);
+        }
+
+        [Fact]
         public async Task GroupedListShowsHeadersBeforeTheirItems()
         {
             IRenderedComponent<EjsDropDownList<string, Game>> cut = RenderGames("g1", null, "Kind");

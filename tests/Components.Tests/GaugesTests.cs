@@ -209,6 +209,19 @@ namespace Components.Tests
             Assert.Equal("blue", (string)changes["axes[0].labelStyle.font.color"]);
         }
 
+        [Fact]
+        public void ChangedBorderSettingsUpdateAtTheBorderPath()
+        {
+            string color = "red";
+            IRenderedComponent<EjsLinearGauge> cut = Render<EjsLinearGauge>(Tag<EjsLinearGauge>(new { ID = "lg" },
+                Tag<LinearGaugeContainer>(null, Tag<LinearGaugeBorderSettings>((Func<object>)(() => new { Color = color })))));
+
+            color = "blue";
+            cut.Render();
+
+            Assert.Equal("blue", (string)JObject.Parse((string)JSInterop.Invocations["ejsInterop.update"].Last().Arguments[1])["container.border.color"]);
+        }
+
         [Theory]
         [InlineData(typeof(EjsCircularGauge), "circulargauge")]
         [InlineData(typeof(EjsLinearGauge), "lineargauge")]

@@ -130,6 +130,16 @@ namespace Components.Tests
         }
 
         [Fact]
+        public void CommandButtonsWithoutOptionsRender()
+        {
+            List<GridCommandColumn> commands = new List<GridCommandColumn>() { new GridCommandColumn() { Type = CommandButtonType.Delete } };
+            IRenderedComponent<EjsGrid<GridOrder>> grid = Render<EjsGrid<GridOrder>>(p => p.Add(g => g.DataSource, Orders.Take(1))
+                .Add(g => g.ChildContent, Tag<GridColumns>("ChildContent", Tag<GridColumn>("HeaderText", "Manage", "Commands", commands))));
+
+            grid.WaitForAssertion(() => Assert.Contains("e-Deletebutton", grid.Find("tr.e-row .e-unboundcelldiv button").ClassName));
+        }
+
+        [Fact]
         public void PagerCreatesItsScriptControl()
         {
             Render<EjsPager>(p => p.Add(g => g.ID, "pager1").Add(g => g.TotalRecordsCount, 30).Add(g => g.PageSize, 5));

@@ -121,6 +121,24 @@ namespace Components.Tests
         }
 
         [Fact]
+        public void SelectionAndBorderSettingsSendLaterChangesAtTheirPaths()
+        {
+            string color = "red";
+            RenderFragment Map() => Tag<MapsLayers>(Tag<MapsLayer>(Tag<MapsSelectionSettings>(("Fill", color))));
+            RenderFragment Tree() => Tag<TreeMapLeafItemSettings>(Tag<TreeMapBorderSettings>(("Color", color)));
+            IRenderedComponent<EjsMaps> map = Render<EjsMaps>(p => p.Add(m => m.ID, "map").Add(m => m.ChildContent, Map()));
+            IRenderedComponent<EjsTreeMap<Sale>> tree = Render<EjsTreeMap<Sale>>(p => p.Add(m => m.ID, "tm").Add(m => m.ChildContent, Tree()));
+
+            color = "blue";
+            map.Render(p => p.Add(m => m.ChildContent, Map()));
+            tree.Render(p => p.Add(m => m.ChildContent, Tree()));
+
+            JObject changes = new JObject(JSInterop.Invocations["ejsInterop.update"].SelectMany(u => JObject.Parse((string)u.Arguments[1]).Properties()));
+            Assert.Equal("blue", (string)changes["layers[0].selectionSettings.fill"]);
+            Assert.Equal("blue", (string)changes["leafItemSettings.border.color"]);
+        }
+
+        [Fact]
         public void MissingIdIsMadeFromTheScriptNamespace()
         {
             Render<EjsMaps>();

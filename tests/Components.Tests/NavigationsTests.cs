@@ -115,6 +115,29 @@ namespace Components.Tests
         }
 
         [Fact]
+        public void DashboardPanelResizedByTheParentReachesTheScript()
+        {
+            IRenderedComponent<EjsDashboardLayout> cut = Render<EjsDashboardLayout>(p => p.Add(t => t.ID, "db").Add(t => t.Columns, 4)
+                .AddChildContent<DashboardLayoutPanels>(ip => ip.AddChildContent<DashboardLayoutPanel>(i => i.Add(x => x.Id, "p1"))));
+
+            cut.Render(p => p.AddChildContent<DashboardLayoutPanels>(ip => ip.AddChildContent<DashboardLayoutPanel>(i => i.Add(x => x.Id, "p1").Add(x => x.SizeX, 2))));
+
+            cut.WaitForAssertion(() => Assert.Equal("{\"panels[0].sizeX\":2}", JSInterop.Invocations["ejsInterop.update"].Last().Arguments[1]));
+        }
+
+        [Fact]
+        public async Task DashboardWithoutPanelsTakesAnAddedPanel()
+        {
+            JSInterop.Setup<string>("ejsInterop.invokeMethod", i => (string)i.Arguments[2] == "getCellSize").SetResult("\"[\\\"100\\\",\\\"50\\\"]\"");
+            IRenderedComponent<EjsDashboardLayout> cut = Render<EjsDashboardLayout>(p => p.Add(t => t.ID, "db").Add(t => t.Columns, 2));
+
+            await cut.InvokeAsync(() => cut.Instance.AddPanel(new PanelModel { Id = "p9", SizeX = 1, SizeY = 1 }));
+
+            Assert.Equal("p9", cut.Instance.Panels.Single().Id);
+            cut.WaitForAssertion(() => Assert.Contains(JSInterop.Invocations["ejsInterop.invokeMethod"], i => (string)i.Arguments[2] == "addPanel"));
+        }
+
+        [Fact]
         public async Task ToolbarClickComesBackThroughItsEventsTag()
         {
             string clicked = null;

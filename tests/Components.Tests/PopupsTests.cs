@@ -48,6 +48,30 @@ namespace Components.Tests
             Assert.Equal(new[] { "show[null]", "hide[null]" }, Calls("dlg"));
         }
 
+        [Fact]
+        public async Task RemovingADialogButtonMovesTheOthersUp()
+        {
+            List<string> clicks = new List<string>();
+            string[] all = { "A", "B", "C" };
+            RenderFragment Buttons(params string[] names) => Tag<DialogButtons>(b =>
+            {
+                foreach (string name in names)
+                {
+                    b.OpenComponent<DialogButton>(Array.IndexOf(all, name) * 3);
+                    b.AddAttribute(1, "OnClick", EventCallback.Factory.Create<object>(this, (object a) => clicks.Add(name)));
+                    b.AddAttribute(2, "ChildContent", Tag<DialogButtonModel>(("Content", name)));
+                    b.CloseComponent();
+                }
+            });
+            IRenderedComponent<EjsDialog> cut = Render<EjsDialog>(p => p.Add(d => d.ID, "dlg").Add(d => d.ChildContent, Buttons(all)));
+
+            cut.Render(p => p.Add(d => d.ChildContent, Buttons("B", "C")));
+            await cut.InvokeAsync(() => cut.Instance.Trigger("buttons[0].click", "{}"));
+            await cut.InvokeAsync(() => cut.Instance.Trigger("buttons[1].click", "{}"));
+
+            Assert.Equal(new[] { "B", "C" }, clicks);
+        }
+
         [Theory]
         [InlineData(false, true, 0)]
         [InlineData(true, true, 1)]

@@ -116,6 +116,44 @@ namespace Components.Tests
             Assert.Equal(2, cut.FindAll("td.e-work-cells.lunch").Count);
         }
 
+        public class Room
+        {
+            public int Id { get; set; }
+            public string Text { get; set; }
+            public int GroupID { get; set; }
+        }
+
+        [Fact]
+        public async Task GroupedResourceHeadersSpanTheirOwnRoomsAndTakeAddedOnes()
+        {
+            List<Room> floors = new List<Room> { new Room { Id = 1, Text = "F1" }, new Room { Id = 2, Text = "F2" }, new Room { Id = 3, Text = "F3" } };
+            List<Room> rooms = new List<Room> { new Room { Id = 11, Text = "R21", GroupID = 2 }, new Room { Id = 12, Text = "R22", GroupID = 2 }, new Room { Id = 13, Text = "R31", GroupID = 3 } };
+            RenderFragment resources = Tag<ScheduleResources>(Tags(Tag<ScheduleResource<Room>>(("Name", "Floors"), ("Field", "FloorId"), ("DataSource", floors)),
+                Tag<ScheduleResource<Room>>(("Name", "Rooms"), ("Field", "RoomId"), ("DataSource", rooms))));
+            IRenderedComponent<EjsSchedule<Appointment>> cut = Render<EjsSchedule<Appointment>>(p => p.Add(s => s.ID, "sch").Add(s => s.SelectedDate, new DateTime(2024, 3, 13))
+                .Add(s => s.CurrentView, View.Day).Add(s => s.ChildContent, Tags(resources, Tag<ScheduleGroup>(("Resources", new[] { "Floors", "Rooms" })))));
+            Func<string> headers = () => string.Join(",", cut.FindAll("td.e-resource-cells").Select(c => c.TextContent.Trim() + ":" + c.GetAttribute("colspan")));
+
+            // F1 has no rooms and is left out; F2 still spans its own two rooms.
+            Assert.Equal("F2:2,F3:1,R21:1,R22:1,R31:1", headers());
+            // An index one past the end puts both new rooms at the end.
+            await cut.InvokeAsync(() => cut.Instance.AddResource(new List<object> { new Room { Id = 14, Text = "R11", GroupID = 1 }, new Room { Id = 15, Text = "R12", GroupID = 1 } }, "Rooms", 4));
+            Assert.Equal("F1:2,F2:2,F3:1,R11:1,R12:1,R21:1,R22:1,R31:1", headers());
+        }
+
+        [Fact]
+        public void TimelineTurningOnVirtualScrollingWithNoGroupKeepsItsCells()
+        {
+            bool virtualScrolling = false;
+            IRenderedComponent<EjsSchedule<Appointment>> cut = Render<EjsSchedule<Appointment>>(p => p.Add(s => s.ID, "sch").Add(s => s.SelectedDate, new DateTime(2024, 3, 13))
+                .Add(s => s.CurrentView, View.TimelineWeek).Add(s => s.ChildContent, b => Tag<ScheduleViews>(Tag<ScheduleView>(("Option", View.TimelineWeek), ("AllowVirtualScrolling", virtualScrolling)))(b)));
+
+            virtualScrolling = true;
+            cut.Render();
+
+            cut.WaitForAssertion(() => Assert.Equal(7 * 48, cut.FindAll("td.e-work-cells").Count));
+        }
+
         [Fact]
         public void RecurrenceEditorSendsRule()
         {

@@ -51,11 +51,11 @@ namespace Components.Tests
             };
         }
 
-        private IRenderedComponent<EjsTreeGrid<TreeTask>> RenderTreeGrid(RenderFragment settings = null, bool sorting = false, bool paging = false, bool collapseAll = false, bool filtering = false, List<TreeTask> nested = null)
+        private IRenderedComponent<EjsTreeGrid<TreeTask>> RenderTreeGrid(RenderFragment settings = null, bool sorting = false, bool paging = false, bool collapseAll = false, bool filtering = false, List<TreeTask> nested = null, bool primaryKey = true)
         {
             RenderFragment columns = Tag<TreeGridColumns>("ChildContent", (RenderFragment)(b =>
             {
-                b.AddContent(0, Tag<TreeGridColumn>("Field", "TaskId", "IsPrimaryKey", true));
+                b.AddContent(0, Tag<TreeGridColumn>("Field", "TaskId", "IsPrimaryKey", primaryKey));
                 b.AddContent(1, Tag<TreeGridColumn>("Field", "TaskName"));
                 b.AddContent(2, Tag<TreeGridColumn>("Field", "Duration"));
             }));
@@ -137,6 +137,18 @@ namespace Components.Tests
             JSRuntimeInvocation call = JSInterop.Invocations["ejsInterop.invokeMethod"].Last();
             Assert.Equal("tree1", call.Arguments[0]);
             Assert.Equal("collapseAll", call.Arguments[2]);
+        }
+
+        [Fact]
+        public async System.Threading.Tasks.Task DeleteOrEditWithoutAPrimaryKeyLeavesTheFirstRowAlone()
+        {
+            IRenderedComponent<EjsTreeGrid<TreeTask>> tree = RenderTreeGrid(primaryKey: false);
+            IRenderedComponent<EjsGrid<object>> inner = tree.FindComponent<EjsGrid<object>>();
+
+            await inner.InvokeAsync(() => inner.Instance.Trigger("actionComplete", "{\"requestType\":\"delete\",\"data\":{\"TaskId\":4,\"TaskName\":\"Budget\"}}"));
+            await inner.InvokeAsync(() => inner.Instance.Trigger("actionComplete", "{\"requestType\":\"save\",\"action\":\"edit\",\"data\":{\"TaskId\":5,\"TaskName\":\"Coding\"}}"));
+
+            Assert.Equal("Plan,Scope,Build,Budget,Code,Review", string.Join(",", tree.Instance.DataSource.Select(t => t.TaskName)));
         }
 
         [Theory]
