@@ -18,7 +18,7 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
         /// _jsNamespace and _ejsTagIndex never change from their starting values here, so
         /// GetJSNamespace depends on the parent's namespace.
         /// </summary>
-        private string _jsNamespace { get; set; } = string.Empty;
+        private string _jsNamespace { get; set; } = "lineStyle";
         private int _ejsTagIndex { get; set; } = -1;
         protected override string jsProperty { get; set; } = string.Empty;
         protected override BaseComponent mainParent { get; set; }

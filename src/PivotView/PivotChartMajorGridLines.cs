@@ -17,7 +17,7 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
         /// <summary>
         /// Same namespace and parent setup as the other chart settings components.
         /// </summary>
-        private string _jsNamespace { get; set; } = string.Empty;
+        private string _jsNamespace { get; set; } = "majorGridLines";
         private int _ejsTagIndex { get; set; } = -1;
         protected override string jsProperty { get; set; } = string.Empty;
         protected override BaseComponent mainParent { get; set; }

@@ -45,7 +45,7 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
         [CascadingParameter]
         internal IPivotView baseParent { get; set; }
         protected override BaseComponent mainParent { get; set; }
-        private string _jsNamespace { get; set; } = string.Empty;
+        private string _jsNamespace { get; set; } = "minorTickLines";
         private int _ejsTagIndex { get; set; } = -1;
         protected override string jsProperty { get; set; } = string.Empty;
         private string _color { get; set; }
