@@ -66,8 +66,9 @@ namespace Components.Tests
 
         // Renders the pivot view as the host does, then drives its engine through the adaptor that
         // the component hands to the script: renderEngine first, then the optional operation.
-        // A data source given in "later" is set on the page after the first render.
-        private Dictionary<string, object> Engine(string fields, string key = null, string args = null, List<PivotSale> later = null)
+        // A data source given in "later" is set on the page after the first render; "thenKey" and
+        // "thenArgs" give a second operation.
+        private Dictionary<string, object> Engine(string fields, string key = null, string args = null, List<PivotSale> later = null, string thenKey = null, string thenArgs = null)
         {
             IRenderedComponent<EjsPivotView<PivotSale>> cut = RenderPivot();
             if (later != null)
@@ -79,7 +80,8 @@ namespace Components.Tests
             string settings = "{\"dataSourceSettings\":{\"enableSorting\":true,\"showSubTotals\":true,\"showRowSubTotals\":true,\"showColumnSubTotals\":true,"
                 + "\"showGrandTotals\":true,\"showRowGrandTotals\":true,\"showColumnGrandTotals\":true," + fields + "}}";
             Dictionary<string, object> result = (Dictionary<string, object>)adaptor.PivotInteropMethod("renderEngine", settings).Result;
-            return key == null ? result : (Dictionary<string, object>)adaptor.PivotInteropMethod(key, args).Result;
+            result = key == null ? result : (Dictionary<string, object>)adaptor.PivotInteropMethod(key, args).Result;
+            return thenKey == null ? result : (Dictionary<string, object>)adaptor.PivotInteropMethod(thenKey, thenArgs).Result;
         }
 
         // The pivot values as text rows: header cells by their text, value cells by their value.
@@ -169,6 +171,8 @@ namespace Components.Tests
         [InlineData(false, "onAggregation", "{\"name\":\"Amount\",\"type\":\"Max\"}",
             "|2020|2021|Grand Total / |Amount|Amount|Amount / France|10|30|30 / Spain|7|1|7 / Grand Total|10|30|30")]
         [InlineData(false, "fetchRawData", "{\"rowIndex\":2,\"columnIndex\":1}", "[{\"Country\":\"France\",\"Year\":\"2020\",\"Amount\":10.0}]")]
+        [InlineData(false, "updateRawData", "{}",
+            "|2020|2021|Grand Total / |Amount|Amount|Amount / France|10|30|40 / Spain|12|1|13 / Grand Total|22|31|53")]
         [InlineData(true, null, null, "|Amount / France|40 / Spain|13 / Grand Total|53")]
         [InlineData(true, "onDrill", "{\"drilledItem\":{\"fieldName\":\"Country\",\"memberName\":\"France\",\"axis\":\"row\",\"action\":\"down\",\"delimiter\":\"**\"},\"dataSourceSettings\":{\"drilledMembers\":[{\"name\":\"Country\",\"items\":[\"France\"],\"delimiter\":\"**\"}]}}",
             "|Amount / France|40 / 2020|10 / 2021|30 / Spain|13 / Grand Total|53")]
@@ -199,6 +203,42 @@ namespace Components.Tests
             Dictionary<string, object> result = Engine(fields, "onFilter", "{\"lastFilterInfo\":" + filter + ",\"filterSettings\":[" + filter + "]}");
 
             Assert.Equal(expected, string.Join(" / ", Table(result)));
+        }
+
+        // Filtering the second row level regroups the rows under their parents; clearing it again
+        // brings every record back.
+        [Fact]
+        public void FilteringAChildLevelFieldAndClearingItRegroupsTheRows()
+        {
+            string filter = "{\"lastFilterInfo\":{\"name\":\"Year\",\"type\":\"Exclude\",\"items\":[ITEMS]},\"filterSettings\":[{\"name\":\"Year\",\"type\":\"Exclude\",\"items\":[ITEMS]}]}";
+
+            Dictionary<string, object> result = Engine(Nested + ",\"expandAll\":true", "onFilter", filter.Replace("ITEMS", "\"2020\""), thenKey: "onFilter", thenArgs: filter.Replace("ITEMS", ""));
+
+            Assert.Equal("|Amount / France|40 / 2020|10 / 2021|30 / Spain|13 / 2020|12 / 2021|1 / Grand Total|53", string.Join(" / ", Table(result)));
+        }
+
+        // With compression on, records sharing every axis value are merged into one row before
+        // the data is aggregated again; the sums stay those of the raw records.
+        [Fact]
+        public void CompressedDataKeepsTheSums()
+        {
+            string compress = "{\"dataSourceSettings\":{" + ByYear + "},\"pageSettings\":{\"allowDataCompression\":true,\"rowSize\":10,\"columnSize\":6,\"rowCurrentPage\":1,\"columnCurrentPage\":1}}";
+
+            Dictionary<string, object> result = Engine(ByYear, "generateGridData", compress, thenKey: "updateRawData", thenArgs: "{}");
+
+            Assert.Equal(new[] { "|2020|2021|Grand Total", "|Amount|Amount|Amount", "France|10|30|40", "Spain|12|1|13", "Grand Total|22|31|53" }, Table(result));
+        }
+
+        // Excluded fields leave their axis; a value or label filter keeps only the matching rows.
+        [Theory]
+        [InlineData(",\"excludeFields\":[\"Year\"]", "|Amount / France|40 / Spain|13 / Grand Total|53")]
+        [InlineData(",\"allowValueFilter\":true,\"filterSettings\":[{\"name\":\"Country\",\"type\":\"Value\",\"condition\":\"GreaterThan\",\"value1\":\"20\",\"measure\":\"Amount\"}]",
+            "|2020|2021|Grand Total / |Amount|Amount|Amount / France|10|30|40 / Grand Total|10|30|40")]
+        [InlineData(",\"allowLabelFilter\":true,\"filterSettings\":[{\"name\":\"Country\",\"type\":\"Label\",\"condition\":\"DoesNotEndsWith\",\"value1\":\"(n\",\"value2\":\"\"}]",
+            "|2020|2021|Grand Total / |Amount|Amount|Amount / France|10|30|40 / Spain|12|1|13 / Grand Total|22|31|53")]
+        public void EngineLeavesOutExcludedFieldsAndFilteredRows(string settings, string expected)
+        {
+            Assert.Equal(expected, string.Join(" / ", Table(Engine(ByYear + settings))));
         }
 
         [Fact]
