@@ -17,13 +17,13 @@ namespace Syncfusion.WELBETOR.Blazor.Navigations
     public class TabItem : BaseComponent
     {
         /// <summary>
-        /// The new item gets a fresh TabItems parent and registers as its first entry, so its index
-        /// starts at 0 independent of any declared list.
+        /// The new item takes the given TabItems as its parent (a fresh one when it is not one) and
+        /// registers in that list.
         /// </summary>
         internal static async Task<TabItem> Initialize(BaseComponent baseComponent, object parent)
         {
             var tabItem = new TabItem();
-            tabItem.parent = new TabItems();
+            tabItem.parent = parent as TabItems ?? new TabItems();
             tabItem.baseParent = (EjsTab)baseComponent;
             tabItem.IsAutoInitialized = true;
             await tabItem.OnInitializedAsync();
