@@ -2661,8 +2661,8 @@ namespace Syncfusion.WELBETOR.Blazor.DropDowns
             }
             JSProperty = GetJSNamespace();
             var dataSourceKey=JSProperty+".dataSource";
-            // Registration happens only once per key. Because the key comes from NameSpace, every
-            // instance with the same NameSpace shares this one entry.
+            // Registration happens only once per key. The key comes from NameSpace, but each
+            // instance has its own DataContainer, so each registers its own entry.
             if(!DataContainer.ContainsKey(dataSourceKey))
 			{
                 // The raw data stays on the .NET side in DataContainer; only the adaptor below is
