@@ -154,6 +154,20 @@ namespace Components.Tests
             Assert.Equal(Day("2024-02-14"), cut.Instance.Value);
         }
 
+        [Theory]
+        [InlineData("2023-12-15", "2023-11-01", "2024")]
+        [InlineData("2024-12-15", "2024-01-01", "2024")]
+        public void ArrowKeyInYearViewMovesOnlyToMonthsInsideMinAndMax(string value, string min, string title)
+        {
+            IRenderedComponent<EjsDatePicker<DateTime?>> cut = OpenPicker(Day(value), Day(min), Day("2024-12-31"));
+            cut.Find(".e-title").Click();
+            CalendarBaseRender<DateTime?> calendar = cut.FindComponent<CalendarBaseRender<DateTime?>>().Instance;
+
+            cut.InvokeAsync(() => calendar.OnCalendarKeyboardEvent(new KeyActions { Action = "moveRight" }));
+
+            Assert.Equal(title, cut.Find(".e-title").TextContent);
+        }
+
         [Fact]
         public void PickingAnotherYearFrom29February()
         {
