@@ -66,7 +66,7 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
             }
             return _jsNamespace;
         }
-        private string _jsNamespace { get; set; } = string.Empty;
+        private string _jsNamespace { get; set; } = "animation";
         /// <summary>
         /// -1 marks a component that is not a list item.
         /// </summary>
@@ -81,7 +81,6 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
         ///<inheritdoc/>
         protected override async Task OnInitializedAsync()
         {
-            _jsNamespace = "animation";
             jsProperty = GetJSNamespace();
             await base.OnInitializedAsync();
             mainParent = baseParent;

@@ -1111,7 +1111,7 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
             // After the first virtualized render, a parameter pass that still carries the
             // one-record list set in OnAfterRenderAsync gets the full sequence held in RawData
             // back before the change check runs, so the comparison sees the complete data again.
-            if (RawData != null && ReferenceEquals(DataSourceSettings?.GetType().GetProperty("DataSource")?.GetValue(DataSourceSettings), TrimmedData))
+            if (RawData != null && ReferenceEquals((DataSourceSettings as PivotViewDataSourceSettings<TValue>)?.DataSource, TrimmedData))
             {
                 ((PivotViewDataSourceSettings<TValue>)DataSourceSettings).DataSource = (IEnumerable<TValue>)RawData;
             }

@@ -356,8 +356,8 @@ Group = _group = (value != null) ? (ScheduleViewGroup)value : ScheduleViewGroup.
 
 		/// <summary>
 		/// This builds a view outside the normal component tree. It takes the given ScheduleViews
-		/// (a fresh one when it is not one) as its parent and marks itself as auto-initialized, so callers can tell it apart from a
-		/// view that was declared.
+		/// (a fresh one when it is not one) as its parent and marks itself as auto-initialized, so
+		/// callers can tell it apart from a view that was declared.
 		/// </summary>
 		internal static async Task<ScheduleView>Initialize<T>(BaseComponent baseComponent, object parent)
         {

@@ -184,11 +184,12 @@ namespace Syncfusion.WELBETOR.Blazor.DropDowns.Internal
             }
             // A null or empty list gets the no-data class when it is not already present; a
             // populated list has it removed.
-            if ((Parent.ListData == null || Enumerable.Count(Parent.ListData) == 0) && !Parent.baseRoot.Contains(noData))
+            bool noItems = Parent.ListData == null || !Parent.ListData.Any();
+            if (noItems && !Parent.baseRoot.Contains(noData))
             {
                 Parent.baseRoot += " " + noData;
             }
-            else if (Parent.ListData != null && Enumerable.Count(Parent.ListData) > 0 && Parent.baseRoot.Contains(noData))
+            else if (!noItems && Parent.baseRoot.Contains(noData))
             {
                 Parent.baseRoot = Parent.baseRoot.Replace(" " + noData, "");
             }
