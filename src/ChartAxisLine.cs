@@ -105,7 +105,7 @@ namespace Syncfusion.WELBETOR.Blazor
             return this._jsNamespace;
         }
 
-        string _jsNamespace { get; set; } = string.Empty;
+        string _jsNamespace { get; set; } = "lineStyle";
         int _ejsTagIndex { get; set; } = -1;
 
         protected override async Task OnInitializedAsync()
@@ -113,6 +113,7 @@ namespace Syncfusion.WELBETOR.Blazor
             await base.OnInitializedAsync();
             // Set before the baselines are taken, so later updates can reach the chart.
             mainParent = baseParent;
+            jsProperty = GetJSNamespace();
             // The first parameter pass compares each setting with an identical baseline.
             this._color = this.Color;
             this._dashArray = this.DashArray;
