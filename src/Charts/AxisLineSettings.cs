@@ -19,7 +19,7 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
         internal object parent { get; set; }
         [CascadingParameter]
         internal EjsSmithchart baseParent { get; set; }
-        private string _jsNamespace { get; set; } = string.Empty;
+        private string _jsNamespace { get; set; } = "axisLine";
         private int _ejsTagIndex { get; set; } = -1;
         protected override string jsProperty { get; set; } = string.Empty;
 
@@ -89,6 +89,7 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
             // baseParent is the cascaded top-level chart; when this tag is not inside that chart
             // it is null, and so is mainParent.
             mainParent = baseParent;
+            jsProperty = GetJSNamespace();
             _color = Color;
             _dashArray = DashArray;
             _visible = Visible;

@@ -96,6 +96,20 @@ namespace Components.Tests
         }
 
         [Fact]
+        public void SmithAxisSettingsTagsSendLaterChangesAtTheirPaths()
+        {
+            double width = 1;
+            RenderFragment Content() => Tag<SmithchartHorizontalAxis>(Tag<AxisLineSettings>(("Width", width)));
+            IRenderedComponent<EjsSmithchart> cut = Render<EjsSmithchart>(p => p.Add(c => c.ID, "s1").Add(c => c.ChildContent, Content()));
+
+            width = 3;
+            cut.Render(p => p.Add(c => c.ChildContent, Content()));
+
+            JObject update = JObject.Parse((string)JSInterop.Invocations["ejsInterop.update"].Last().Arguments[1]);
+            Assert.Equal(3.0, (double)update["horizontalAxis.axisLine.width"]);
+        }
+
+        [Fact]
         public void AccumulationSeriesLandAtSeriesIndex()
         {
             RenderFragment series = Tag<AccumulationChartSeriesCollection>(Many(
