@@ -14,10 +14,10 @@ using Newtonsoft.Json;
 public class MajorGridLineSettings : BaseComponent
 {
     /// <summary>
-    /// Used by GetJSNamespace when the parent supplies no usable prefix, or when the prefix starts
-    /// with "ejs".
+    /// Own segment of the script path. GetJSNamespace appends it to the parent's prefix, or uses
+    /// it alone when the prefix is empty or starts with "ejs".
     /// </summary>
-    private string _jsNamespace { get; set; } = string.Empty;
+    private string _jsNamespace { get; set; } = "majorGridLines";
     /// <summary>
     /// A negative value means no index. GetJSNamespace appends "[index]" to the prefix only when
     /// this is 0 or greater.
@@ -116,6 +116,7 @@ public class MajorGridLineSettings : BaseComponent
     {
         await base.OnInitializedAsync();
         mainParent = baseParent as EjsSmithchart;
+        jsProperty = GetJSNamespace();
         // Snapshot the initial parameter values so the first OnParametersSetAsync compares against
         // what was rendered, not against defaults.
         _color = Color;

@@ -31,7 +31,7 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
         /// </summary>
         [CascadingParameter]
         internal new EjsSmithchart baseParent { get; set; }
-        string _jsNamespace { get; set; } = string.Empty;
+        string _jsNamespace { get; set; } = "minorGridLines";
         /// <summary>
         /// A non-negative index makes this setting address one element of an array in the
         /// client-side path rather than a named member.
@@ -121,6 +121,7 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
             // mainParent must be set before any update runs, because updates are reported against
             // the parent chart.
             mainParent = baseParent;
+            jsProperty = GetJSNamespace();
             // The snapshots are seeded with the initial markup values, so the first
             // OnParametersSetAsync sees no change for values that were never altered.
             _color=Color;

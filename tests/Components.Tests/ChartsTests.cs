@@ -99,7 +99,10 @@ namespace Components.Tests
         public void SmithAxisSettingsTagsSendLaterChangesAtTheirPaths()
         {
             double width = 1;
-            RenderFragment Content() => Tag<SmithchartHorizontalAxis>(Tag<AxisLineSettings>(("Width", width)));
+            RenderFragment Content() => Tag<SmithchartHorizontalAxis>(Many(
+                Tag<AxisLineSettings>(("Width", width)),
+                Tag<MajorGridLineSettings>(("Width", width)),
+                Tag<MinorGridLineSettings>(("Width", width))));
             IRenderedComponent<EjsSmithchart> cut = Render<EjsSmithchart>(p => p.Add(c => c.ID, "s1").Add(c => c.ChildContent, Content()));
 
             width = 3;
@@ -107,6 +110,8 @@ namespace Components.Tests
 
             JObject update = JObject.Parse((string)JSInterop.Invocations["ejsInterop.update"].Last().Arguments[1]);
             Assert.Equal(3.0, (double)update["horizontalAxis.axisLine.width"]);
+            Assert.Equal(3.0, (double)update["horizontalAxis.majorGridLines.width"]);
+            Assert.Equal(3.0, (double)update["horizontalAxis.minorGridLines.width"]);
         }
 
         [Fact]
