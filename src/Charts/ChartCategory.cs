@@ -22,7 +22,7 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
 
         protected override BaseComponent mainParent { get; set; }
         [CascadingParameter]
-        internal MultiLevelLabelsPrimaryYAxisCategories parent { get; set; }
+        internal object parent { get; set; }
         [CascadingParameter]
         internal EjsChart baseParent { get; set; }
 
@@ -122,7 +122,7 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
         [EditorBrowsable(EditorBrowsableState.Never)]
         public string GetJSNamespace()
         {
-            string parentNameSpace = parent.GetJSNamespace();
+            string parentNameSpace = parent.GetType().GetMethod("GetJSNamespace").Invoke(parent, null).ToString();
             // Index 2 under the parent path "categories" gives "categories[2]". Without an index,
             // the dotted or bare form below applies.
             if (_ejsTagIndex >= 0 && parentNameSpace != string.Empty)
@@ -145,7 +145,7 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
             mainParent = baseParent;
             // The index must be known before GetJSNamespace runs on the next line, because the
             // path embeds it.
-            _ejsTagIndex = parent.updateChildProperty(this);
+            _ejsTagIndex = (int)parent.GetType().GetMethod("updateChildProperty", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(parent, new object[] { this });
             jsProperty = GetJSNamespace();
             // Seeding the shadow fields here makes the first OnParametersSetAsync compare each
             // parameter with the value it already had.
