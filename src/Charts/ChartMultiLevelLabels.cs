@@ -36,11 +36,11 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
         protected override BaseComponent mainParent { get; set; }
        
         /// <summary>
-        /// Only a vertical axis is accepted as the cascading parent. Under any other parent this
-        /// stays null, and GetJSNamespace would throw.
+        /// The enclosing axis, reached only through reflection, so the labels may sit in either
+        /// primary axis or in an axis of the axes collection.
         /// </summary>
         [CascadingParameter]
-        internal ChartPrimaryYAxis parent { get; set; }
+        internal object parent { get; set; }
 
         [CascadingParameter]
         internal EjsChart baseParent { get; set; }
@@ -73,11 +73,11 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
             // When the axis resolves to the same path as the chart root, the collection is
             // addressed by its bare key. Otherwise it is nested, for example
             // "primaryYAxis.multiLevelLabels".
-            ChartPrimaryYAxis tempParent = parent;
-            if(tempParent.GetJSNamespace() == baseParent.GetJSNamespace()){
+            string tempParent = parent.GetType().GetMethod("GetJSNamespace").Invoke(parent, null).ToString();
+            if(tempParent == baseParent.GetJSNamespace()){
 				return _jsNamespace;
 			}
-			return tempParent.GetJSNamespace() + "." +_jsNamespace;
+			return tempParent + "." +_jsNamespace;
         }
 
         /// <summary>
@@ -97,7 +97,7 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
             mainParent = baseParent;
             // The list instance is handed to the axis before any child has added itself. Later
             // additions therefore appear in the list the axis already holds.
-            parent.updateChildProperties("multiLevelLabels", MultiLevelLabels);
+            parent.GetType().GetMethod("updateChildProperties").Invoke(parent, new object[] { "multiLevelLabels", MultiLevelLabels });
             jsProperty = GetJSNamespace();
         }
         #pragma warning restore 1591

@@ -18,8 +18,8 @@ namespace Syncfusion.WELBETOR.Blazor.Charts
     public class ChartPrimaryYAxis : ChartCommonAxis
     {
         /// <summary>
-        /// Cascades this axis. ChartMultiLevelLabels requires a ChartPrimaryYAxis specifically as
-        /// its parent.
+        /// Cascades the axis so that nested components can register with it through their
+        /// reflection-based parent lookup.
         /// </summary>
         protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {

@@ -118,16 +118,16 @@ namespace Components.Tests
         public void MultiLevelLabelCategoriesLandInTheAxisAndSendLaterChanges()
         {
             string text = "Q1";
-            RenderFragment Content() => Tag<ChartPrimaryYAxis>(Tag<ChartMultiLevelLabels>(Tag<ChartMultiLevelLabel>(
+            RenderFragment Content() => Tag<ChartPrimaryXAxis>(Tag<ChartMultiLevelLabels>(Tag<ChartMultiLevelLabel>(
                 Tag<ChartCategories>(Tag<ChartCategory>(("Start", "0"), ("End", "2"), ("Text", text))))));
             IRenderedComponent<EjsChart> cut = Render<EjsChart>(p => p.Add(c => c.ID, "c1").Add(c => c.ChildContent, Content()));
 
-            Assert.Equal("Q1", (string)Options()["primaryYAxis"]["multiLevelLabels"][0]["categories"][0]["text"]);
+            Assert.Equal("Q1", (string)Options()["primaryXAxis"]["multiLevelLabels"][0]["categories"][0]["text"]);
             text = "First";
             cut.Render(p => p.Add(c => c.ChildContent, Content()));
 
             JObject update = JObject.Parse((string)JSInterop.Invocations["ejsInterop.update"].Last().Arguments[1]);
-            Assert.Equal("First", (string)update["primaryYAxis.multiLevelLabels[0].categories[0].text"]);
+            Assert.Equal("First", (string)update["primaryXAxis.multiLevelLabels[0].categories[0].text"]);
         }
 
         [Fact]
