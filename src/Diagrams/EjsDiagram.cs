@@ -1168,13 +1168,14 @@ namespace Syncfusion.WELBETOR.Blazor.Diagrams
 		}
 
 		/// <summary>
-		/// Only Add and Remove are forwarded. Replace, Move and Reset events are ignored.
+		/// Add and Remove are forwarded, Replace as both, and Reset sends the whole collection.
+		/// Move events are ignored.
 		/// </summary>
 		internal void observableCollectionChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e)
 		{
 			// Only the first changed item is forwarded. A multi-item Remove or Add event sends
 			// just e.OldItems[0] or e.NewItems[0].
-			if (e.Action == System.Collections.Specialized.NotifyCollectionChangedAction.Remove)
+			if (e.Action == System.Collections.Specialized.NotifyCollectionChangedAction.Remove || e.Action == System.Collections.Specialized.NotifyCollectionChangedAction.Replace)
 			{
 				// Removals that come from the client are already applied there, so they are not
 				// sent back.
@@ -1183,7 +1184,7 @@ namespace Syncfusion.WELBETOR.Blazor.Diagrams
 					UpdateCollection<object, EjsDiagram>(e.OldItems[0], this, true);
 				}
 			}
-			else if (e.Action == System.Collections.Specialized.NotifyCollectionChangedAction.Add)
+			if (e.Action == System.Collections.Specialized.NotifyCollectionChangedAction.Add || e.Action == System.Collections.Specialized.NotifyCollectionChangedAction.Replace)
 			{
 				// Parents are assigned even for client-originated adds, so server-side edits on
 				// the new items still reach this diagram.
@@ -1192,6 +1193,11 @@ namespace Syncfusion.WELBETOR.Blazor.Diagrams
 				{
 					UpdateCollection<object, EjsDiagram>(e.NewItems[0], this, false);
 				}
+			}
+			else if (e.Action == System.Collections.Specialized.NotifyCollectionChangedAction.Reset)
+			{
+				// A cleared collection names no old items, so it goes out whole under its key.
+				UpdateBindableProperties(new Dictionary<string, object> { [sender == Nodes ? "nodes" : sender == Connectors ? "connectors" : "layers"] = sender });
 			}
 		}
 

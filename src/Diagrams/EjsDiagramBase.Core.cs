@@ -270,8 +270,9 @@ namespace Syncfusion.WELBETOR.Blazor.Diagrams
         /// </summary>
         internal void observableCollectionChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e)
         {
-            // Only the first removed item is forwarded; multi-item removals lose the rest.
-            if (e.Action == System.Collections.Specialized.NotifyCollectionChangedAction.Remove)
+            // Only the first removed item is forwarded; multi-item removals lose the rest. A
+            // replaced item is removed here and its successor added below.
+            if (e.Action == System.Collections.Specialized.NotifyCollectionChangedAction.Remove || e.Action == System.Collections.Specialized.NotifyCollectionChangedAction.Replace)
             {
                 if (this.Parent != null)
                 {
@@ -280,7 +281,7 @@ namespace Syncfusion.WELBETOR.Blazor.Diagrams
                     this.Parent.GetType().GetMethod("UpdateCollection", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).MakeGenericMethod(e.OldItems[0].GetType(), this.GetType()).Invoke(this.Parent, new System.Object[] { e.OldItems[0], this, true });
                 }
             }
-            else if (e.Action == System.Collections.Specialized.NotifyCollectionChangedAction.Add)
+            if (e.Action == System.Collections.Specialized.NotifyCollectionChangedAction.Add || e.Action == System.Collections.Specialized.NotifyCollectionChangedAction.Replace)
             {
                 // New items get their Parent before the parent is told, so their later edits
                 // already route through this object.
@@ -290,6 +291,12 @@ namespace Syncfusion.WELBETOR.Blazor.Diagrams
                     // Only the first added item is reported, with false to mark an addition.
                     this.Parent.GetType().GetMethod("UpdateCollection", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).MakeGenericMethod(e.NewItems[0].GetType(), this.GetType()).Invoke(this.Parent, new System.Object[] { e.NewItems[0], this, false });
                 }
+            }
+            else if (e.Action == System.Collections.Specialized.NotifyCollectionChangedAction.Reset)
+            {
+                // A cleared collection names no old items, so it is sent whole as the property
+                // that holds it.
+                this.UpdateProperty(this.GetType().GetProperties().First(p => p.GetValue(this) == sender).Name, sender);
             }
         }
 

@@ -66,6 +66,17 @@ namespace Components.Tests
             this.nodes.Add(new DiagramNode { Id = "n3" });
             JSRuntimeInvocation call = JSInterop.Invocations["ejsInterop.callDiagramMethod"].Last();
             Assert.Contains("n3", JsonConvert.SerializeObject(call.Arguments[0]));
+
+            // A replaced item is removed and its successor added; a cleared collection goes out whole.
+            this.nodes[2] = new DiagramNode { Id = "n4", Annotations = new ObservableCollection<DiagramNodeAnnotation> { new DiagramNodeAnnotation { Content = "a" } } };
+            string[] calls = JSInterop.Invocations["ejsInterop.callDiagramMethod"].TakeLast(2).Select(c => JsonConvert.SerializeObject(c.Arguments[0])).ToArray();
+            Assert.True(calls[0].Contains("\"IsAdding\":false") && calls[0].Contains("n3") && calls[1].Contains("\"IsAdding\":true") && calls[1].Contains("n4"));
+            this.nodes[2].Annotations[0] = new DiagramNodeAnnotation { Content = "b" };
+            Assert.Equal(new object[] { "removeLabels", "addLabels" }, JSInterop.Invocations["ejsInterop.invokeMethod"].TakeLast(2).Select(c => c.Arguments[2]));
+            this.nodes[2].Annotations.Clear();
+            Assert.Empty((JArray)JObject.Parse((string)JSInterop.Invocations["ejsInterop.update"].Last().Arguments[1])["nodes[2].annotations"]);
+            this.nodes.Clear();
+            Assert.Empty((JArray)JObject.Parse((string)JSInterop.Invocations["ejsInterop.update"].Last().Arguments[1])["nodes"]);
         }
 
         [Fact]
