@@ -70,7 +70,7 @@ namespace Syncfusion.WELBETOR.Blazor.Diagrams
         /// This property indicates the namespace of the component.
         /// This will hold the name of the component.
         /// </summary>
-        private string _jsNamespace { get; set; } = string.Empty;
+        private string _jsNamespace { get; set; } = "offset";
 
         /// <summary>
         /// This property indicates the index of the collection tag.
@@ -91,6 +91,7 @@ namespace Syncfusion.WELBETOR.Blazor.Diagrams
             await base.OnInitializedAsync();
             /*setting mainparent optional parameter value*/
             mainParent = baseParent;
+            jsProperty = GetJSNamespace();
             // The snapshot lets the first OnParametersSetAsync compare against the initial
             // parameters.
             _x = X;

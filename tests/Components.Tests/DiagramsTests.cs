@@ -168,6 +168,16 @@ namespace Components.Tests
             Assert.Contains("created", (string[])inits.Single(i => (string)i.Arguments[0] == "overview").Arguments[3]);
         }
 
+        [Fact]
+        public void PreviewOffsetChangesReachTheSymbolPreviewOffset()
+        {
+            IRenderedComponent<EjsSymbolPalette> cut = Render<EjsSymbolPalette>(p => p.Add(s => s.ID, "palette")
+                .AddChildContent<SymbolPaletteSymbolPreview>(sp => sp.Add(x => x.Height, 80).AddChildContent<PreviewOffset>(o => o.Add(x => x.X, 5))));
+
+            cut.FindComponent<PreviewOffset>().Render(p => p.Add(x => x.X, 12));
+            Assert.Equal(12, (double)JObject.Parse((string)JSInterop.Invocations["ejsInterop.update"].Last().Arguments[1])["symbolPreview.offset.x"]);
+        }
+
         [Theory]
         [InlineData(NodeConstraints.Default, true)]
         [InlineData(SnapConstraints.All, true)]
