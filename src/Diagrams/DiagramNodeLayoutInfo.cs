@@ -10,10 +10,9 @@ namespace Syncfusion.WELBETOR.Blazor.Diagrams
     public class DiagramNodeLayoutInfo : EjsDiagramBase
     {
         /// <summary>
-        /// Null means Assistants is not set; the converter writes the enum name only when a value
-        /// is present.
+        /// Null means Assistants is not set; otherwise it holds the ids of the assistant children.
         /// </summary>
-        private Orientation? _assistants;
+        private string[] _assistants;
         private string[] _children;
         private bool _enableRouting = false;
         private bool _hasSubTree;
@@ -36,9 +35,9 @@ namespace Syncfusion.WELBETOR.Blazor.Diagrams
             JsNamespace = "layoutInfo";
         }
 
+        [System.ComponentModel.DefaultValue(null)]
         [JsonProperty("assistants")]
-        [JsonConverter(typeof(StringEnumConverter))]
-        public Orientation? Assistants
+        public string[] Assistants
         {
             get { return _assistants; }
             set { _assistants = value; this.UpdateProperty("Assistants", _assistants); }

@@ -25,9 +25,9 @@ namespace Syncfusion.WELBETOR.Blazor.Diagrams
         /// Defines the child objects that need a separate arrangement from the main subtree.
         /// </summary>
         /// <returns>It returns the child objects that need a separate arrangement from the main subtree.</returns>
+        [DefaultValue(null)]
         [JsonProperty("assistants")]
-        [JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
-        public Orientation Assistants { get; set; }
+        public string[] Assistants { get; set; }
 
         /// <summary>
         /// To save the child objects that need a separate arrangement from the main subtree
@@ -92,9 +92,8 @@ namespace Syncfusion.WELBETOR.Blazor.Diagrams
         public double Rows { get; set; }
 
         /// <summary>
-        /// Kept out of JSON; Assistants and Orientation both use the Orientation enum and go out as
-        /// enum names, while Type defaults to SubTreeAlignments.Center rather than the enum's first
-        /// member.
+        /// Kept out of JSON; Orientation uses the Orientation enum and goes out as an enum name,
+        /// while Type defaults to SubTreeAlignments.Center rather than the enum's first member.
         /// </summary>
         [JsonIgnoreAttribute]
         internal IJSRuntime JsRuntime { get; set; }

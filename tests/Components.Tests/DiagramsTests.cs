@@ -38,6 +38,7 @@ namespace Components.Tests
         [Fact]
         public void DiagramSendsNodesConnectorsAndSettingTagsAtTheirPaths()
         {
+            this.nodes[0].LayoutInfo.Assistants = new[] { "n2" };
             RenderDiagram(b =>
             {
                 b.OpenComponent<DiagramSnapSettings>(0);
@@ -50,6 +51,7 @@ namespace Components.Tests
             JObject options = InitOptions("diagram");
             Assert.Equal("n2", (string)options["nodes"][1]["id"]);
             Assert.Equal(300, (double)options["nodes"][1]["offsetX"]);
+            Assert.Equal("n2", (string)options["nodes"][0]["layoutInfo"]["assistants"][0]);
             Assert.Equal("n1", (string)options["connectors"][0]["sourceID"]);
             Assert.Equal("ShowLines", (string)options["snapSettings"]["constraints"]);
         }
