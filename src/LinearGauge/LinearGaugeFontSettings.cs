@@ -33,7 +33,7 @@ namespace Syncfusion.WELBETOR.Blazor.LinearGauge
 		
 		private string _color {get;set;}
 
-			private string _jsNamespace {get;set;} = string.Empty;
+			private string _jsNamespace {get;set;} = "font";
 
 			private int _ejsTagIndex {get;set;} = -1;
 
@@ -120,6 +120,7 @@ namespace Syncfusion.WELBETOR.Blazor.LinearGauge
 			// The component root is taken from the cascaded gauge, which must be set before any
 			// property update is sent to the script.
 			mainParent = baseParent;
+			jsProperty = GetJSNamespace();
 			_color = Color;
 			_fontFamily = FontFamily;
 			_fontStyle = FontStyle;

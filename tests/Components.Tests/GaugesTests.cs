@@ -210,16 +210,21 @@ namespace Components.Tests
         }
 
         [Fact]
-        public void ChangedBorderSettingsUpdateAtTheBorderPath()
+        public void ChangedBorderAndFontSettingsUpdateAtTheirPaths()
         {
             string color = "red";
             IRenderedComponent<EjsLinearGauge> cut = Render<EjsLinearGauge>(Tag<EjsLinearGauge>(new { ID = "lg" },
-                Tag<LinearGaugeContainer>(null, Tag<LinearGaugeBorderSettings>((Func<object>)(() => new { Color = color })))));
+                Tag<LinearGaugeContainer>(null, Tag<LinearGaugeBorderSettings>((Func<object>)(() => new { Color = color }))),
+                Tag<LinearGaugeAxes>(null, Tag<LinearGaugeAxis>(null,
+                    Tag<LinearGaugeAxisLabelStyle>(null, Tag<LinearGaugeFontSettings>((Func<object>)(() => new { Color = color })))))));
 
             color = "blue";
             cut.Render();
 
-            Assert.Equal("blue", (string)JObject.Parse((string)JSInterop.Invocations["ejsInterop.update"].Last().Arguments[1])["container.border.color"]);
+            JObject changes = new JObject(JSInterop.Invocations["ejsInterop.update"]
+                .SelectMany(u => JObject.Parse((string)u.Arguments[1]).Properties()));
+            Assert.Equal("blue", (string)changes["container.border.color"]);
+            Assert.Equal("blue", (string)changes["axes[0].labelStyle.font.color"]);
         }
 
         [Theory]
