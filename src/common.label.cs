@@ -65,7 +65,7 @@ public double Width { get; set; }
 		}
 	}
 	
-		private string _jsNamespace { get; set; } = string.Empty;
+		private string _jsNamespace { get; set; } = "border";
 		private int _ejsTagIndex { get; set; } = -1;
 	/// <summary>
 	/// Stores the initial color, type and width as the baseline for later comparisons.
@@ -74,6 +74,7 @@ public double Width { get; set; }
 		{
 			await base.OnInitializedAsync();
 			mainParent = baseParent;
+			jsProperty = GetJSNamespace();
 			_color = Color;
 			_type = Type;
 			_width = Width;
@@ -92,7 +93,7 @@ public double Width { get; set; }
 		}
 		
 		/// <summary>
-		/// This stays empty, so no property name is added for this component.
+		/// Set to this tag's script path when it initializes.
 		/// </summary>
 		protected override string jsProperty { get; set; } = string.Empty;
 

@@ -31,7 +31,7 @@ namespace Syncfusion.WELBETOR.Blazor.HeatMap
         #region Property
 
         /// <summary>
-        /// Left empty here.
+        /// Set to this tag's script path when it initializes.
         /// </summary>
         protected override string jsProperty { get; set; } = string.Empty;
 
@@ -70,7 +70,7 @@ namespace Syncfusion.WELBETOR.Blazor.HeatMap
         /// </summary>
         private int _ejsTagIndex { get; set; } = -1;
 
-        private string _jsNamespace { get; set; } = string.Empty;
+        private string _jsNamespace { get; set; } = "border";
 
         /// <summary>
         /// Same path rules as the axis: it relies on the parent exposing GetJSNamespace via
@@ -104,6 +104,7 @@ namespace Syncfusion.WELBETOR.Blazor.HeatMap
         {
             await base.OnInitializedAsync();
             this.mainParent = this.baseParent;
+            this.jsProperty = GetJSNamespace();
             this._color = Color;
             this._type = Type;
             this._width = Width;

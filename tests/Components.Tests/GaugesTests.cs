@@ -227,6 +227,19 @@ namespace Components.Tests
             Assert.Equal("blue", (string)changes["axes[0].labelStyle.font.color"]);
         }
 
+        [Fact]
+        public void ChangedHeatMapLabelBorderUpdatesAtTheAxisBorderPath()
+        {
+            string color = "red";
+            IRenderedComponent<EjsHeatMap> cut = Render<EjsHeatMap>(Tag<EjsHeatMap>(new { ID = "hm" },
+                Tag<HeatMapXAxis>(null, Tag<HeatMapCommonLabelBorder>((Func<object>)(() => new { Color = color })))));
+
+            color = "blue";
+            cut.Render();
+
+            Assert.Equal("blue", (string)JObject.Parse((string)JSInterop.Invocations["ejsInterop.update"].Last().Arguments[1])["xAxis.border.color"]);
+        }
+
         [Theory]
         [InlineData(typeof(EjsCircularGauge), "circulargauge")]
         [InlineData(typeof(EjsLinearGauge), "lineargauge")]
