@@ -77,7 +77,7 @@ namespace Syncfusion.WELBETOR.Blazor.Maps
                return this._jsNamespace;
             }
         }
-        private string _jsNamespace { get; set; } = string.Empty;
+        private string _jsNamespace { get; set; } = "border";
         private int _ejsTagIndex { get; set; } = -1;
         
         protected override string jsProperty {get;set;} = string.Empty;
@@ -86,6 +86,7 @@ namespace Syncfusion.WELBETOR.Blazor.Maps
         {
 			await base.OnInitializedAsync();
             mainParent = baseParent;
+            jsProperty = GetJSNamespace();
 			// Initial values are captured here so the first parameters pass has a prior value to
 			// compare against.
 			this._color = Color;

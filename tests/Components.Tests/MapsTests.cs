@@ -124,7 +124,8 @@ namespace Components.Tests
         public void SelectionAndBorderSettingsSendLaterChangesAtTheirPaths()
         {
             string color = "red";
-            RenderFragment Map() => Tag<MapsLayers>(Tag<MapsLayer>(Tag<MapsSelectionSettings>(("Fill", color))));
+            RenderFragment Map() => Tags(Tag<MapsLayers>(Tag<MapsLayer>(Tag<MapsSelectionSettings>(("Fill", color)))),
+                Tag<MapsLegendSettings>(Tag<MapsBorderSettings>(("Color", color))));
             RenderFragment Tree() => Tag<TreeMapLeafItemSettings>(Tag<TreeMapBorderSettings>(("Color", color)));
             IRenderedComponent<EjsMaps> map = Render<EjsMaps>(p => p.Add(m => m.ID, "map").Add(m => m.ChildContent, Map()));
             IRenderedComponent<EjsTreeMap<Sale>> tree = Render<EjsTreeMap<Sale>>(p => p.Add(m => m.ID, "tm").Add(m => m.ChildContent, Tree()));
@@ -135,6 +136,7 @@ namespace Components.Tests
 
             JObject changes = new JObject(JSInterop.Invocations["ejsInterop.update"].SelectMany(u => JObject.Parse((string)u.Arguments[1]).Properties()));
             Assert.Equal("blue", (string)changes["layers[0].selectionSettings.fill"]);
+            Assert.Equal("blue", (string)changes["legendSettings.border.color"]);
             Assert.Equal("blue", (string)changes["leafItemSettings.border.color"]);
         }
 
