@@ -93,6 +93,7 @@ namespace Syncfusion.WELBETOR.Blazor.TreeMap
         {
             await base.OnInitializedAsync();
             mainParent = (BaseComponent)baseParent;
+            jsProperty = GetJSNamespace();
 			_description = this.Description;
 			_text = this.Text;
         }
@@ -109,7 +110,7 @@ namespace Syncfusion.WELBETOR.Blazor.TreeMap
 			this.Text = this._text = await this.updateProperty("text", this.Text, this._text, null, null, false, false);
         }
 
-        private string _jsNamespace { get; set; } = string.Empty;
+        private string _jsNamespace { get; set; } = "title";
 
         private int _ejsTagIndex { get; set; } = -1;
     }

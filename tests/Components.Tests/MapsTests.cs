@@ -126,7 +126,8 @@ namespace Components.Tests
             string color = "red";
             RenderFragment Map() => Tags(Tag<MapsLayers>(Tag<MapsLayer>(Tag<MapsSelectionSettings>(("Fill", color)))),
                 Tag<MapsLegendSettings>(Tag<MapsBorderSettings>(("Color", color))));
-            RenderFragment Tree() => Tag<TreeMapLeafItemSettings>(Tag<TreeMapBorderSettings>(("Color", color)));
+            RenderFragment Tree() => Tags(Tag<TreeMapLeafItemSettings>(Tag<TreeMapBorderSettings>(("Color", color))),
+                Tag<TreeMapLegendSettings>(Tag<LegendCommonTitle>(("Text", color))));
             IRenderedComponent<EjsMaps> map = Render<EjsMaps>(p => p.Add(m => m.ID, "map").Add(m => m.ChildContent, Map()));
             IRenderedComponent<EjsTreeMap<Sale>> tree = Render<EjsTreeMap<Sale>>(p => p.Add(m => m.ID, "tm").Add(m => m.ChildContent, Tree()));
 
@@ -138,6 +139,7 @@ namespace Components.Tests
             Assert.Equal("blue", (string)changes["layers[0].selectionSettings.fill"]);
             Assert.Equal("blue", (string)changes["legendSettings.border.color"]);
             Assert.Equal("blue", (string)changes["leafItemSettings.border.color"]);
+            Assert.Equal("blue", (string)changes["legendSettings.title.text"]);
         }
 
         [Fact]
