@@ -77,6 +77,7 @@ namespace Syncfusion.WELBETOR.Blazor
         {
            await base.OnInitializedAsync();
            this.mainParent = (BaseComponent)baseParent;
+           this.jsProperty = this.GetJSNamespace();
             this._color = this.Color;
             this._width = this.Width;
         }    
