@@ -476,12 +476,12 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
             {
                 var allFilterItems = new List<int>();
                 this.FilterPosObj = new Dictionary<string, int>();
-                count = filterItem.Items.Length;
+                count = this.FilterMembers.Count;
                 for (int j = 0; j < count; j++)
                 {
-                    // Items are parsed as positions into the new member list; a non-numeric item
-                    // throws and an out-of-range one throws ArgumentOutOfRangeException.
-                    var item = filterMeasures[Int32.Parse(filterItem.Items[j])];
+                    // The filter items are member names; the positions kept are those of every
+                    // record that passes the filters, as GenerateGridData records them.
+                    var item = this.FilterMembers[j];
                     this.FilterPosObj[item.ToString()] = item;
                 }
                 count = filterMeasures.Count;

@@ -38,12 +38,12 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
             {
                 this.FrameHeaderObjectsCollection = true;
                 // When any field on the axis shows items with no data, every data row must be
-                // indexed, so addPos is replaced by the "pos" value of each row in Data.
+                // indexed, so addPos is replaced by the position of each row in Data.
                 if (headersInfo.fields
                     .Where(item => item.ShowNoDataItems)
                     .Count() > 0)
                 {
-                    addPos = this.Data.Select(x => int.Parse(x.GetValue("pos").ToString())).ToList();
+                    addPos = this.Data.Select((x, pos) => pos).ToList();
                 }
                 // Builds headers only for the added positions; PerformFilterAddition reads them
                 // from HeaderObjectsCollection["parent"].

@@ -217,6 +217,17 @@ namespace Components.Tests
             Assert.Equal("|Amount / France|40 / 2020|10 / 2021|30 / Spain|13 / 2020|12 / 2021|1 / Grand Total|53", string.Join(" / ", Table(result)));
         }
 
+        // A row field that shows items with no data is filtered by its member names.
+        [Fact]
+        public void FilteringARowFieldThatShowsNoDataItemsKeepsTheChosenMembers()
+        {
+            string filter = "{\"name\":\"Country\",\"type\":\"Include\",\"items\":[\"France\"]}";
+
+            Dictionary<string, object> result = Engine(ByYear.Replace("\"Country\"}", "\"Country\",\"showNoDataItems\":true}"), "onFilter", "{\"lastFilterInfo\":" + filter + ",\"filterSettings\":[" + filter + "]}");
+
+            Assert.Equal("|2020|2021|Grand Total / |Amount|Amount|Amount / France|10|30|40 / Grand Total|10|30|40", string.Join(" / ", Table(result)));
+        }
+
         // With compression on, records sharing every axis value are merged into one row before
         // the data is aggregated again; the sums stay those of the raw records.
         [Fact]
