@@ -149,7 +149,7 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
                         else
                         {
                             // Number or other groups only clear out-of-range values here. This
-                            // path casts the value to int, so it expects an integer value.
+                            // path compares the value as a number, so it expects a number value.
                             bool range = GetRange(group, current[fieldName].Value);
                             current[fieldName].Value = range ? null : current[fieldName].Value;
                         }
@@ -274,9 +274,9 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
                         int?[] seriesData = new int?[cnt];
                         for (int s = 0; s < cnt; s++)
                         {
-                            // This cast throws if the value is boxed as any type other than int,
-                            // including long, double and decimal.
-                            int? value = (int?)data[s][fieldName].Value;
+                            // Any number type is taken as its int value; an out-of-range value
+                            // was set to null above.
+                            int? value = data[s][fieldName].Value == null ? (int?)null : Convert.ToInt32(data[s][fieldName].Value);
                             seriesData[s] = value;
                             if (value.HasValue)
                             {
@@ -317,7 +317,7 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
                                 // interval of 3 become "1-3", "4-6" and "7". Records are read in
                                 // array order, which is the order the values are expected to be
                                 // in.
-                                int? val = (int)current[fieldName].Value;
+                                int? val = Convert.ToInt32(current[fieldName].Value);
                                 int? value1 = val + (group.RangeInterval - 1);
                                 groupStart = !groupStart.HasValue ? val : groupStart;
                                 groupEnd = groupEnd.HasValue ? (groupEnd > dataMax ? dataMax : groupEnd) : (value1 > dataMax ? dataMax : value1);
@@ -465,8 +465,9 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
                 string startSting = string.IsNullOrEmpty(group.StartingAt) ? null : group.StartingAt;
                 string endString = string.IsNullOrEmpty(group.EndingAt) ? null : group.EndingAt;
                 // && binds tighter than ||, so each bound is checked on its own. A bound that is
-                // not an integer makes int.Parse throw.
-                if (startSting != null && (int)cValue < int.Parse(startSting) || endString != null && (int)cValue > int.Parse(endString))
+                // not an integer makes int.Parse throw. A null value lies outside no bound.
+                double? number = cValue == null ? (double?)null : Convert.ToDouble(cValue);
+                if (startSting != null && number < int.Parse(startSting) || endString != null && number > int.Parse(endString))
                 {
                     dateRange = true;
                 }

@@ -262,6 +262,19 @@ namespace Components.Tests
             Assert.True((bool)result["isEmptyData"]);
         }
 
+        // Amount holds doubles. A number group blanks the records outside its bounds (the 1 here),
+        // which then have no row of their own.
+        [Theory]
+        [InlineData("\"startingAt\":\"5\"", "|2020|2021|Grand Total / |Country|Country|Country / 5|1|0|1 / 7|1|0|1 / 10|1|0|1 / 30|0|1|1 / Grand Total|3|2|5")]
+        public void NumberGroupingGivesEachRecordItsRow(string group, string expected)
+        {
+            string fields = "\"rows\":[{\"name\":\"Amount\"}],\"columns\":[{\"name\":\"Year\"}],\"values\":[{\"name\":\"Country\",\"type\":\"Count\"}]";
+
+            Dictionary<string, object> result = Engine(fields + ",\"groupSettings\":[{\"name\":\"Amount\",\"type\":\"Number\"," + group + "}]");
+
+            Assert.Equal(expected, string.Join(" / ", Table(result)));
+        }
+
         [Theory]
         [InlineData(false, ",\"showGrandTotals\":false", "|2020|2021 / |Amount|Amount / France|10|30 / Spain|12|1")]
         [InlineData(false, ",\"showRowGrandTotals\":false", "|2020|2021|Grand Total / |Amount|Amount|Amount / France|10|30|40 / Spain|12|1|13")]
