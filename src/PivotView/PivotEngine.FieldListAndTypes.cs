@@ -397,8 +397,8 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
                     string formattedKey = key1 != null ? key1.ToString() : null;
                     // Formatting goes through GetFormattedValue when there are no page settings or
                     // when the field has a date-type format. Otherwise the raw text is used
-                    // directly, and grouped fields show "Out Of Range".
-                    IAxisSet formattedData = (PageSettings == null || (FormatFields.ContainsKey(key) && FormatFields[key] != null && this._dateTypes.IndexOf(FormatFields[key].Type) > -1)) ? GetFormattedValue(key1, key) : new IAxisSet { FormattedText = key1 == null ? "null" : GroupingFields.ContainsKey(key) ? "Out Of Range" : key1.ToString(), ActualText = key1 == null ? "null" : GroupingFields.ContainsKey(key) ? "Out Of Range" : key1 };
+                    // directly, and empty values of grouped fields show "Out Of Range".
+                    IAxisSet formattedData = (PageSettings == null || (FormatFields.ContainsKey(key) && FormatFields[key] != null && this._dateTypes.IndexOf(FormatFields[key].Type) > -1)) ? GetFormattedValue(key1, key) : new IAxisSet { FormattedText = key1 == null ? (GroupingFields.ContainsKey(key) ? "Out Of Range" : "null") : key1.ToString(), ActualText = key1 == null ? (GroupingFields.ContainsKey(key) ? "Out Of Range" : "null") : key1 };
                     if (null != formattedData.FormattedText) formattedKey = formattedData.FormattedText;
                     if (!members.ContainsKey(key1 != null ? key1.ToString() : ""))
                     {
@@ -424,13 +424,13 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
             return "done";
         }
         /// <summary>
-        /// Returns display text for a value. A null value gives "null", and a grouped field gives
-        /// "Out Of Range". A format whose Type is set is treated as a date format; otherwise it is
+        /// Returns display text for a value. A null value gives "null", or "Out Of Range" in a
+        /// grouped field. A format whose Type is set is treated as a date format; otherwise it is
         /// treated as a numeric format.
         /// </summary>
         internal IAxisSet GetFormattedValue(object value, string fieldName)
         {
-            object actualText = value != null ? (GroupingFields.ContainsKey(fieldName) ? "Out Of Range" : value) : "null";
+            object actualText = value != null ? value : (GroupingFields.ContainsKey(fieldName) ? "Out Of Range" : "null");
             IAxisSet formattedText = new IAxisSet { FormattedText = actualText.ToString(), ActualText = actualText, DateText = actualText.ToString() };
             if (FormatFields.ContainsKey(fieldName) && value != null)
             {

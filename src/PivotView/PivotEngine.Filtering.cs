@@ -112,8 +112,8 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
                     {
                         dateText = new IAxisSet()
                         {
-                            FormattedText = label == null ? this._locale.PivotView.Null : (GroupingFields.ContainsKey(keystate) ? this._locale.PivotView.GroupOutOfRange : label.ToString()),
-                            ActualText = label == null ? this._locale.PivotView.Null : (GroupingFields.ContainsKey(keystate) ? this._locale.PivotView.GroupOutOfRange : label)
+                            FormattedText = label == null ? (GroupingFields.ContainsKey(keystate) ? this._locale.PivotView.GroupOutOfRange : this._locale.PivotView.Null) : label.ToString(),
+                            ActualText = label == null ? (GroupingFields.ContainsKey(keystate) ? this._locale.PivotView.GroupOutOfRange : this._locale.PivotView.Null) : label
                         };
                     }
                     else

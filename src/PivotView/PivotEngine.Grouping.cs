@@ -29,10 +29,11 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
                         {
                             if (group.RangeInterval > 0)
                             {
-                                // This sorts a temporary list built by ToList, so the order of
-                                // data itself is left unchanged. The comparison works on the
-                                // string form of each value, not on its numeric value.
-                                data.ToList().Sort((a, b) => string.Compare(a[fieldName].Value.ToString(), b[fieldName].Value.ToString()) < 0 ? 1 : string.Compare(b[fieldName].Value.ToString(), a[fieldName].Value.ToString()) < 0 ? -1 : 0);
+                                // The range bins below walk the records in ascending order of
+                                // their numeric value. Only this local array is sorted; it holds
+                                // the same records, so the order of the engine's data is left
+                                // unchanged.
+                                data = data.OrderBy(a => Convert.ToDouble(a[fieldName].Value)).ToArray();
                             }
                         }
                         else
@@ -315,8 +316,8 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
                                 // Bins run in steps of RangeInterval from the first non-null value
                                 // and are capped at dataMax. For example, values 1 to 7 with an
                                 // interval of 3 become "1-3", "4-6" and "7". Records are read in
-                                // array order, which is the order the values are expected to be
-                                // in.
+                                // the ascending order sorted above, and a value past a gap moves
+                                // on to the bin that holds it.
                                 int? val = Convert.ToInt32(current[fieldName].Value);
                                 int? value1 = val + (group.RangeInterval - 1);
                                 groupStart = !groupStart.HasValue ? val : groupStart;
@@ -325,9 +326,9 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
                                 {
                                     current[fieldName].Value = groupStart == groupEnd ? groupStart.ToString() : groupStart.ToString() + "-" + groupEnd.ToString();
                                 }
-                                else if (val > groupEnd && val == groupEnd + 1)
+                                else if (val > groupEnd)
                                 {
-                                    groupStart = groupEnd + 1;
+                                    groupStart = groupEnd + 1 + (val - groupEnd - 1) / group.RangeInterval * group.RangeInterval;
                                     max = groupStart + (group.RangeInterval - 1);
                                     groupEnd = max > dataMax ? dataMax : groupStart + (group.RangeInterval - 1);
                                     current[fieldName].Value = groupStart == groupEnd ? groupStart.ToString() : groupStart.ToString() + "-" + groupEnd.ToString();

@@ -263,8 +263,10 @@ namespace Components.Tests
         }
 
         // Amount holds doubles. A number group blanks the records outside its bounds (the 1 here),
-        // which then have no row of their own.
+        // which then have no row of their own; a range interval bins the values from the lowest
+        // one up, whatever the record order and the gaps between values.
         [Theory]
+        [InlineData("\"rangeInterval\":5", "|2020|2021|Grand Total / |Country|Country|Country / 1-5|1|1|2 / 26-30|0|1|1 / 6-10|2|0|2 / Grand Total|3|2|5")]
         [InlineData("\"startingAt\":\"5\"", "|2020|2021|Grand Total / |Country|Country|Country / 5|1|0|1 / 7|1|0|1 / 10|1|0|1 / 30|0|1|1 / Grand Total|3|2|5")]
         public void NumberGroupingGivesEachRecordItsRow(string group, string expected)
         {
