@@ -445,11 +445,11 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
                 }
                 formattedText.ActualText = value;
                 // DateText is replaced only for sorted fields with a date format. A "datetime"
-                // field then sorts by its formatted text, and any other type sorts by the raw
-                // value's text.
+                // field then sorts by the raw value's text, which parses as a date, and any other
+                // type sorts by its formatted text.
                 if (FieldList[fieldName].Sort != "None" && field.Type != null && _dateTypes.IndexOf(field.Type) > -1)
                 {
-                    formattedText.DateText = FieldList[fieldName].Type == "datetime" ? formattedText.FormattedText : value.ToString();
+                    formattedText.DateText = FieldList[fieldName].Type == "datetime" ? value.ToString() : formattedText.FormattedText;
                 }
             }
             return formattedText;

@@ -76,11 +76,12 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
                                             // record.
                                             perFieldCaption.Remove(yearKey);
                                             perFieldCaption.Add(yearKey, dateGroup.ToString());
-                                            // Only the year comes from the record; month and day
-                                            // are taken from today's date, so every record in the
-                                            // same year gets the same value. The "yyyy" format
-                                            // added further down then shows just the year.
-                                            current[yearKey] = new IDataInfo() { Value = dateRange ? null : date.Year.ToString() + "-" + toDay.Month.ToString() + "-" + toDay.Day.ToString(), Type = "date" };
+                                            // Only the year comes from the record; the month is
+                                            // taken from today's date and the day is the first, so
+                                            // every record in the same year gets the same value. The
+                                            // "yyyy" format added further down then shows just the
+                                            // year.
+                                            current[yearKey] = new IDataInfo() { Value = dateRange ? null : date.Year.ToString() + "-" + toDay.Month.ToString() + "-" + 1.ToString(), Type = "date" };
                                             break;
                                         case DateGroup.Quarters:
                                             string quarterKey = fieldName + "_quarters";
@@ -106,16 +107,18 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
                                             perFieldCaption.Remove(monthKey);
                                             perFieldCaption.Add(monthKey, dateGroup.ToString());
                                             // Only the month comes from the record, so records
-                                            // from different years share one month bucket. On days
-                                            // 29 to 31, a month without that day produces a string
-                                            // that may not parse as a date.
-                                            current[monthKey] = new IDataInfo() { Value = dateRange ? null : toDay.Year.ToString() + "-" + date.Month.ToString() + "-" + toDay.Day.ToString(), Type = "date" };
+                                            // from different years share one month bucket. The day
+                                            // is the first, which every month has.
+                                            current[monthKey] = new IDataInfo() { Value = dateRange ? null : toDay.Year.ToString() + "-" + date.Month.ToString() + "-" + 1.ToString(), Type = "date" };
                                             break;
                                         case DateGroup.Days:
                                             string dayKey = fieldName + "_days";
                                             perFieldCaption.Remove(dayKey);
                                             perFieldCaption.Add(dayKey, dateGroup.ToString());
-                                            current[dayKey] = new IDataInfo() { Value = dateRange ? null : toDay.Year.ToString() + "-" + date.Month.ToString() + "-" + date.Day.ToString(), Type = "date" };
+                                            // The year only carries the day and month, so it is a
+                                            // leap year, in which 29 February exists: today's year
+                                            // when it is one, else 2000.
+                                            current[dayKey] = new IDataInfo() { Value = dateRange ? null : (DateTime.IsLeapYear(toDay.Year) ? toDay.Year : 2000).ToString() + "-" + date.Month.ToString() + "-" + date.Day.ToString(), Type = "date" };
                                             break;
                                         case DateGroup.Hours:
                                             string hourKey = fieldName + "_hours";

@@ -19,17 +19,19 @@ namespace Components.Tests
         public string Year { get; set; }
 
         public double Amount { get; set; }
+
+        public DateTime Sold { get; set; }
     }
 
     public class PivotViewTests : TestHost
     {
         private static readonly List<PivotSale> Sales = new List<PivotSale>()
         {
-            new PivotSale() { Country = "France", Year = "2020", Amount = 10 },
-            new PivotSale() { Country = "France", Year = "2021", Amount = 30 },
-            new PivotSale() { Country = "Spain", Year = "2020", Amount = 5 },
-            new PivotSale() { Country = "Spain", Year = "2020", Amount = 7 },
-            new PivotSale() { Country = "Spain", Year = "2021", Amount = 1 }
+            new PivotSale() { Country = "France", Year = "2020", Amount = 10, Sold = new DateTime(2020, 2, 29) },
+            new PivotSale() { Country = "France", Year = "2021", Amount = 30, Sold = new DateTime(2021, 3, 5) },
+            new PivotSale() { Country = "Spain", Year = "2020", Amount = 5, Sold = new DateTime(2020, 2, 10) },
+            new PivotSale() { Country = "Spain", Year = "2020", Amount = 7, Sold = new DateTime(2020, 11, 30) },
+            new PivotSale() { Country = "Spain", Year = "2021", Amount = 1, Sold = new DateTime(2021, 2, 28) }
         };
 
         private static RenderFragment Many(params RenderFragment[] parts)
@@ -170,7 +172,7 @@ namespace Components.Tests
             "|2020|2021|Grand Total / |Amount|Amount|Amount / Spain|12|1|13 / Grand Total|12|1|13")]
         [InlineData(false, "onAggregation", "{\"name\":\"Amount\",\"type\":\"Max\"}",
             "|2020|2021|Grand Total / |Amount|Amount|Amount / France|10|30|30 / Spain|7|1|7 / Grand Total|10|30|30")]
-        [InlineData(false, "fetchRawData", "{\"rowIndex\":2,\"columnIndex\":1}", "[{\"Country\":\"France\",\"Year\":\"2020\",\"Amount\":10.0}]")]
+        [InlineData(false, "fetchRawData", "{\"rowIndex\":2,\"columnIndex\":1}", "[{\"Country\":\"France\",\"Year\":\"2020\",\"Amount\":10.0,\"Sold\":\"2020-02-29T00:00:00\"}]")]
         [InlineData(false, "updateRawData", "{}",
             "|2020|2021|Grand Total / |Amount|Amount|Amount / France|10|30|40 / Spain|12|1|13 / Grand Total|22|31|53")]
         [InlineData(true, null, null, "|Amount / France|40 / Spain|13 / Grand Total|53")]
@@ -275,6 +277,18 @@ namespace Components.Tests
             Dictionary<string, object> result = Engine(fields + ",\"groupSettings\":[{\"name\":\"Amount\",\"type\":\"Number\"," + group + "}]");
 
             Assert.Equal(expected, string.Join(" / ", Table(result)));
+        }
+
+        // A date group puts a field per interval in place of the date field; its members are
+        // sorted by date, and 29 February keeps its own day.
+        [Theory]
+        [InlineData("Months", "|2020|2021|Grand Total / |Amount|Amount|Amount / Feb|15|1|16 / Mar|0|30|30 / Nov|7|0|7 / Grand Total|22|31|53")]
+        [InlineData("Days", "|2020|2021|Grand Total / |Amount|Amount|Amount / 10-Feb|5|0|5 / 28-Feb|0|1|1 / 29-Feb|10|0|10 / 5-Mar|0|30|30 / 30-Nov|7|0|7 / Grand Total|22|31|53")]
+        public void DateGroupingSortsTheIntervalMembers(string interval, string expected)
+        {
+            string fields = ByYear.Replace("\"Country\"", "\"Sold\"") + ",\"groupSettings\":[{\"name\":\"Sold\",\"type\":\"Date\",\"groupInterval\":[\"" + interval + "\"]}]";
+
+            Assert.Equal(expected, string.Join(" / ", Table(Engine(fields))));
         }
 
         [Theory]
