@@ -79,12 +79,14 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
 
         /// <summary>
         /// The previous values start equal to the current ones, so the first comparison has a
-        /// baseline.
+        /// baseline. The axis tags derived from this one register with their axis and set their
+        /// own path after this runs.
         /// </summary>
         protected override async Task OnInitializedAsync()
         {
             await base.OnInitializedAsync();
             mainParent = (BaseComponent)baseParent;
+            jsProperty = GetJSNamespace();
             _enable = Enable;
             _fill = Fill;
             _textStyle = TextStyle;

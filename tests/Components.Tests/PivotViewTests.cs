@@ -138,6 +138,19 @@ namespace Components.Tests
             Assert.NotNull(received);
         }
 
+        // A crosshair tooltip placed in an axis sends a later change under the axis's path.
+        [Fact]
+        public void CrosshairTooltipChangeReachesItsAxis()
+        {
+            IRenderedComponent<EjsPivotView<PivotSale>> cut = RenderPivot(
+                Tag<PivotChartSettings>(Tag<PivotChartPrimaryYAxis>(Tag<PivotChartCrosshairTooltip>(("Fill", "red")))));
+
+            cut.FindComponent<PivotChartCrosshairTooltip>().Render(p => p.Add(c => c.Fill, "blue"));
+
+            cut.WaitForAssertion(() => Assert.Equal("blue", (string)JSInterop.Invocations.Where(i => i.Identifier == "ejsInterop.update")
+                .Select(i => JObject.Parse((string)i.Arguments[1])).Single()["chartSettings.primaryYAxis.crosshairTooltip.fill"]));
+        }
+
         [Fact]
         public void ExcelExportGoesToTheScript()
         {
