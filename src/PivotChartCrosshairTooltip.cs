@@ -25,7 +25,7 @@ namespace Syncfusion.WELBETOR.Blazor
     internal object parent { get; set; }
     [CascadingParameter]
     internal IPivotView baseParent { get; set; }
-    string _jsNamespace { get; set; } = string.Empty;
+    string _jsNamespace { get; set; } = "crosshairTooltip";
     /// <summary>
     /// A value of -1 means no index; only a value of zero or more adds an "[index]" suffix to the
     /// namespace.
@@ -80,6 +80,7 @@ namespace Syncfusion.WELBETOR.Blazor
         await base.OnInitializedAsync();
         // Throws InvalidCastException if the cascaded pivot view is not a BaseComponent.
         mainParent = (BaseComponent)baseParent;
+        jsProperty = GetJSNamespace();
         // Takes the first values as the baseline for the first parameter pass.
         _enable = Enable;
         _fill = Fill;

@@ -143,12 +143,14 @@ namespace Components.Tests
         public void CrosshairTooltipChangeReachesItsAxis()
         {
             IRenderedComponent<EjsPivotView<PivotSale>> cut = RenderPivot(
-                Tag<PivotChartSettings>(Tag<PivotChartPrimaryYAxis>(Tag<PivotChartCrosshairTooltip>(("Fill", "red")))));
+                Tag<PivotChartSettings>(Tag<PivotChartPrimaryYAxis>(Tags(Tag<PivotChartCrosshairTooltip>(("Fill", "red")),
+                    Tag<Syncfusion.WELBETOR.Blazor.PivotChartCrosshairTooltip>(("Fill", "red"))))));
 
             cut.FindComponent<PivotChartCrosshairTooltip>().Render(p => p.Add(c => c.Fill, "blue"));
+            cut.FindComponent<Syncfusion.WELBETOR.Blazor.PivotChartCrosshairTooltip>().Render(p => p.Add(c => c.Fill, "green"));
 
-            cut.WaitForAssertion(() => Assert.Equal("blue", (string)JSInterop.Invocations.Where(i => i.Identifier == "ejsInterop.update")
-                .Select(i => JObject.Parse((string)i.Arguments[1])).Single()["chartSettings.primaryYAxis.crosshairTooltip.fill"]));
+            cut.WaitForAssertion(() => Assert.Equal(new[] { "blue", "green" }, JSInterop.Invocations.Where(i => i.Identifier == "ejsInterop.update")
+                .Select(i => (string)JObject.Parse((string)i.Arguments[1])["chartSettings.primaryYAxis.crosshairTooltip.fill"])));
         }
 
         [Fact]
