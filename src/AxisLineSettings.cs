@@ -121,7 +121,7 @@ namespace Syncfusion.WELBETOR.Blazor
             return this._jsNamespace;
         }
 
-        string _jsNamespace { get; set; } = string.Empty;
+        string _jsNamespace { get; set; } = "axisLine";
         int _ejsTagIndex { get; set; } = -1;
 
         protected override async Task OnInitializedAsync()
@@ -129,6 +129,7 @@ namespace Syncfusion.WELBETOR.Blazor
             await base.OnInitializedAsync();
             // Set before the baselines are recorded, so later updates can reach the chart.
             mainParent = baseParent;
+            jsProperty = GetJSNamespace();
             // The first parameter pass compares each setting with an identical baseline.
             this._color = this.Color;
             this._dashArray = this.DashArray;

@@ -76,7 +76,7 @@ namespace Syncfusion.WELBETOR.Blazor
         /// Width of the major grid line.
         /// </summary>
         public double Width { get; set; }  = 1;
-        private double _width { get; set; }private new string _jsNamespace { get; set; }  = string.Empty;
+        private double _width { get; set; }private new string _jsNamespace { get; set; }  = "majorGridLines";
         /// <summary>
         /// These two fields are declared with new and private, so they hide the base members.
         /// GetJSNamespace reads these copies, not the base ones.
@@ -124,6 +124,7 @@ namespace Syncfusion.WELBETOR.Blazor
             await base.OnInitializedAsync();
             // The cascaded chart becomes mainParent before any parameter pass runs.
             this.mainParent = baseParent;
+            this.jsProperty = this.GetJSNamespace();
             this._color = this.Color; 
             this._dashArray = this.DashArray; 
             this._opacity = this.Opacity; 
@@ -454,7 +455,7 @@ namespace Syncfusion.WELBETOR.Blazor
         /// Width of the minor grid line.
         /// </summary>
         public double Width { get; set; }  = 1;
-        private double _width { get; set; }private new string _jsNamespace { get; set; }  = string.Empty;
+        private double _width { get; set; }private new string _jsNamespace { get; set; }  = "minorGridLines";
         private new int _ejsTagIndex { get; set; }  = -1;
         protected override string jsProperty { get; set; } = string.Empty;
         /// <summary>
@@ -481,6 +482,7 @@ namespace Syncfusion.WELBETOR.Blazor
         {
             await base.OnInitializedAsync();
             this.mainParent = baseParent;
+            this.jsProperty = this.GetJSNamespace();
             this._color = this.Color; 
             this._count = this.Count; 
             this._dashArray = this.DashArray; 

@@ -130,7 +130,7 @@ namespace Syncfusion.WELBETOR.Blazor
     public class PreviewOffset : BaseComponent
     {
 		protected override BaseComponent mainParent { get; set; }
-		private string _jsNamespace { get; set; } = string.Empty;
+		private string _jsNamespace { get; set; } = "offset";
 		private int _ejsTagIndex { get; set; } = -1;
 		protected override string jsProperty { get ; set ; } = string.Empty;
 		[CascadingParameter] internal object parent { get; set; }
@@ -188,6 +188,7 @@ namespace Syncfusion.WELBETOR.Blazor
         {
 			await base.OnInitializedAsync();
 			this.mainParent = this.baseParent;
+			this.jsProperty = this.GetJSNamespace();
 			this._x = X;
 			this._y = Y;
         }
@@ -320,7 +321,7 @@ namespace Syncfusion.WELBETOR.Blazor
     public class LinearGaugeBorderSettings : BaseComponent
     {
 		protected override BaseComponent mainParent { get; set; }
-		private string _jsNamespace { get; set; } = string.Empty;
+		private string _jsNamespace { get; set; } = "border";
 		private int _ejsTagIndex { get; set; } = -1;
 		protected override string jsProperty { get ; set ; } = string.Empty;
 		[CascadingParameter] internal object parent { get; set; }
@@ -375,6 +376,7 @@ namespace Syncfusion.WELBETOR.Blazor
         {
 			await base.OnInitializedAsync();
 			this.mainParent = this.baseParent;
+			this.jsProperty = this.GetJSNamespace();
 			this._color = Color;
 			this._width = Width;
         }
@@ -396,7 +398,7 @@ namespace Syncfusion.WELBETOR.Blazor
     public class LinearGaugeFontSettings : BaseComponent
     {
 		protected override BaseComponent mainParent { get; set; }
-		private string _jsNamespace { get; set; } = string.Empty;
+		private string _jsNamespace { get; set; } = "font";
 		private int _ejsTagIndex { get; set; } = -1;
 		protected override string jsProperty { get ; set ; } = string.Empty;
 		[CascadingParameter] internal object parent { get; set; }
@@ -491,6 +493,7 @@ namespace Syncfusion.WELBETOR.Blazor
         {
 			await base.OnInitializedAsync();
 			this.mainParent = this.baseParent;
+			this.jsProperty = this.GetJSNamespace();
 			this._color = Color;
 			this._fontFamily = FontFamily;
 			this._fontStyle = FontStyle;
@@ -633,7 +636,7 @@ namespace Syncfusion.WELBETOR.Blazor
     public class MapsBorderSettings : BaseComponent
     {
 		protected override BaseComponent mainParent { get; set; }
-		private string _jsNamespace { get; set; } = string.Empty;
+		private string _jsNamespace { get; set; } = "border";
 		private int _ejsTagIndex { get; set; } = -1;
 		protected override string jsProperty { get ; set ; } = string.Empty;
 		[CascadingParameter] internal object parent { get; set; }
@@ -688,6 +691,7 @@ namespace Syncfusion.WELBETOR.Blazor
         {
 			await base.OnInitializedAsync();
 			this.mainParent = this.baseParent;
+			this.jsProperty = this.GetJSNamespace();
 			this._color = Color;
 			this._width = Width;
         }

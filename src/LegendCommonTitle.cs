@@ -67,7 +67,7 @@ namespace Syncfusion.WELBETOR.Blazor
                 return this._jsNamespace;
             }
         }
-        private string _jsNamespace { get; set; } = string.Empty;
+        private string _jsNamespace { get; set; } = "title";
         private int _ejsTagIndex { get; set; } = -1;
         protected override string jsProperty { get; set; } = string.Empty;
         /// <summary>
@@ -78,6 +78,7 @@ namespace Syncfusion.WELBETOR.Blazor
         {
            await base.OnInitializedAsync();
            this.mainParent = (BaseComponent)baseParent;
+           this.jsProperty = this.GetJSNamespace();
             this._description = this.Description;
             this._text = this.Text;
         }    
