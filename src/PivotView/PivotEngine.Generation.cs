@@ -484,12 +484,6 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
                     var item = this.FilterMembers[j];
                     this.FilterPosObj[item.ToString()] = item;
                 }
-                count = filterMeasures.Count;
-                for (int j = 0; j < count; j++)
-                {
-                    var item = filterMeasures[j];
-                    this.FilterPosObj[item.ToString()] = item;
-                }
                 count = this.IndexMatrix.GetLength(0);
                 for (int k = 0; k < count; k++)
                 {
