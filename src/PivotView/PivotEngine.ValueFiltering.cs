@@ -609,10 +609,9 @@ namespace Syncfusion.WELBETOR.Blazor.PivotView
                     {
                         stdev = powSum / (type.ToLower() == "populationvar" ? count : count - 1);
                     }
-                    // A spread of exactly zero is returned as NaN rather than 0. For example,
-                    // values 4, 4 and 4 give an average of 4, a squared-deviation sum of 0 and a
-                    // result of NaN.
-                    temp = stdev == 0 ? double.NaN : stdev;
+                    // A spread of exactly zero is returned as 0. For example, values 4, 4 and 4
+                    // give an average of 4, a squared-deviation sum of 0 and a result of 0.
+                    temp = stdev;
                 }
                 else
                 {

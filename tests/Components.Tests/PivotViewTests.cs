@@ -170,6 +170,7 @@ namespace Components.Tests
         [InlineData("Min", "10|30|10", "5|1|1", "5|1|1")]
         [InlineData("Max", "10|30|30", "7|1|7", "10|30|30")]
         [InlineData("Product", "10|30|300", "35|1|35", "350|30|10500")]
+        [InlineData("PopulationVar", "0|0|100", "1|0|6.222222222222221", "4.222222222222222|210.25|102.63999999999999")]
         public void EngineAggregatesRowsByColumnsWithGrandTotals(string type, string france, string spain, string total)
         {
             string[] table = Table(Engine(ByYear.Replace("\"Amount\"}", "\"Amount\",\"type\":\"" + type + "\"}")));
